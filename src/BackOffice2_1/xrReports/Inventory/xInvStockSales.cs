@@ -1,0 +1,11 @@
+using DevExpress.XtraEditors;
+
+namespace BackOffice2_1.xrReports.Inventory {
+    /// <summary>
+    /// Empty window with no controls; the constructor sets nothing up.
+    /// </summary>
+    public class xInvStockSales : XtraForm {
+        public xInvStockSales() {
+        }
+    }
+}

@@ -1,0 +1,114 @@
+namespace BackOfficeV2_1.ModelHelpers {
+    using System;
+    using System.Collections;
+    using System.Windows.Forms;
+    using IdeaBlade.Persistence;
+    using IdeaBlade.Persistence.Rdb;
+    using IdeaBlade.Util;
+    using Model;
+    using BackOfficeV2_1.Common;
+    using BackOfficeV2_1.Common.Filters;
+    
+    public class cAddress {
+        
+        public static string CityStateZip(Model.Addresses pAddress){
+            string a = "";
+            try {
+                if (!isNullEntity(pAddress)) {
+                    // For example, "Springfield ", "IL", "62701 " give "Springfield, IL 62701". A
+                    // failure such as a null part is logged at low severity and yields "".
+                    a = pAddress.City.Trim() + ", "
+                                + pAddress.State.Trim() + " "
+                                + pAddress.Zip.Trim();
+                }
+            }
+            catch (Exception ex) {
+                cDebug.DefaultExceptionLogging(ex, cDebug.LogSeverity.Low);
+            }
+            return a;
+        }
+        
+        /// <summary>
+        /// pItem must not be null; only a missing address is handled, returning "".
+        /// </summary>
+        public static string CityStateZip(Model.Customer pItem){
+            return CityStateZip(pItem.Addresses);
+        }
+        
+        public static string CityStateZip(Model.POHeader pItem){
+            return CityStateZip(pItem.Addresses);
+        }
+        
+        public static string CityStateZip(Model.Vendor pVendor){
+            return CityStateZip(pVendor.Addresses);
+        }
+        
+        public static string CityStateZip(Model.InvGroup pItem){
+            return CityStateZip(pItem.Addresses);
+        }
+        
+        public static string getAddressInfo(Model.Addresses pItem){
+            string a = "";
+            a = a + pItem.Address1;
+            try {
+                // Address2 gets its own line only when it has text, so a blank second line never
+                // appears.
+                if ((pItem.Address2 != null 
+                            && pItem.Address2 != "")) {
+                    a = a + System.Environment.NewLine + pItem.Address2;
+                }
+            }
+            catch (Exception ex) {
+                cDebug.DefaultExceptionLogging(ex, cDebug.LogSeverity.Low);
+            }
+            a = a + System.Environment.NewLine + pItem.CityStateZip;
+            return a;
+        }
+        
+        public static Addresses FindAddress(string address1, string address2, string city, string state, string zip, string country){
+            RdbQuery q = new RdbQuery(typeof(Addresses));
+            q.AddClause(Model.AddressesDataRow.Address1EntityColumn, EntityQueryOp.EQ, address1);
+            q.AddClause(Model.AddressesDataRow.Address2EntityColumn, EntityQueryOp.EQ, address2);
+            q.AddClause(Model.AddressesDataRow.CityEntityColumn, EntityQueryOp.EQ, city);
+            q.AddClause(Model.AddressesDataRow.StateEntityColumn, EntityQueryOp.EQ, state);
+            q.AddClause(Model.AddressesDataRow.ZipEntityColumn, EntityQueryOp.EQ, zip);
+            // An empty country leaves country out of the match; any other value, null included,
+            // must match too.
+            if ((country != "")) {
+                q.AddClause(Model.AddressesDataRow.CountryEntityColumn, EntityQueryOp.EQ, country);
+            }
+            Addresses a = Common.GlobalPM.Remote.GetEntity<Addresses>(q, cCompany.DefaultStrategy);
+            if (!isNullEntity(a)) {
+                return a;
+            }
+            else {
+                // A DevForce null entity is turned into null, so callers need only a null check.
+                return null;
+            }
+        }
+
+        public static EntityList<Addresses> FindAddresses(cAddressFilter pFilter) {
+            EntityList<Addresses> a = new EntityList<Addresses>();
+            return a;
+        }
+
+        public static ArrayList FindAddressIds(cAddressFilter pFilter) {
+            return new ArrayList();
+        }
+
+        /// <summary>
+        /// Treats a null reference and a DevForce null entity alike as no address.
+        /// </summary>
+        public static bool isNullEntity(Model.Addresses pItem) {
+            if ((pItem == null)) {
+                return true;
+            }
+            else if (pItem.IsNullEntity) {
+                return true;
+            }
+            else {
+                return false;
+            }
+        }
+    }
+}
