@@ -1,0 +1,24 @@
+// Stand-in for AsyncListenerHO.exe, the external sync listener: it opens the pipe whose handle is its
+// first argument and reads it until the program closes it.
+using System.IO;
+using System.IO.Pipes;
+
+namespace AsyncListenerHO
+{
+    static class Program
+    {
+        static int Main(string[] args)
+        {
+            if (args.Length == 0)
+                return 1;
+            using (var pipe = new AnonymousPipeClientStream(PipeDirection.In, args[0]))
+            using (var reader = new StreamReader(pipe))
+            {
+                while (reader.ReadLine() != null)
+                {
+                }
+            }
+            return 0;
+        }
+    }
+}
