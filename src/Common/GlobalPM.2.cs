@@ -13,6 +13,7 @@ namespace BackOfficeV2_1.Common
     using BackOfficeV2_1.Database.Services;
     using BackOfficeV2_1.Common.Enums;
     using BackOfficeV2_1.Settings;
+    using BackOfficeV2_1.xForms.xLocalDB;
     using System.Windows.Forms;
     using IdeaBlade.Persistence;
     using Model;
@@ -156,8 +157,8 @@ namespace BackOfficeV2_1.Common
             reqParmString = "isDemoVersion:" + false.ToString() + " ";
             reqParmString += "debugConnection:" + DebugSettings.Default.Connection.ToString() + " ";
             reqParmString += "debugDBVersion:" + DebugSettings.Default.DatabaseVersion.ToString() + " ";
-            reqParmString += "reqDBVersion:" + AppSettings.Default.reqDBVersion + " ";
-            reqParmString += "currDBVersion:" + AppSettings.Default.currDBVersion + " ";
+            reqParmString += "reqDBVersion:" + Settings.AppSettings.Default.reqDBVersion + " ";
+            reqParmString += "currDBVersion:" + Settings.AppSettings.Default.currDBVersion + " ";
             if (CompanySettings.Default.ValidationKey != null & CompanySettings.Default.ValidationKey != "")
                 reqParmString += "ValidationKey:" + CompanySettings.Default.ValidationKey + " ";
             reqParmString += "RemotePersistenceEnabled:" + PersistenceSettings.Default.RemotePersistenceEnabled + " ";
@@ -277,7 +278,7 @@ namespace BackOfficeV2_1.Common
                         CompanySettings.Default.CacheKey = xCacheKey;
                         CompanySettings.Default.InvGroupId = xInvGroupId;
 
-                        AppSettings.Default.reqDBVersion = xreqDBVersion;
+                        Settings.AppSettings.Default.reqDBVersion = xreqDBVersion;
                         if (xValidationKey != "")
                             CompanySettings.Default.ValidationKey = xValidationKey;
 

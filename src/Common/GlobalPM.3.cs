@@ -7,7 +7,6 @@ using IdeaBlade.Persistence.Rdb;
 using Model;
 using System.Data;
 using DevExpress.XtraReports.UI;
-using Entities.Helper;
 using System;
 using DevExpress.Printing.Core;
 

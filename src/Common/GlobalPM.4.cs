@@ -1,9 +1,6 @@
-using AppHelper.CRUD;
 using BackOfficeV2_1.Database;
 using BackOfficeV2_1.Database.ChangeScript;
 using BackOfficeV2_1.ModelHelpers;
-using BackOfficeV2_1.PMFactory;
-using BackOfficeV2_1.Security;
 using BackOfficeV2_1.Settings;
 using Dapper;
 using DevExpress.XtraEditors;
@@ -18,7 +15,6 @@ using Newtonsoft.Json;
 using DevExpress.XtraEditors.Controls;
 using System.Data;
 using AppHelper;
-using BackOfficeV2_1.Helpers.TaskHelpers;
 using System.IO;
 
 namespace BackOfficeV2_1.Common {

@@ -1,5 +1,4 @@
 using AppHelper;
-using BackOfficeV2_1.Addons.Initialize;
 using BackOfficeV2_1.Database.Utilities.Models;
 using Model;
 using System.Collections.Generic;

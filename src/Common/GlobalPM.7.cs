@@ -476,6 +476,7 @@ namespace BackOfficeV2_1.Common
                         cDebug.log_LocalDB("Beginning asyncLoader dbFill");
 
                         asyncLoader.RunWorkerAsync();
+                        SaveEntities_Task();
 
                         cDebug.log_LocalDB("asyncLoader dbFill Succeeded");
 

@@ -141,7 +141,7 @@ namespace BackOfficeV2_1.Common
             IsNetworkAvailable = NetworkInterface.GetIsNetworkAvailable();
             // An available interface alone is not enough. The remote server must also answer a
             // ping within 3000 ms, so a LAN without the server counts as offline.
-            IsNetworkAvailable = Ping(AppSettings.Default.RemoteServerIP, 3000, "ping me!") && IsNetworkAvailable;
+            IsNetworkAvailable = Ping(Settings.AppSettings.Default.RemoteServerIP, 3000, "ping me!") && IsNetworkAvailable;
 
             return IsNetworkAvailable;
         }
@@ -751,9 +751,11 @@ namespace BackOfficeV2_1.Common
                 _cancelQueue.Token.WaitHandle.WaitOne(50);
             }
 
-            // This is set whenever the loop ends, whether from idle timeout or from outside
-            // cancellation.
+            // This is set and saved whenever the loop ends, whether from idle timeout or from
+            // outside cancellation, and it tells the clock tick to start syncing.
             CompanySettings.Default.isDoneWithLocalDBFill = true;
+            CompanySettings.Default.Save();
+            DBFillCompleted = true;
             cDebug.log_LocalDB(string.Format("Exiting WatchQueue(): {0}", DateTime.Now));
         }
 

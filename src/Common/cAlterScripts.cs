@@ -3,10 +3,6 @@ using System.Windows.Forms;
 using Model;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using Model.Tools;
-using Model.Entities;
-using Model.Supervisor;
-using Model.Supervisor.Entities;
 
 namespace BackOfficeV2_1.Common
 {

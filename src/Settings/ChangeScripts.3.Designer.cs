@@ -1,8 +1,6 @@
 namespace BackOfficeV2_1.Settings {
     
     
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "15.9.0.0")]
     internal sealed partial class ChangeScripts : global::System.Configuration.ApplicationSettingsBase {
         
         [global::System.Configuration.UserScopedSettingAttribute()]

@@ -1,0 +1,81 @@
+// Stands in for DevExpress.Utils (appearance, alignment, svg image, behaviors): plain value holders.
+using System.ComponentModel;
+using System.Drawing;
+
+namespace DevExpress.Utils
+{
+    public enum HorzAlignment { Default, Near, Center, Far }
+
+    public enum VertAlignment { Default, Top, Center, Bottom }
+
+    public enum WordWrap { Default, Wrap, NoWrap }
+
+    public class AppearanceOptions
+    {
+        public bool UseBackColor { get; set; }
+        public bool UseForeColor { get; set; }
+        public bool UseFont { get; set; }
+        public bool UseTextOptions { get; set; }
+        public bool UseBorderColor { get; set; }
+        public bool UseImage { get; set; }
+    }
+
+    public class TextOptions
+    {
+        public HorzAlignment HAlignment { get; set; }
+        public VertAlignment VAlignment { get; set; }
+        public WordWrap WordWrap { get; set; }
+    }
+
+    public class AppearanceObject
+    {
+        public Color BackColor { get; set; }
+        public Color ForeColor { get; set; }
+        public Color BorderColor { get; set; }
+        public Font Font { get; set; }
+        public AppearanceOptions Options { get; } = new AppearanceOptions();
+        public TextOptions TextOptions { get; } = new TextOptions();
+    }
+
+    public class ImageOptions
+    {
+        public Image Image { get; set; }
+        public Svg.SvgImage SvgImage { get; set; }
+    }
+}
+
+namespace DevExpress.Utils.Svg
+{
+    public class SvgImage
+    {
+    }
+}
+
+namespace DevExpress.Utils.Behaviors
+{
+    public class BehaviorManager : Component
+    {
+        public BehaviorManager()
+        {
+        }
+
+        public BehaviorManager(IContainer container)
+        {
+            container?.Add(this);
+        }
+    }
+}
+
+namespace DevExpress.Utils.Extensions
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.Utils.CommonDialogs.Internal
+{
+    internal static class NamespaceMarker
+    {
+    }
+}

@@ -1,0 +1,108 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using BackOfficeV2_1.Common;
+using BackOfficeV2_1.Common.Enums;
+using BackOfficeV2_1.ModelHelpers;
+using IdeaBlade.Persistence;
+using Model;
+using Xunit;
+
+namespace BackOfficeV2_1.Tests
+{
+    // The start-up data protocol of GlobalPM, run once by Behind.Start as MainFrame runs it.
+    public class StartupTests
+    {
+        public StartupTests()
+        {
+            Behind.Start();
+        }
+
+        [Fact]
+        public void ValidatorRefusesAndNoServiceIsMade()
+        {
+            Assert.Null(Behind.Refused);
+            // The ping of AppSettings.RemoteServerIP (127.0.0.1) answers.
+            Assert.True(GlobalPM.IsNetworkAvailable);
+            Assert.False(Settings.PersistenceSettings.Default.RemotePersistenceEnabled);
+        }
+
+        [Fact]
+        public void LocalDatabaseIsCreatedEmptyThenReady()
+        {
+            Assert.Equal(LocalDbStatus.Empty, Behind.FirstConnect);
+            Assert.True(Settings.CompanySettings.Default.isDoneWithLocalDBFill);
+            Assert.Equal(LocalDbStatus.Ready, GlobalPM.TryConnectToLocalDB(10));
+        }
+
+        [Fact]
+        public void DataServerInfoIsValidatedAgainstTheHeadOffice()
+        {
+            Assert.True(Behind.Validated);
+            Assert.Equal(1001, cCompany.aCurrentCompany.CompanyCode);
+            Assert.Equal("Main Store", cCompany.currentInvGroup.DisplayName);
+            Assert.Equal("HO01", cCompany.LocationId);
+            Assert.Equal("Main Store", Settings.CompanySettings.Default.StoreName);
+            // T-SQL change scripts fail on the stand-in database and stay pending.
+            Assert.NotEqual("", Settings.ChangeScripts.Default.db2018_09_07_InvGroup);
+        }
+
+        [Fact]
+        public void StartupQueriesFillTheLocalDatabase()
+        {
+            Assert.True(Behind.FillStarted);
+            Assert.True(GlobalPM.DBFillCompleted);
+            foreach (var type in new[] { typeof(CompanyInfo), typeof(Employee), typeof(Inventory), typeof(Categories), typeof(InvStoreQuantity) })
+            {
+                Assert.Equal(Count(GlobalPM.Remote, type), Count(GlobalPM.Local, type));
+            }
+            Assert.True(Count(GlobalPM.Local, typeof(Inventory)) > 0);
+        }
+
+        [Fact]
+        public void StartQueriesStartsTheListener()
+        {
+            GlobalPM.StartQueries();
+            Assert.True(GlobalPM.AsyncListenerProcessRunning);
+            Assert.False(GlobalPM.asyncListener.HasExited);
+            Assert.StartsWith(GlobalPM.asyncListener.StartInfo.Arguments.Split(' ')[0], GlobalPM.asyncListener.StartInfo.Arguments);
+            Assert.Contains(" 1001 1 ", GlobalPM.asyncListener.StartInfo.Arguments);
+        }
+
+        [Fact]
+        public void SaveChangesBaseSavesToBothDatabases()
+        {
+            var item = Behind.Rows<Inventory>(GlobalPM.Remote, InventoryDataRow.SkuEntityColumn, "TS-100")[0];
+            item.Description = "Saved " + DateTime.Now.Ticks;
+            Assert.True(GlobalPM.SaveChanges_base(item).Ok);
+            Assert.Equal(item.Description, Fresh(GlobalPM.Remote, item.ItemNum).Description);
+            Assert.Equal(item.Description, Fresh(GlobalPM.Local, item.ItemNum).Description);
+
+            // A row the local database lacks fails its update there and is inserted instead.
+            var added = Inventory.Create(GlobalPM.Remote, "", "NEW-" + DateTime.Now.Ticks, 1001, false, 1);
+            added.Description = "New item";
+            Assert.True(GlobalPM.SaveChanges_base(added).Ok);
+            Assert.Equal("New item", Fresh(GlobalPM.Local, added.ItemNum).Description);
+        }
+
+        [Fact]
+        public void DebugLogGetsTheLines()
+        {
+            var text = "log line " + Guid.NewGuid();
+            cDebug.log_General(text);
+            var file = Directory.GetFiles(Environment.CurrentDirectory, "*DebugLog.xml").Single();
+            Assert.Contains(text, File.ReadAllText(file));
+        }
+
+        static int Count(PersistenceManager pm, Type type)
+        {
+            return pm.GetEntities(new IdeaBlade.Persistence.Rdb.RdbQuery(type), QueryStrategy.DataSourceOnly).Count;
+        }
+
+        static Inventory Fresh(PersistenceManager pm, long itemNum)
+        {
+            return new PersistenceManager(pm).GetEntity<Inventory>(new PrimaryKey(typeof(Inventory), itemNum));
+        }
+    }
+}
