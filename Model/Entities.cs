@@ -10,6 +10,14 @@ using Model.ModelHelpers;
 
 namespace Model
 {
+    public sealed partial class Employee
+    {
+        public string FullName
+        {
+            get { return ((FirstName ?? "") + " " + (LastName ?? "")).Trim(); }
+        }
+    }
+
     public sealed partial class Inventory
     {
         private decimal? _onHandDest;

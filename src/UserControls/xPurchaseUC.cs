@@ -6,11 +6,7 @@ using System.Drawing.Printing;
 using Model;
 using BackOfficeV2_1.Technician;
 using BackOfficeV2_1.ModelHelpers;
-using VALMEMEX.Models;
-using VALMEMEXPrintLabel.Printing;
 using DevExpress.XtraReports.UI;
-using static Model.GlobalEnums;
-using static BackOfficeV2_1.Common.PackingList;
 using BackOfficeV2_1.UserControls.Interface;
 
 namespace BackOfficeV2_1.UserControls
