@@ -5,6 +5,7 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using Model;
 using BackOfficeV2_1.Common;
+using Enums = BackOfficeV2_1.Common.Enums;
 using System.IO;
 using System.Diagnostics;
 using System.Globalization;
@@ -111,8 +112,9 @@ namespace BackOfficeV2_1
 
             // Opening the page that is already shown sends the user to the landing page instead.
             // The recursive call sets _currentNavigationItem to "LANDING" and docks the home page,
-            // then this call does the same again, so the panel is cleared and filled twice.
-            if (_currentNavigationItem == nextForm)
+            // then this call does the same again, so the panel is cleared and filled twice. The
+            // landing and login pages are shown again as they are.
+            if (_currentNavigationItem == nextForm && nextForm != "LANDING" && nextForm != "LOGIN")
             {
                 AdvanceNavigation("LANDING", 0);
                 nextForm = "LANDING";

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Model;
 using IdeaBlade.Persistence.Rdb;
-using Model.Validation;
 using BackOfficeV2_1.Common;
 using IdeaBlade.Persistence;
 using System.IO;
