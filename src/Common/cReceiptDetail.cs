@@ -9,9 +9,6 @@ using System.Collections;
 using DevExpress.Utils;
 using System.Windows.Forms;
 using IdeaBlade.Persistence.Linq;
-using BackOfficeV2_1.DataLayer;
-using BackOfficePOS.Models;
-using FentaBex;
 using System.Data;
 
 namespace BackOfficeV2_1.Common

@@ -45,6 +45,40 @@ namespace BackOfficeV2_1.ModelHelpers
             get { return aCurrentCompany?.CompanyName ?? ""; }
         }
 
+        /// <summary>
+        /// The store's name: the setting when one is given, else the current store's display name.
+        /// </summary>
+        public static string StoreName
+        {
+            get
+            {
+                if (!string.IsNullOrWhiteSpace(CompanySettings.Default.StoreName))
+                    return CompanySettings.Default.StoreName;
+                return currentInvGroup?.DisplayName ?? "";
+            }
+        }
+
+        public static string Motto
+        {
+            get { return CompanySettings.Default.Motto ?? ""; }
+        }
+
+        /// <summary>
+        /// The cost written in letters for price labels: each digit of the cost in cents is
+        /// replaced by the letter at that position of the key word (0 is the tenth letter).
+        /// </summary>
+        public static string CostCode(decimal cost)
+        {
+            string key = CompanySettings.Default.CostCodeKey ?? "";
+            if (key.Length < 10)
+                return "";
+            long cents = (long)Math.Round(Math.Abs(cost) * 100, MidpointRounding.AwayFromZero);
+            var code = new System.Text.StringBuilder();
+            foreach (char digit in cents.ToString(System.Globalization.CultureInfo.InvariantCulture))
+                code.Append(digit == '0' ? key[9] : key[digit - '1']);
+            return code.ToString();
+        }
+
         public static InvGroup currentInvGroup
         {
             get { return Held(_currentInvGroup) ?? (_currentInvGroup = GetLocal<InvGroup>(InvGroupDataRow.InvGroupIdEntityColumn, CompanySettings.Default.InvGroupId)); }

@@ -204,5 +204,29 @@ namespace BackOfficeV2_1.Settings {
                 this["JournalSkipExisting"] = value;
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string Motto {
+            get {
+                return ((string)(this["Motto"]));
+            }
+            set {
+                this["Motto"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("MAKEPROFIT")]
+        public string CostCodeKey {
+            get {
+                return ((string)(this["CostCodeKey"]));
+            }
+            set {
+                this["CostCodeKey"] = value;
+            }
+        }
     }
 }
