@@ -331,12 +331,12 @@ namespace Model
 
     public sealed partial class _viewReceiptsView
     {
-        public const string ViewSql = "CREATE VIEW _viewReceiptsView AS SELECT d.Id, d.ItemNum, h.CompanyCode, h.LocationId, d.InvGroupId, h.ReceiptDateTime, h.ReceiptType, i.Brand, i.CategoryCode, i.DepartmentCode, i.VendorCode, i.StyleDescription, i.Sku, i.Description, d.Quantity, d.Price, d.ExtPrice FROM ReceiptDetail d INNER JOIN ReceiptHeader h ON h.LocationId = d.LocationId AND h.ReceiptNum = d.ReceiptNum LEFT JOIN Inventory i ON i.ItemNum = d.ItemNum";
+        public const string ViewSql = "CREATE VIEW _viewReceiptsView AS SELECT d.Id, d.ItemNum, h.CompanyCode, h.LocationId, cl.InvGroupId, h.ReceiptDateTime, h.ReceiptType, i.Brand, i.CategoryCode, i.DepartmentCode, i.VendorCode, i.StyleDescription, i.Sku, i.Description, d.Quantity, d.Price, d.ExtPrice FROM ReceiptDetail d INNER JOIN ReceiptHeader h ON h.LocationId = d.LocationId AND h.ReceiptNum = d.ReceiptNum INNER JOIN CompanyLocation cl ON cl.LocationId = h.LocationId LEFT JOIN Inventory i ON i.ItemNum = d.ItemNum";
     }
 
     public sealed partial class _viewDailySalesView
     {
-        public const string ViewSql = "CREATE VIEW _viewDailySalesView AS SELECT h.Id, h.CompanyCode, cl.InvGroupId, h.LocationId, h.ReceiptDateTime, h.ReceiptType, h.Total, h.Tax, h.SubTotal FROM ReceiptHeader h LEFT JOIN CompanyLocation cl ON cl.LocationId = h.LocationId";
+        public const string ViewSql = "CREATE VIEW _viewDailySalesView AS SELECT t.Id, h.CompanyCode, cl.InvGroupId, h.LocationId, h.ReceiptNum, h.ReceiptDateTime, h.ReceiptType, h.Total, h.Tax, h.SubTotal, t.TenderType, t.Amount FROM ReceiptHeader h INNER JOIN CompanyLocation cl ON cl.LocationId = h.LocationId INNER JOIN ReceiptTender t ON t.LocationId = h.LocationId AND t.ReceiptNum = h.ReceiptNum";
     }
 
     /// <summary>Plain ADO.NET helpers for the server methods (parameters @p0, @p1, ...).</summary>

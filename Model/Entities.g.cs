@@ -10025,11 +10025,14 @@ namespace Model
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "CompanyCode", typeof(long), false, true);
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "InvGroupId", typeof(long), false, true);
         public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "LocationId", typeof(string), false, true);
+        public static readonly EntityColumn ReceiptNumEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "ReceiptNum", typeof(long), false, false);
         public static readonly EntityColumn ReceiptDateTimeEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "ReceiptDateTime", typeof(System.DateTime), false, true);
         public static readonly EntityColumn ReceiptTypeEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "ReceiptType", typeof(long), false, true);
         public static readonly EntityColumn TotalEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "Total", typeof(decimal), false, true);
         public static readonly EntityColumn TaxEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "Tax", typeof(decimal), false, true);
         public static readonly EntityColumn SubTotalEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "SubTotal", typeof(decimal), false, true);
+        public static readonly EntityColumn TenderTypeEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "TenderType", typeof(string), false, true);
+        public static readonly EntityColumn AmountEntityColumn = new EntityColumn(typeof(_viewDailySalesView), "Amount", typeof(decimal), false, true);
 
         public virtual long Id
         {
@@ -10050,6 +10053,11 @@ namespace Model
         {
             get { return (string)GetColumnValue(LocationIdEntityColumn); }
             set { SetColumnValue(LocationIdEntityColumn, value); }
+        }
+        public virtual long ReceiptNum
+        {
+            get { return Cv.Get<long>(GetColumnValue(ReceiptNumEntityColumn)); }
+            set { SetColumnValue(ReceiptNumEntityColumn, value); }
         }
         public virtual System.DateTime? ReceiptDateTime
         {
@@ -10075,6 +10083,16 @@ namespace Model
         {
             get { return (decimal?)GetColumnValue(SubTotalEntityColumn); }
             set { SetColumnValue(SubTotalEntityColumn, value); }
+        }
+        public virtual string TenderType
+        {
+            get { return (string)GetColumnValue(TenderTypeEntityColumn); }
+            set { SetColumnValue(TenderTypeEntityColumn, value); }
+        }
+        public virtual decimal? Amount
+        {
+            get { return (decimal?)GetColumnValue(AmountEntityColumn); }
+            set { SetColumnValue(AmountEntityColumn, value); }
         }
     }
 

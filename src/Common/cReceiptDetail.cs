@@ -1178,14 +1178,13 @@ namespace BackOfficeV2_1.Common
                             rd.ReceiptType = rd.ReceiptHeader.ReceiptType;
                     }
                     catch { }
-                    // Only rows that were actually changed are saved. The rows are fetched through
-                    // GlobalPM.Remote but saved through GlobalPM.AutoPM.
+                    // Only rows that were actually changed are saved.
                     if (rd.RowState == DataRowState.Modified)
                         elChanged.Add(rd);
                 }
                 // Nothing is sent to the database when no row changed.
                 if (elChanged.Count > 0)
-                    GlobalPM.AutoPM.SaveChanges(elChanged);
+                    GlobalPM.SaveChanges_base(elChanged);
             }
             catch (Exception error)
             {
