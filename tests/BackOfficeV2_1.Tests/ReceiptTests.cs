@@ -83,6 +83,7 @@ namespace BackOfficeV2_1.Tests
             var pm = GlobalPM.Remote;
             Assert.Equal(new long[] { 1000, 1001 }, cReceiptHeader.getList(from, to, loc).Select(h => h.ReceiptNum).OrderBy(n => n));
             Assert.Contains(sale, cReceiptHeader.getList(from, to, 1L));
+            Assert.Contains(ret, cReceiptHeader.getList(from, to));
             Assert.Equal(new[] { ret }, cReceiptHeader.getListReturns(pm, new List<string> { loc }, from, to));
             Assert.Equal(new[] { sale }, cReceiptHeader.getList(pm, new List<long> { 1 }, from, to).Where(h => h.LocationId == loc));
             Assert.Equal(2, cReceiptHeader.getListVend(pm, new List<string> { "V001" }, from, to).Count(h => h.LocationId == loc));
