@@ -256,6 +256,34 @@ namespace Model
         }
     }
 
+    public sealed partial class ReceiptCharge
+    {
+        public string StoreName
+        {
+            get { return CompanyLocation.IsNullEntity ? "" : (CompanyLocation.StoreName ?? "").Trim(); }
+        }
+
+        public string WkstName
+        {
+            get { return CompanyLocation.IsNullEntity ? (LocationId ?? "").Trim() : (CompanyLocation.StoreNum ?? "").Trim(); }
+        }
+
+        /// <summary>The amount of the tender the charge paid: receipt tender, else sales order payment, else service tender.</summary>
+        public decimal Amount
+        {
+            get
+            {
+                if (TenderID != null)
+                    return ReceiptTender.IsNullEntity ? 0 : ReceiptTender.Amount ?? 0;
+                if (SOPaymentId != null)
+                    return SOPayment.IsNullEntity ? 0 : SOPayment.Amount ?? 0;
+                if (ServiceTenderId != null)
+                    return ServiceTender.IsNullEntity ? 0 : ServiceTender.Amount ?? 0;
+                return 0;
+            }
+        }
+    }
+
     public sealed partial class SOHeader
     {
         public string SoNumFull

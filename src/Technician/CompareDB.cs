@@ -20,9 +20,9 @@ namespace BackOfficeV2_1.Technician
         {
             if (CompanySettings.Default.isDoneWithLocalDBFill)
             {
-                // BETWEEN includes both ends. The dates are inserted using the current culture's
-                // default DateTime text.
-                string sql = string.Format("SELECT COUNT({0}) FROM {1} WHERE {2} BETWEEN '{3}' AND '{4}'", primaryKeyName, tableName, dateField, startDate, endDate);
+                // BETWEEN includes both ends. The dates are inserted as sortable text
+                // (yyyy-MM-dd HH:mm:ss.fff), whatever the current culture.
+                string sql = string.Format("SELECT COUNT({0}) FROM {1} WHERE {2} BETWEEN '{3:yyyy-MM-dd HH:mm:ss.fff}' AND '{4:yyyy-MM-dd HH:mm:ss.fff}'", primaryKeyName, tableName, dateField, startDate, endDate);
 
                 if (hasCompanyCode)
                     sql += $" AND CompanyCode = {cCompany.CompanyCode}";

@@ -138,8 +138,8 @@ namespace BackOfficeV2_1.Technician
             {
                 // Only a file-in-use error is reported. Any other failure happens before entries
                 // are added, so the list stays empty and no viewer opens.
-                if (ex.Message.StartsWith("The process cannot access the file"))
-                    if (ex.Message.Contains("because it is being used by another process."))
+                // A sharing violation (HResult 0x80070020) whatever the runtime's wording of it.
+                if (ex.HResult == unchecked((int)0x80070020))
                     {
                         string message = "File is currently in use and cannot be accessed.";
                         DevExpress.XtraEditors.XtraMessageBox.Show(message);

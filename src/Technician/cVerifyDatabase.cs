@@ -1,4 +1,3 @@
-using BackOfficeV2_1.Helper_Classes;
 using BackOfficeV2_1.ModelHelpers;
 using BackOfficeV2_1.Settings;
 using IdeaBlade.Persistence;

@@ -1,5 +1,4 @@
 using AppHelper;
-using AppHelper.AppMainHelper;
 using BackOfficeV2_1.ModelHelpers;
 using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;

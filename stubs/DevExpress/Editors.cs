@@ -64,29 +64,35 @@ namespace DevExpress.XtraEditors
 
     public static class XtraMessageBox
     {
+        /// <summary>
+        /// Set only by tests: when set, it answers every message box (text, caption, buttons) in
+        /// place of the user and no box is shown.
+        /// </summary>
+        public static Func<string, string, MessageBoxButtons, DialogResult> TestAnswer { get; set; }
+
         public static DialogResult Show(string text)
         {
-            return MessageBox.Show(text);
+            return TestAnswer != null ? TestAnswer(text, "", MessageBoxButtons.OK) : MessageBox.Show(text);
         }
 
         public static DialogResult Show(string text, string caption)
         {
-            return MessageBox.Show(text, caption);
+            return TestAnswer != null ? TestAnswer(text, caption, MessageBoxButtons.OK) : MessageBox.Show(text, caption);
         }
 
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons)
         {
-            return MessageBox.Show(text, caption, buttons);
+            return TestAnswer != null ? TestAnswer(text, caption, buttons) : MessageBox.Show(text, caption, buttons);
         }
 
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
-            return MessageBox.Show(text, caption, buttons, icon);
+            return TestAnswer != null ? TestAnswer(text, caption, buttons) : MessageBox.Show(text, caption, buttons, icon);
         }
 
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
-            return MessageBox.Show(owner, text, caption, buttons, icon);
+            return TestAnswer != null ? TestAnswer(text, caption, buttons) : MessageBox.Show(owner, text, caption, buttons, icon);
         }
     }
 
