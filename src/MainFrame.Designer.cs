@@ -28,6 +28,7 @@ namespace BackOfficeV2_1
             DevExpress.XtraEditors.TileItemElement tileItemElement8 = new DevExpress.XtraEditors.TileItemElement();
             DevExpress.XtraEditors.TileItemElement tileItemElement9 = new DevExpress.XtraEditors.TileItemElement();
             DevExpress.XtraEditors.TileItemElement tileItemElement10 = new DevExpress.XtraEditors.TileItemElement();
+            DevExpress.XtraEditors.TileItemElement tileItemElement11 = new DevExpress.XtraEditors.TileItemElement();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.tileControl1 = new DevExpress.XtraEditors.TileControl();
             this.navBar = new DevExpress.XtraEditors.TileGroup();
@@ -39,6 +40,7 @@ namespace BackOfficeV2_1
             this.tileReports = new DevExpress.XtraEditors.TileItem();
             this.tileWebOrders = new DevExpress.XtraEditors.TileItem();
             this.tileBI = new DevExpress.XtraEditors.TileItem();
+            this.tileItem1 = new DevExpress.XtraEditors.TileItem();
             this.tileLogout = new DevExpress.XtraEditors.TileItem();
             this.tileExitApp = new DevExpress.XtraEditors.TileItem();
             this.pnlDock = new DevExpress.XtraEditors.PanelControl();
@@ -86,6 +88,7 @@ namespace BackOfficeV2_1
             this.navBar.Items.Add(this.tileReports);
             this.navBar.Items.Add(this.tileWebOrders);
             this.navBar.Items.Add(this.tileBI);
+            this.navBar.Items.Add(this.tileItem1);
             this.navBar.Items.Add(this.tileLogout);
             this.navBar.Items.Add(this.tileExitApp);
             this.navBar.Name = "navBar";
@@ -153,6 +156,14 @@ namespace BackOfficeV2_1
             this.tileBI.Name = "tileBI";
             this.tileBI.Tag = "BI";
             this.tileBI.ItemClick += new DevExpress.XtraEditors.TileItemClickEventHandler(this.navigationButton);
+            // 
+            // tileItem1
+            // 
+            tileItemElement11.Text = "Technician";
+            this.tileItem1.Elements.Add(tileItemElement11);
+            this.tileItem1.Name = "tileItem1";
+            this.tileItem1.Tag = "TECHNICIAN";
+            this.tileItem1.ItemClick += new DevExpress.XtraEditors.TileItemClickEventHandler(this.navigationButton);
             // 
             // tileLogout
             // 

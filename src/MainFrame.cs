@@ -392,6 +392,14 @@ namespace BackOfficeV2_1
                     pnlDock.Controls.Add(rptUC);
                     break;                
 
+                case "TECHNICIAN":
+                    SwitchUIState(true);
+                    UserControls.xTechnicianUC technician = UserControls.xTechnicianUC.GetInstance;
+                    buildControl(technician);
+                    technician.Dock = System.Windows.Forms.DockStyle.Fill;
+                    pnlDock.Controls.Add(technician);
+                    break;
+
                 case "EXIT_APP":
                     // Close returns before any control is added. The clear above has already
                     // emptied the panel.
