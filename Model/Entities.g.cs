@@ -7270,6 +7270,14 @@ namespace Model
 
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ServiceDetail), "Id", typeof(long), true, false);
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ServiceDetail), "CompanyCode", typeof(long), false, true);
+        public static readonly EntityColumn ServiceHeaderIdEntityColumn = new EntityColumn(typeof(ServiceDetail), "ServiceHeaderId", typeof(long), false, true);
+        public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(ServiceDetail), "ItemNum", typeof(long), false, true);
+        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(ServiceDetail), "Quantity", typeof(decimal), false, true);
+        public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(ServiceDetail), "Price", typeof(decimal), false, true);
+        public static readonly EntityColumn CostEntityColumn = new EntityColumn(typeof(ServiceDetail), "Cost", typeof(decimal), false, true);
+        public static readonly EntityColumn ExtPriceEntityColumn = new EntityColumn(typeof(ServiceDetail), "ExtPrice", typeof(decimal), false, true);
+        public static readonly EntityColumn DiscPercEntityColumn = new EntityColumn(typeof(ServiceDetail), "DiscPerc", typeof(decimal), false, true);
+        public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(ServiceDetail), "Description", typeof(string), false, true);
         public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(ServiceDetail), "CreateDate", typeof(System.DateTime), false, true);
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ServiceDetail), "ModifyDate", typeof(System.DateTime), false, true);
         public static readonly EntityColumn ModifyDateSvrEntityColumn = new EntityColumn(typeof(ServiceDetail), "ModifyDateSvr", typeof(System.DateTime), false, true);
@@ -7283,6 +7291,46 @@ namespace Model
         {
             get { return (long?)GetColumnValue(CompanyCodeEntityColumn); }
             set { SetColumnValue(CompanyCodeEntityColumn, value); }
+        }
+        public virtual long? ServiceHeaderId
+        {
+            get { return (long?)GetColumnValue(ServiceHeaderIdEntityColumn); }
+            set { SetColumnValue(ServiceHeaderIdEntityColumn, value); }
+        }
+        public virtual long? ItemNum
+        {
+            get { return (long?)GetColumnValue(ItemNumEntityColumn); }
+            set { SetColumnValue(ItemNumEntityColumn, value); }
+        }
+        public virtual decimal? Quantity
+        {
+            get { return (decimal?)GetColumnValue(QuantityEntityColumn); }
+            set { SetColumnValue(QuantityEntityColumn, value); }
+        }
+        public virtual decimal? Price
+        {
+            get { return (decimal?)GetColumnValue(PriceEntityColumn); }
+            set { SetColumnValue(PriceEntityColumn, value); }
+        }
+        public virtual decimal? Cost
+        {
+            get { return (decimal?)GetColumnValue(CostEntityColumn); }
+            set { SetColumnValue(CostEntityColumn, value); }
+        }
+        public virtual decimal? ExtPrice
+        {
+            get { return (decimal?)GetColumnValue(ExtPriceEntityColumn); }
+            set { SetColumnValue(ExtPriceEntityColumn, value); }
+        }
+        public virtual decimal? DiscPerc
+        {
+            get { return (decimal?)GetColumnValue(DiscPercEntityColumn); }
+            set { SetColumnValue(DiscPercEntityColumn, value); }
+        }
+        public virtual string Description
+        {
+            get { return (string)GetColumnValue(DescriptionEntityColumn); }
+            set { SetColumnValue(DescriptionEntityColumn, value); }
         }
         public virtual System.DateTime? CreateDate
         {
@@ -7326,6 +7374,9 @@ namespace Model
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ServiceHeader), "CompanyCode", typeof(long), false, true);
         public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(ServiceHeader), "LocationId", typeof(string), false, true);
         public static readonly EntityColumn ServiceNumEntityColumn = new EntityColumn(typeof(ServiceHeader), "ServiceNum", typeof(long), false, false);
+        public static readonly EntityColumn CustomerCodeEntityColumn = new EntityColumn(typeof(ServiceHeader), "CustomerCode", typeof(long), false, true);
+        public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(ServiceHeader), "EmployeeId", typeof(long), false, true);
+        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ServiceHeader), "InvGroupId", typeof(long), false, true);
         public static readonly EntityColumn StartDateEntityColumn = new EntityColumn(typeof(ServiceHeader), "StartDate", typeof(System.DateTime), false, true);
         public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(ServiceHeader), "CreateDate", typeof(System.DateTime), false, true);
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ServiceHeader), "ModifyDate", typeof(System.DateTime), false, true);
@@ -7350,6 +7401,21 @@ namespace Model
         {
             get { return Cv.Get<long>(GetColumnValue(ServiceNumEntityColumn)); }
             set { SetColumnValue(ServiceNumEntityColumn, value); }
+        }
+        public virtual long? CustomerCode
+        {
+            get { return (long?)GetColumnValue(CustomerCodeEntityColumn); }
+            set { SetColumnValue(CustomerCodeEntityColumn, value); }
+        }
+        public virtual long? EmployeeId
+        {
+            get { return (long?)GetColumnValue(EmployeeIdEntityColumn); }
+            set { SetColumnValue(EmployeeIdEntityColumn, value); }
+        }
+        public virtual long? InvGroupId
+        {
+            get { return (long?)GetColumnValue(InvGroupIdEntityColumn); }
+            set { SetColumnValue(InvGroupIdEntityColumn, value); }
         }
         public virtual System.DateTime? StartDate
         {

@@ -12,18 +12,14 @@ using IdeaBlade.Persistence;
 using Model;
 using BackOfficeV2_1.Common;
 using BackOfficeV2_1.Common.Filters;
-using BackOfficeV2_1.EFVModel.Daos;
 using BackOfficeV2_1.Filters;
 using BackOfficeV2_1.UserControls.Interface;
 using BackOfficeV2_1.xrReports;
 using BackOfficeV2_1.xrReports.ReportForms;
 using BackOfficeV2_1.xrReports.ReportDesigner;
 using DevExpress.XtraReports.UI;
-using BackOfficeV2_1.Documents;
 using BackOfficeV2_1.Common.Enums;
-using BackOfficeV2_1.CommonNP.Enums;
 using DevExpress.XtraEditors.Repository;
-using MyReportBuilder;
 
 namespace BackOfficeV2_1.Reports
 {
@@ -410,7 +406,8 @@ namespace BackOfficeV2_1.Reports
 
         private void ReportDesigner_Click(object sender, EventArgs e)
         {
-            RealTimeReportBuilder.GetInstance.OpenDesigner();
+            // RealTimeReportBuilder comes into the build with the report builder (issue 9).
+            // RealTimeReportBuilder.GetInstance.OpenDesigner();
         }
         private void txtSearchCriteria_EditValueChanged(object sender, EventArgs e)
         {

@@ -321,7 +321,7 @@ namespace DevExpress.XtraEditors
         public TileControl()
         {
             Groups = new TileGroupCollection(this);
-            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
+            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint | ControlStyles.SupportsTransparentBackColor, true);
             AutoScroll = true;
             BackColor = Color.White;
         }

@@ -46,8 +46,24 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Utils.Svg
 {
+    // Form resources keep an SvgImage as the bytes of its SVG text (a byte[] resource read through the type converter).
+    [System.ComponentModel.TypeConverter(typeof(SvgImageTypeConverter))]
     public class SvgImage
     {
+        public byte[] Data { get; set; }
+    }
+
+    public class SvgImageTypeConverter : System.ComponentModel.TypeConverter
+    {
+        public override bool CanConvertFrom(System.ComponentModel.ITypeDescriptorContext context, System.Type sourceType)
+        {
+            return sourceType == typeof(byte[]) || base.CanConvertFrom(context, sourceType);
+        }
+
+        public override object ConvertFrom(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value)
+        {
+            return value is byte[] bytes ? new SvgImage { Data = bytes } : base.ConvertFrom(context, culture, value);
+        }
     }
 }
 

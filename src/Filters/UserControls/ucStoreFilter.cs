@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
 using BackOfficeV2_1.Common;
-using BackOfficeV2_1.Properties;
 
 namespace BackOfficeV2_1.Filters.UserControls
 {
@@ -91,6 +90,8 @@ namespace BackOfficeV2_1.Filters.UserControls
             ucBrand1.PropertyChangedEvent += local_PropertyChangedEvent1;
             ucStoreCol.PropertyChangedEvent -= local_PropertyChangedEvent1;
             ucStoreCol.PropertyChangedEvent += local_PropertyChangedEvent1;
+            ucDateRangeSelectionFilter1.PropertyChangedEvent -= local_PropertyChangedEvent1;
+            ucDateRangeSelectionFilter1.PropertyChangedEvent += local_PropertyChangedEvent1;
         }
 
         /// <summary>
@@ -109,10 +110,11 @@ namespace BackOfficeV2_1.Filters.UserControls
                 case "Brand":
                     Brand = ucBrand1.Brand;
                     break;
-                // This handler is subscribed only to ucBrand1 and ucStoreCol, so the date cases
-                // run only if one of those raises these names.
                 case "StartDate":
                     StartDate = ucDateRangeSelectionFilter1.StartDate;
+                    break;
+                case "EndDate":
+                    EndDate = ucDateRangeSelectionFilter1.EndDate;
                     break;
                 case "UseDateRange":
                     UseDateRange = ucDateRangeSelectionFilter1.UseDateRange;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using BackOfficeV2_1.Properties;
 using BackOfficeV2_1.Common;
 
 namespace BackOfficeV2_1.Filters.UserControls

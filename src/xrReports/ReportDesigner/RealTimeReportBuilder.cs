@@ -236,11 +236,4 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner
             LoadDefinitionsEntityData();
         }
     }
-
-    public class ReportField
-    {
-        public string FieldName { get; set; }
-        public FilterTypeEnum FilterType { get; set; }
-        public bool ShowFilter { get; set; }
-    }
 }

@@ -1,0 +1,119 @@
+using System;
+
+namespace BackOfficeV2_1.xrReports.UnmappedReportModels
+{
+    /// <summary>
+    /// Customer service order detail row of a custom report: the columns of the CustomerServiceDetailView script (Settings/StoredProc).
+    /// </summary>
+    public class CustomerServiceOrdersV2_1
+    {
+        public long CustomerCode { get; set; }
+        public string CustomerId { get; set; }
+        public string FirstName { get; set; }
+        public string LastName { get; set; }
+        public long AddressId { get; set; }
+        public string Address1 { get; set; }
+        public string Address2 { get; set; }
+        public string City { get; set; }
+        public string State { get; set; }
+        public string Zip { get; set; }
+        public string Country { get; set; }
+        public string Email { get; set; }
+        public string Mobile { get; set; }
+        public string Fax { get; set; }
+        public DateTime? LastSaleDate { get; set; }
+        public DateTime? Customer_CreateDate { get; set; }
+        public string Customer_CreatedBy { get; set; }
+        public decimal CustomerDiscPerc { get; set; }
+        public long CompanyCode { get; set; }
+        public string CustomerNotes { get; set; }
+        public bool AllowOnAccount { get; set; }
+        public decimal OnAccountLimit { get; set; }
+        public decimal OnAccountBalance { get; set; }
+        public DateTime? LastARPayment { get; set; }
+        public bool isGlobalDiscount { get; set; }
+        public bool isCatgDisc { get; set; }
+        public decimal GlobalDiscPerc { get; set; }
+        public string ResellerId { get; set; }
+        public bool isTaxExempt { get; set; }
+        public string AccountNumber { get; set; }
+        public decimal StoreCredit { get; set; }
+        public string ExtId { get; set; }
+        public string WebId { get; set; }
+        public string WebGUID { get; set; }
+        public bool isWebCustomer { get; set; }
+        public bool UsePriceLevel { get; set; }
+        public long CustPriceLevel { get; set; }
+        public string Company { get; set; }
+        public bool DisableCash { get; set; }
+        public bool DisableCreditCard { get; set; }
+        public bool DisableCheck { get; set; }
+        public bool DisableGiftCard { get; set; }
+        public decimal TotalSales { get; set; }
+        public decimal TotalReturns { get; set; }
+        public decimal TotalReceipts { get; set; }
+        public long TotalSalesCount { get; set; }
+        public long TotalReturnsCount { get; set; }
+        public long TotalReceiptsCount { get; set; }
+        public decimal TotalItemsSold { get; set; }
+        public decimal TotalItemsReturned { get; set; }
+        public string ReferalName { get; set; }
+        public string TrackDate1 { get; set; }
+        public string TrackDate2 { get; set; }
+        public string TrackDate3 { get; set; }
+        public string TrackDate4 { get; set; }
+        public string TrackDate5 { get; set; }
+        public string UDF1 { get; set; }
+        public string UDF2 { get; set; }
+        public string UDF3 { get; set; }
+        public string Occupation { get; set; }
+        public string Spouse { get; set; }
+        public string Children { get; set; }
+        public bool Inactive { get; set; }
+        public long LoyaltyId { get; set; }
+        public string UDF4 { get; set; }
+        public string UDF5 { get; set; }
+        public string UDF6 { get; set; }
+        public string UDF7 { get; set; }
+        public string UDF8 { get; set; }
+        public bool TaxOverrideReceipt { get; set; }
+        public string BillingTerms { get; set; }
+        public string Stores { get; set; }
+        public string LoyaltyLookup { get; set; }
+        public long InvGroupIdLast { get; set; }
+        public long ItemNum { get; set; }
+        public DateTime? SaleDate { get; set; }
+        public decimal Cost { get; set; }
+        public decimal ExtPrice { get; set; }
+        public string Notes { get; set; }
+        public decimal OrigPrice { get; set; }
+        public decimal Price { get; set; }
+        public decimal Quantity { get; set; }
+        public long TransactionNumber { get; set; }
+        public string DocType { get; set; }
+        public decimal Tax { get; set; }
+        public string Sku { get; set; }
+        public string Description { get; set; }
+        public string Description2 { get; set; }
+        public string Description3 { get; set; }
+        public string Description4 { get; set; }
+        public string Size { get; set; }
+        public string Attribute { get; set; }
+        public string Attribute2 { get; set; }
+        public string Brand { get; set; }
+        public string ImageUrl { get; set; }
+        public string ItemDimensions { get; set; }
+        public decimal ItemWeight { get; set; }
+        public bool isWebItem { get; set; }
+        public bool isWebOnly { get; set; }
+        public string StoreName { get; set; }
+        public long StoreId { get; set; }
+        public string CompanyName { get; set; }
+        public string CategoryCode { get; set; }
+        public string Category { get; set; }
+        public long DepartmentCode { get; set; }
+        public string Department { get; set; }
+        public string Vendor { get; set; }
+        public string VendorCode { get; set; }
+    }
+}
