@@ -213,7 +213,7 @@ namespace BackOfficeV2_1.Reports
                     return ReportingDataService.GetInventoryV2_1ByFilterData(cCompany.LocalDBConnectionString, cfd);
                 case "CustomerReceiptDetailV2_1":
                     return ReportingDataService.GetCustomerReceiptDetailsV2_1ByFilterData(cCompany.LocalDBConnectionString, cfd);
-                case "CustomerServiceOrderDetailsV2_1":
+                case "CustomerServiceOrdersV2_1":
                     return ReportingDataService.GetCustomerServiceOrderDetailsV2_1ByFilterData(cCompany.LocalDBConnectionString, cfd);
                 case "CustomerSalesOrderV2_1":
                     return ReportingDataService.GetCustomerSalesOrderDetailsV2_1ByFilterData(cCompany.LocalDBConnectionString, cfd);
