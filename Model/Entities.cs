@@ -321,7 +321,7 @@ namespace Model
 
     public sealed partial class InvSearchView
     {
-        public const string ViewSql = "CREATE VIEW InvSearchView AS SELECT i.ItemNum, i.CompanyCode, i.Sku, i.Description, i.Inactive, i.ModifyDate FROM Inventory i";
+        public const string ViewSql = "CREATE VIEW InvSearchView AS SELECT i.ItemNum, i.CompanyCode, i.Sku, i.Description, i.Price, i.Inactive, i.ModifyDate FROM Inventory i";
     }
 
     public sealed partial class InvQtyAuditView

@@ -678,6 +678,7 @@ namespace Model
         }
 
         public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(Categories), "CategoryCode", typeof(string), true, false);
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Categories), "Id", typeof(long), false, false);
         public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(Categories), "Description", typeof(string), false, true);
         public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(Categories), "DepartmentCode", typeof(long), false, true);
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Categories), "CompanyCode", typeof(long), false, true);
@@ -690,6 +691,11 @@ namespace Model
         {
             get { return (string)GetColumnValue(CategoryCodeEntityColumn); }
             set { SetColumnValue(CategoryCodeEntityColumn, value); }
+        }
+        public virtual long Id
+        {
+            get { return Cv.Get<long>(GetColumnValue(IdEntityColumn)); }
+            set { SetColumnValue(IdEntityColumn, value); }
         }
         public virtual string Description
         {
@@ -3699,6 +3705,7 @@ namespace Model
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvSearchView), "CompanyCode", typeof(long), false, true);
         public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(InvSearchView), "Sku", typeof(string), false, true);
         public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(InvSearchView), "Description", typeof(string), false, true);
+        public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(InvSearchView), "Price", typeof(decimal), false, true);
         public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(InvSearchView), "Inactive", typeof(bool), false, true);
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvSearchView), "ModifyDate", typeof(System.DateTime), false, true);
 
@@ -3721,6 +3728,11 @@ namespace Model
         {
             get { return (string)GetColumnValue(DescriptionEntityColumn); }
             set { SetColumnValue(DescriptionEntityColumn, value); }
+        }
+        public virtual decimal? Price
+        {
+            get { return (decimal?)GetColumnValue(PriceEntityColumn); }
+            set { SetColumnValue(PriceEntityColumn, value); }
         }
         public virtual bool? Inactive
         {

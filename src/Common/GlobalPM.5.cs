@@ -65,9 +65,9 @@ namespace BackOfficeV2_1.Common
 
         public static Inventory GetInventoryEntity(int itemNum)
         {
-            // This reads every Inventory entity through the local manager and filters in memory.
-            // It returns null when no item has the given number.
-            IEnumerable<Inventory> ents = _localPM.GetEntities<Inventory>();
+            // This reads every Inventory entity through the head-office manager (the one the edit
+            // page saves on) and filters in memory. It returns null when no item has the given number.
+            IEnumerable<Inventory> ents = Remote.GetEntities<Inventory>();
             var item = ents.Where(i => i.ItemNum == itemNum).FirstOrDefault();
             return item;
         }

@@ -116,13 +116,72 @@ namespace BackOfficeV2_1.UserControls
             AdvanceStateEventHandler?.Invoke(this, new AdvanceStateEventArgs("INVENTORY_LIST", 0));
         }
 
+        /// <summary>
+        /// Copies the controls LoadData fills back into the item. A cost or price that does not
+        /// parse leaves the item's value unchanged.
+        /// </summary>
+        private void SaveData()
+        {
+            if (_inventoryItem == null) return;
+
+            _inventoryItem.Sku = txtSku.Text;
+            _inventoryItem.Description = memoDescription.Text;
+            _inventoryItem.Description2 = txtDescription2.Text;
+            _inventoryItem.Description3 = txtDescription3.Text;
+            _inventoryItem.Description4 = txtDescription4.Text;
+
+            decimal value;
+            if (decimal.TryParse(txtCost.Text, out value))
+                _inventoryItem.Cost = value;
+            if (decimal.TryParse(txtPrice.Text, out value))
+                _inventoryItem.Price = value;
+
+            _inventoryItem.Size = txtSize.Text;
+            _inventoryItem.Udf1 = txtUDF1.Text;
+            _inventoryItem.Udf2 = txtUDF2.Text;
+            _inventoryItem.Udf3 = txtUDF3.Text;
+            _inventoryItem.Udf4 = txtUDF4.Text;
+            _inventoryItem.Udf5 = txtUDF5.Text;
+
+            _inventoryItem.Attribute = txtAttribute.Text;
+            _inventoryItem.Attribute2 = txtAttribute2.Text;
+
+            _inventoryItem.AllowNormPo = chkAllowNormalPO.Checked;
+            _inventoryItem.AllowSales = chkAllowSales.Checked;
+            _inventoryItem.AllowSalesOrder = chkAllowSalesOrder.Checked;
+            _inventoryItem.AllowSalePo = chkAllowSalesPO.Checked;
+            _inventoryItem.AllowTransfer = chkAllowTransfer.Checked;
+            _inventoryItem.IsARPayment = chkARPayment.Checked;
+            _inventoryItem.EnforceSN = chkEnforeSN.Checked;
+            _inventoryItem.Inactive = chkInactive.Checked;
+            _inventoryItem.IsFlashItem = chkIsFlashItem.Checked;
+            _inventoryItem.IsFoodItem = chkIsFoodItem.Checked;
+            _inventoryItem.IsKit = chkIsKit.Checked;
+            _inventoryItem.IsLottoPayout = chkIsLottoPayout.Checked;
+            _inventoryItem.IsNonInventory = chkIsNonInventory.Checked;
+            _inventoryItem.IsPackage = chkIsPackage.Checked;
+            _inventoryItem.IsStyleMainItem = chkIsStyleItem.Checked;
+            _inventoryItem.IsTaxable = chkIsTaxable.Checked;
+            _inventoryItem.IsUOMSubItem = chkIsUOMSubItem.Checked;
+            _inventoryItem.IsWebItem = chkIsWebItem.Checked;
+            _inventoryItem.Nondiscount = chkNonDiscount.Checked;
+            _inventoryItem.NonReturnable = chkNonReturnable.Checked;
+            _inventoryItem.ApplyRestockingFee = chkRestokingFee.Checked;
+            _inventoryItem.UseUOMPrompt = chkUseUCMPrompt.Checked;
+            _inventoryItem.UseUnitOfMeasure = chkUseUOM.Checked;
+            _inventoryItem.ModifyDate = DateTime.Now;
+        }
+
         private void btnSave_Click(object sender, EventArgs e)
         {
-            var result = GlobalPM.Remote.SaveChanges();
-            // Any result other than Cancelled is treated as saved.
-            if (result != IdeaBlade.Persistence.SaveResult.Cancelled)
+            SaveData();
+            // Saves to head office and mirrors into the local database; on success the host
+            // switches to the item list, otherwise the page stays (SaveChanges_base logs the error).
+            var result = GlobalPM.SaveChanges_base(_inventoryItem);
+            if (result.Ok)
             {
                 Console.WriteLine("saved");
+                AdvanceStateEventHandler?.Invoke(this, new AdvanceStateEventArgs("INVENTORY_LIST", 0));
             }
         }
     }

@@ -541,7 +541,8 @@ namespace IdeaBlade.Persistence
                     foreach (KeyValuePair<Entity, string> p in pendingIds.ToList())
                     {
                         Entity e = p.Key;
-                        if (e.RowState == DataRowState.Deleted)
+                        // Deleted, or dropped from the cache by a checkpoint rollback.
+                        if (e.RowState == DataRowState.Deleted || e.RowState == DataRowState.Detached)
                         {
                             continue;
                         }
