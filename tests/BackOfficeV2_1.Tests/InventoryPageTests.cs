@@ -30,13 +30,14 @@ namespace BackOfficeV2_1.Tests
             shell.Go("INVENTORY_OPTIONS", 0);
             var options = (ucInventoryOptions)shell.Page;
             Assert.EndsWith(" active items", Shell.Get<TileItem>(options, "tileItemList").Elements[1].Text);
+            var pages = new System.Collections.Generic.List<string>();
             foreach (var tile in new[] { "tileItemList", "tileAddItem", "tileCategories", "tileDepartments" })
             {
                 shell.Go("INVENTORY_OPTIONS", 0);
                 Shell.Get<TileItem>(options, tile).PerformItemClick();
+                pages.Add(shell.Current);
             }
-            Assert.Equal(new[] { "INVENTORY_LIST", "INVENTORY_ADD", "CATEGORIES", "DEPARTMENTS" },
-                shell.Pages.Where(p => p != "INVENTORY_OPTIONS"));
+            Assert.Equal(new[] { "INVENTORY_LIST", "INVENTORY_ADD", "CATEGORIES", "DEPARTMENTS" }, pages);
             Assert.IsType<InvForms.ucDepartmentList>(shell.Page);
             GlobalPM.Remote.RollbackCheckpoint();
         }
@@ -155,6 +156,7 @@ namespace BackOfficeV2_1.Tests
         {
             shell.Go("INVENTORY_EDIT", 0);
             Assert.Null(shell.Page);
+            shell.Go("LANDING", 0);
             shell.Go("INVENTORY_EDIT", 999999);
             var count = GlobalPM.Remote.GetEntities<Inventory>().Count;
             Shell.Click(shell.Page, "btnSave_Click");

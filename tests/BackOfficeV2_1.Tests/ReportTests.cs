@@ -207,21 +207,12 @@ namespace BackOfficeV2_1.Tests
 
         static xReportList Open()
         {
-            xReportList screen = xReportList.GetInstance;
-            if (screen.FindForm() == null)
-            {
-                var host = new Form { Width = 1100, Height = 760, Text = "REPORTS" };
-                screen.Dock = DockStyle.Fill;
-                host.Controls.Add(screen);
-                host.Show();
-            }
-            else
-            {
-                // The screen is a singleton that loads once; later visits see new definitions after Refresh.
-                F<SimpleButton>(screen, "btnRefreshReports").PerformClick();
-            }
+            var shell = new Shell();
+            shell.Go("REPORTS", 0);
+            // The screen is a singleton that loads once; later visits see new definitions after Refresh.
+            F<SimpleButton>(xReportList.GetInstance, "btnRefreshReports").PerformClick();
             Application.DoEvents();
-            return screen;
+            return (xReportList)shell.Page;
         }
 
         static List<TileItem> SearchTiles(xReportList screen)

@@ -12,124 +12,55 @@ using Model;
 namespace BackOfficeV2_1.Tests
 {
     /// <summary>
-    /// Stands where MainFrame stands until it is in the build: a shown form whose dock panel gets
-    /// the pages the way MainFrame.AdvanceNavigation's inventory, category and department cases
-    /// fill it (same calls, same order), with the pages' events wired back to Go as buildControl does.
+    /// The program's main window, opened once behind the licence check and shared by the tests,
+    /// with the seeded employee logged in as ucLogin leaves it. Go asks it for a page the way its
+    /// navigation tiles and pages do.
     /// </summary>
-    public class Shell : Form
+    public class Shell : IDisposable
     {
-        public readonly Panel pnlDock = new Panel { Dock = DockStyle.Fill };
-        public readonly List<string> Pages = new List<string>();
-        readonly List<IRealTimeControl> wired = new List<IRealTimeControl>();
+        static MainFrame frame;
 
         public Shell()
         {
-            Size = new System.Drawing.Size(1000, 700);
-            Controls.Add(pnlDock);
+            if (frame == null)
+            {
+                frame = new MainFrame();
+                frame.Show();
+            }
             cEmployee.CurrentEmployee = GlobalPM.Remote.GetEntities<Employee>()[0];
-            Show();
+            Go("LANDING", 0);
         }
 
-        public string Current { get { return Pages.Count == 0 ? null : Pages[Pages.Count - 1]; } }
+        public static MainFrame Frame
+        {
+            get { return frame; }
+        }
 
-        public Control Page { get { return pnlDock.Controls.Count == 0 ? null : pnlDock.Controls[0]; } }
+        /// <summary>
+        /// The page the main window shows now, as its navigation recorded it.
+        /// </summary>
+        public string Current
+        {
+            get { return (string)typeof(MainFrame).GetField("_currentNavigationItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frame); }
+        }
+
+        public Control Page
+        {
+            get
+            {
+                var dock = Get<Control>(frame, "pnlDock");
+                return dock.Controls.Count == 0 ? null : dock.Controls[0];
+            }
+        }
 
         public void Go(string nextForm, int? id)
         {
-            Pages.Add(nextForm);
-            pnlDock.Controls.Clear();
-            switch (nextForm)
-            {
-                case "INVENTORY_OPTIONS":
-                    var options = ucInventoryOptions.GetInstance;
-                    Dock(options);
-                    options.RefreshControl();
-                    break;
-                case "INVENTORY_LIST":
-                    var list = ucInventoryList.GetInstance;
-                    Dock(list);
-                    list.RefreshList();
-                    break;
-                case "INVENTORY_EDIT":
-                    if (id == null || id == 0) return;
-                    ucInventoryEdit.GetInstance.SetInventoryItem(GlobalPM.GetInventoryEntity((int)id));
-                    Dock(ucInventoryEdit.GetInstance);
-                    break;
-                case "INVENTORY_ADD":
-                    GlobalPM.Remote.BeginCheckpoint();
-                    Inventory item = GlobalPM.AddInventoryItem();
-                    if (item != null)
-                    {
-                        ucInventoryEdit.GetInstance.SetInventoryItem(item);
-                        Dock(ucInventoryEdit.GetInstance);
-                    }
-                    break;
-                case "CATEGORIES":
-                    Dock(InvForms.ucCategoryList.GetInstance);
-                    InvForms.ucCategoryList.GetInstance.RefreshList();
-                    break;
-                case "CATEGORIES_ADD":
-                    GlobalPM.Remote.BeginCheckpoint();
-                    Categories cat = cCategory.CreateNew();
-                    if (cat != null)
-                    {
-                        InvForms.ucCategoryEdit.GetInstance.SetCategory(cat);
-                        Dock(InvForms.ucCategoryEdit.GetInstance);
-                    }
-                    break;
-                case "CATEGORIES_EDIT":
-                    if (id == null || id == 0) return;
-                    InvForms.ucCategoryEdit.GetInstance.SetCategory(cCategory.getItem((int)id, cCompany.StrategyVar));
-                    Dock(InvForms.ucCategoryEdit.GetInstance);
-                    break;
-                case "DEPARTMENTS":
-                    Dock(InvForms.ucDepartmentList.GetInstance);
-                    InvForms.ucDepartmentList.GetInstance.RefreshList();
-                    break;
-                case "DEPARTMENTS_ADD":
-                    GlobalPM.Remote.BeginCheckpoint();
-                    Departments dep = cDepartment.CreateNew();
-                    if (dep != null)
-                    {
-                        InvForms.ucDepartmentEdit.GetInstance.SetDepartment(dep);
-                        Dock(InvForms.ucDepartmentEdit.GetInstance);
-                    }
-                    break;
-                case "DEPARTMENTS_EDIT":
-                    if (id == null || id == 0) return;
-                    InvForms.ucDepartmentEdit.GetInstance.SetDepartment(cDepartment.getItem((int)id, cCompany.StrategyVar));
-                    Dock(InvForms.ucDepartmentEdit.GetInstance);
-                    break;
-            }
+            frame.AdvanceNavigation(nextForm, id);
             Application.DoEvents();
         }
 
-        void Dock<T>(T control) where T : Control, IRealTimeControl
+        public void Dispose()
         {
-            control.AdvanceStateEventHandler -= OnAdvance;
-            control.AdvanceStateEventHandler += OnAdvance;
-            wired.Add(control);
-            control.Dock = DockStyle.Fill;
-            pnlDock.Controls.Add(control);
-        }
-
-        void OnAdvance(object sender, AdvanceStateEventArgs e)
-        {
-            Go(e.Page, e.Payload_ID);
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            // The pages are singletons reused by the next test's shell: unwire and take them out.
-            if (disposing)
-            {
-                foreach (var control in wired)
-                {
-                    control.AdvanceStateEventHandler -= OnAdvance;
-                }
-                pnlDock.Controls.Clear();
-            }
-            base.Dispose(disposing);
         }
 
         /// <summary>A private field (control) of a page.</summary>

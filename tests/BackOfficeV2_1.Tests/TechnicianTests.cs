@@ -29,7 +29,8 @@ namespace BackOfficeV2_1.Tests
         public TechnicianTests()
         {
             Behind.Start();
-            cEmployee.CurrentEmployee = GlobalPM.Remote.GetEntities<Employee>().First(x => x.EmployeeId == 1);
+            // The technician menu as the main window's Technician tile opens it.
+            new Shell().Go("TECHNICIAN", 0);
             // async tile handlers come back to this thread, as they do in the program's message loop.
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             XtraMessageBox.TestAnswer = (text, caption, buttons) =>
