@@ -47,10 +47,42 @@ namespace DevExpress.XtraBars
 
 namespace DevExpress.XtraBars.Ribbon
 {
+    // The ribbon is one tool strip: EndInit shows each page's groups' item links as buttons that click their item.
     public class RibbonControl : ToolStrip, ISupportInitialize
     {
+        public List<RibbonPage> Pages { get; } = new List<RibbonPage>();
+
         public void BeginInit() { }
-        public void EndInit() { }
+
+        public void EndInit()
+        {
+            Items.Clear();
+            foreach (RibbonPage page in Pages)
+            {
+                foreach (RibbonPageGroup group in page.Groups)
+                {
+                    foreach (BarItem item in group.ItemLinks)
+                    {
+                        BarItem link = item;
+                        Items.Add(new ToolStripButton(link.Caption, null, (s, e) => link.PerformClick()) { Name = link.Name, Enabled = link.Enabled });
+                    }
+                }
+            }
+        }
+    }
+
+    public class RibbonPage : Component
+    {
+        public string Name { get; set; }
+        public string Text { get; set; }
+        public List<RibbonPageGroup> Groups { get; } = new List<RibbonPageGroup>();
+    }
+
+    public class RibbonPageGroup : Component
+    {
+        public string Name { get; set; }
+        public string Text { get; set; }
+        public List<BarItem> ItemLinks { get; } = new List<BarItem>();
     }
 
     public class RibbonStatusBar : StatusStrip

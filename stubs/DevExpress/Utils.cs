@@ -46,8 +46,24 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Utils.Svg
 {
+    // Keeps the SVG text; a form's .resx stores it as bytes, read back through the converter.
+    [TypeConverter(typeof(SvgImageConverter))]
     public class SvgImage
     {
+        public byte[] Data { get; set; }
+    }
+
+    public class SvgImageConverter : TypeConverter
+    {
+        public override bool CanConvertFrom(ITypeDescriptorContext context, System.Type sourceType)
+        {
+            return sourceType == typeof(byte[]) || base.CanConvertFrom(context, sourceType);
+        }
+
+        public override object ConvertFrom(ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value)
+        {
+            return value is byte[] data ? new SvgImage { Data = data } : base.ConvertFrom(context, culture, value);
+        }
     }
 }
 

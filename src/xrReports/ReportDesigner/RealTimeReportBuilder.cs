@@ -27,7 +27,7 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner
             _reportDirectory = Path.Combine(Application.CommonAppDataPath, "Reports", ModelHelpers.cEmployee.EmployeeId.ToString());
             // Sets the root folder XtraReports uses for report storage, so layouts are saved per
             // employee.
-            Settings.Default.StorageOptions.RootDirectory = _reportDirectory;
+            DevExpress.XtraReports.Configuration.Settings.Default.StorageOptions.RootDirectory = _reportDirectory;
         }
 
         private void xCustomLabelList_Load(object sender, EventArgs e)
@@ -204,6 +204,8 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner
                     reportDefinition.IsPOSReport = container.IsPOSReport;
                     reportDefinition.DisplayInUi = container.DisplayInUi;
                     reportDefinition.FilterProps = container.FilterProps;
+                    reportDefinition.ObjectDataSource = _selectedReport.ObjectDataSource;
+                    reportDefinition.CompanyCode = _selectedReport.CompanyCode;
                     GlobalPM.SaveChanges_base(reportDefinition);
                     break;
             }

@@ -79,7 +79,7 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner.Wizard
             {
                 panel.Report.SaveLayoutToXml(fileStream);
             }
-            var layoutXML = XElement.Load(exportFilePath);
+            var layoutXML = XElement.Parse(File.ReadAllText(exportFilePath));
 
             var globalVariables = layoutXML.Descendants("Bands").Select(x => (string)x.Attribute("Group"));
             var dataSource = layoutXML.Descendants("ComponentStorage")?.Descendants("Item1")?.FirstOrDefault()?.Attribute("Name").Value;
@@ -138,6 +138,8 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner.Wizard
                 newReport.IsCustomReport = ep.IsCustomReport;
                 newReport.IsPOSReport = ep.IsPOSReport;
                 newReport.LastModifedOn = ep.LastModifedOn;
+                newReport.ObjectDataSource = dataSource;
+                newReport.CompanyCode = int.Parse(cCompany.CompanyCode.ToString());
                 panel.ReportState = ReportState.Saved;
                 GlobalPM.SaveChanges_base(newReport);
             }
@@ -169,7 +171,7 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner.Wizard
                 panel.Report.SaveLayoutToXml(fileStream);
             }
             var newReport = ReportDefinitions.Create(GlobalPM.Remote);
-            var layoutXML = XElement.Load(exportFilePath);
+            var layoutXML = XElement.Parse(File.ReadAllText(exportFilePath));
 
             // Reads the data source and the grouping fields back from the saved layout XML rather
             // than from the report object.
@@ -194,7 +196,7 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner.Wizard
             {
                 // Date range filters are always shown; any other filter is shown only when its
                 // field is one of the report's group fields.
-                if (f.FilterType == Enums.FilterTypeEnum.DateRange)
+                if (f.FilterType == Common.Enums.FilterTypeEnum.DateRange)
                 {
                     f.ShowFilter = true;
                 }
@@ -235,7 +237,7 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner.Wizard
                 // CompanyCode is always set.
                 newReport.CompanyCode = int.Parse(cCompany.CompanyCode.ToString());
                 newReport.FilterProps = BuildFilterPropsJSON(f1.FilterProps);
-                var salveResult = GlobalPM.Remote.SaveChanges();
+                var salveResult = GlobalPM.SaveChanges_base(newReport);
                 // The local save and the removal of the temporary layout file run only when the
                 // remote save reports an Add.
                 if (salveResult.SaveOperation == IdeaBlade.Persistence.SaveOperation.Add)
