@@ -132,8 +132,39 @@ namespace DevExpress.XtraGrid
         {
             Grid.DataSource = null;
             Grid.DataMember = _dataMember;
-            Grid.DataSource = _dataSource;
+            if (_inner != null)
+            {
+                _inner.DataSource = null;
+                _inner = null;
+            }
+            if (_dataSource is BindingSource bs)
+            {
+                // Mono's grid keeps a stale row position when a BindingSource's list is replaced by a
+                // shorter one: the grid shows the source's list through a binding of its own, made
+                // anew whenever the source's list is reset.
+                bs.ListChanged -= SourceListChanged;
+                bs.ListChanged += SourceListChanged;
+                _inner = new BindingSource { DataSource = bs.List };
+                Grid.DataSource = _inner;
+            }
+            else
+            {
+                Grid.DataSource = _dataSource;
+            }
             ApplyColumns();
+        }
+
+        private BindingSource _inner;
+
+        private void SourceListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == System.ComponentModel.ListChangedType.Reset && _inner != null && sender is BindingSource bs)
+            {
+                Grid.DataSource = null;
+                _inner = new BindingSource { DataSource = bs.List };
+                Grid.DataSource = _inner;
+                ApplyColumns();
+            }
         }
 
         // Shows only the view's visible columns (all fields when the view defines none), ordered by VisibleIndex.
@@ -183,6 +214,10 @@ namespace DevExpress.XtraGrid
                 if (_dataSource == null || BindingContext == null)
                 {
                     return null;
+                }
+                if (_inner != null)
+                {
+                    return _inner.List;
                 }
                 CurrencyManager cm = BindingContext[_dataSource, _dataMember] as CurrencyManager;
                 return cm?.List;
