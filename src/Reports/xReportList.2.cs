@@ -257,8 +257,11 @@ namespace BackOfficeV2_1.Reports
 
         private void btnLabelDesigner_Click(object sender, EventArgs e)
         {
-
-
+            // The designer opens on a blank report, so nothing from the report list is carried in.
+            XtraReport labelReport = new XtraReport();
+            labelReport.DisplayName = "Label Designer";
+            labelReport.Name = "Label Designer";
+            labelReport.ShowDesignerDialog();
         }
 
         private void cmbReportQuery_SelectedValueChanged(object sender, EventArgs e)

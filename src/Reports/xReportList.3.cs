@@ -448,15 +448,6 @@ namespace BackOfficeV2_1.Reports
             xReportList_Load(sender, e);
         }
 
-        private void btnLabelDesigner_Click(object sender, EventArgs e)
-        {
-            // The designer opens on a blank report, so nothing from the report list is carried in.
-            XtraReport labelReport = new XtraReport();
-            labelReport.DisplayName = "Label Designer";
-            labelReport.Name = "Label Designer";
-            labelReport.ShowDesignerDialog();
-        }
-
         private void ReportDesigner_Click(object sender, EventArgs e)
         {
             XtraReport Report = new XtraReport();

@@ -406,8 +406,7 @@ namespace BackOfficeV2_1.Reports
 
         private void ReportDesigner_Click(object sender, EventArgs e)
         {
-            // RealTimeReportBuilder comes into the build with the report builder (issue 9).
-            // RealTimeReportBuilder.GetInstance.OpenDesigner();
+            RealTimeReportBuilder.GetInstance.OpenDesigner();
         }
         private void txtSearchCriteria_EditValueChanged(object sender, EventArgs e)
         {

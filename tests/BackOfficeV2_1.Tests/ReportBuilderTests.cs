@@ -214,6 +214,20 @@ namespace BackOfficeV2_1.Tests
         }
 
         [Fact]
+        public void LabelDesignerOpensTheDesignerOnABlankLabelReport()
+        {
+            var shell = new Shell();
+            shell.Go("REPORTS", 0);
+            string opened = null;
+            Run(() => Click(shell.Page, "btnLabelDesigner"), Step<XRDesignForm>(f =>
+            {
+                opened = f.DesignMdiController.ActiveDesignPanel.Report.Name;
+                f.Close();
+            }));
+            Assert.Equal("Label Designer", opened);
+        }
+
+        [Fact]
         public void SaveHandlerTakesOnlyTheSaveCommands()
         {
             var handler = new SaveCommandHandler(new XRDesignPanel(), false, new ReportDefinition());
@@ -228,8 +242,9 @@ namespace BackOfficeV2_1.Tests
         // The builder as Reports -> Designers -> Report Builder opens it.
         static RealTimeReportBuilder Open()
         {
-            RealTimeReportBuilder.GetInstance.OpenDesigner();
-            Application.DoEvents();
+            var shell = new Shell();
+            shell.Go("REPORTS", 0);
+            Click(shell.Page, "btnReportBuilder");
             return RealTimeReportBuilder.GetInstance;
         }
 
@@ -283,7 +298,15 @@ namespace BackOfficeV2_1.Tests
 
         static void Click(Control owner, string button)
         {
-            owner.Controls.Find(button, true).OfType<Button>().Single().PerformClick();
+            var target = owner.Controls.Find(button, true).OfType<Button>().Single();
+            // A button on a tab page is pressed with its page shown, as a user would.
+            for (Control c = target; c != null; c = c.Parent)
+            {
+                if (c is TabPage page && page.Parent is TabControl tabs)
+                    tabs.SelectedTab = page;
+            }
+            Application.DoEvents();
+            target.PerformClick();
             Application.DoEvents();
         }
 
