@@ -141,7 +141,7 @@ namespace DevExpress.XtraGrid
             {
                 // Mono's grid keeps a stale row position when a BindingSource's list is replaced by a
                 // shorter one: the grid shows the source's list through a binding of its own, made
-                // anew whenever the source's list is reset.
+                // anew whenever the source's list is reset, keeping the focused row where it was.
                 bs.ListChanged -= SourceListChanged;
                 bs.ListChanged += SourceListChanged;
                 _inner = new BindingSource { DataSource = bs.List };
@@ -160,10 +160,15 @@ namespace DevExpress.XtraGrid
         {
             if (e.ListChangedType == System.ComponentModel.ListChangedType.Reset && _inner != null && sender is BindingSource bs)
             {
+                int row = Grid.CurrentCell?.RowIndex ?? -1;
                 Grid.DataSource = null;
                 _inner = new BindingSource { DataSource = bs.List };
                 Grid.DataSource = _inner;
                 ApplyColumns();
+                if (row > 0 && Grid.Rows.Count > 0)
+                {
+                    (_mainView as Views.Grid.GridView).FocusedRowHandle = System.Math.Min(row, Grid.Rows.Count - 1);
+                }
             }
         }
 

@@ -299,15 +299,24 @@ namespace BackOfficeV2_1.Tests
         static void Click(Control owner, string button)
         {
             var target = owner.Controls.Find(button, true).OfType<Button>().Single();
-            // A button on a tab page is pressed with its page shown, as a user would.
-            for (Control c = target; c != null; c = c.Parent)
-            {
-                if (c is TabPage page && page.Parent is TabControl tabs)
-                    tabs.SelectedTab = page;
-            }
+            // A button on a tab page is pressed with its page shown, as a user would; the page
+            // shown before comes back afterwards.
+            var page = (TabPage)Ancestors(target).FirstOrDefault(c => c is TabPage);
+            var tabs = page?.Parent as TabControl;
+            var before = tabs?.SelectedTab;
+            if (tabs != null)
+                tabs.SelectedTab = page;
             Application.DoEvents();
             target.PerformClick();
             Application.DoEvents();
+            if (tabs != null)
+                tabs.SelectedTab = before;
+        }
+
+        static IEnumerable<Control> Ancestors(Control control)
+        {
+            for (Control c = control.Parent; c != null; c = c.Parent)
+                yield return c;
         }
 
         static IEnumerable<Control> All(Control root)
