@@ -53,7 +53,7 @@ namespace BackOfficeV2_1
             {
                 try
                 {
-                    var OldFile = dir + "\\Debuglog.xml";
+                    var OldFile = dir + "DebugLog.xml";
                     // The timestamp makes each backup name unique to the second, for example
                     // Debuglog.bak20240105-134502.xml. Starting twice within the same second makes
                     // File.Copy throw, and the empty catch swallows it.
