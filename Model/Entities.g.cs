@@ -4776,6 +4776,7 @@ namespace Model
         public static readonly EntityColumn AddressIdEntityColumn = new EntityColumn(typeof(POHeader), "AddressId", typeof(long), false, true);
         public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(POHeader), "EmployeeId", typeof(long), false, true);
         public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(POHeader), "CreatedBy", typeof(long), false, true);
+        public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(POHeader), "VendorCode", typeof(string), false, true);
         public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(POHeader), "CreateDate", typeof(System.DateTime), false, true);
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(POHeader), "ModifyDate", typeof(System.DateTime), false, true);
         public static readonly EntityColumn ModifyDateSvrEntityColumn = new EntityColumn(typeof(POHeader), "ModifyDateSvr", typeof(System.DateTime), false, true);
@@ -4829,6 +4830,11 @@ namespace Model
         {
             get { return (long?)GetColumnValue(CreatedByEntityColumn); }
             set { SetColumnValue(CreatedByEntityColumn, value); }
+        }
+        public virtual string VendorCode
+        {
+            get { return (string)GetColumnValue(VendorCodeEntityColumn); }
+            set { SetColumnValue(VendorCodeEntityColumn, value); }
         }
         public virtual System.DateTime? CreateDate
         {
@@ -9039,7 +9045,11 @@ namespace Model
         }
 
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TransferDetail), "Id", typeof(long), true, false);
+        public static readonly EntityColumn TransferIdEntityColumn = new EntityColumn(typeof(TransferDetail), "TransferId", typeof(long), false, true);
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TransferDetail), "CompanyCode", typeof(long), false, true);
+        public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(TransferDetail), "ItemNum", typeof(long), false, true);
+        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(TransferDetail), "Quantity", typeof(decimal), false, true);
+        public static readonly EntityColumn CostEntityColumn = new EntityColumn(typeof(TransferDetail), "Cost", typeof(decimal), false, true);
         public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(TransferDetail), "CreateDate", typeof(System.DateTime), false, true);
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(TransferDetail), "ModifyDate", typeof(System.DateTime), false, true);
         public static readonly EntityColumn ModifyDateSvrEntityColumn = new EntityColumn(typeof(TransferDetail), "ModifyDateSvr", typeof(System.DateTime), false, true);
@@ -9049,10 +9059,30 @@ namespace Model
             get { return Cv.Get<long>(GetColumnValue(IdEntityColumn)); }
             set { SetColumnValue(IdEntityColumn, value); }
         }
+        public virtual long? TransferId
+        {
+            get { return (long?)GetColumnValue(TransferIdEntityColumn); }
+            set { SetColumnValue(TransferIdEntityColumn, value); }
+        }
         public virtual long? CompanyCode
         {
             get { return (long?)GetColumnValue(CompanyCodeEntityColumn); }
             set { SetColumnValue(CompanyCodeEntityColumn, value); }
+        }
+        public virtual long? ItemNum
+        {
+            get { return (long?)GetColumnValue(ItemNumEntityColumn); }
+            set { SetColumnValue(ItemNumEntityColumn, value); }
+        }
+        public virtual decimal? Quantity
+        {
+            get { return (decimal?)GetColumnValue(QuantityEntityColumn); }
+            set { SetColumnValue(QuantityEntityColumn, value); }
+        }
+        public virtual decimal? Cost
+        {
+            get { return (decimal?)GetColumnValue(CostEntityColumn); }
+            set { SetColumnValue(CostEntityColumn, value); }
         }
         public virtual System.DateTime? CreateDate
         {
@@ -9092,21 +9122,63 @@ namespace Model
         {
         }
 
-        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TransferHeader), "Id", typeof(long), true, false);
+        public static readonly EntityColumn TransferIdEntityColumn = new EntityColumn(typeof(TransferHeader), "TransferId", typeof(long), true, false);
+        public static readonly EntityColumn TransferNumEntityColumn = new EntityColumn(typeof(TransferHeader), "TransferNum", typeof(long), false, true);
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TransferHeader), "CompanyCode", typeof(long), false, true);
+        public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(TransferHeader), "LocationId", typeof(string), false, true);
+        public static readonly EntityColumn InvGroupIdSourceEntityColumn = new EntityColumn(typeof(TransferHeader), "InvGroupIdSource", typeof(long), false, true);
+        public static readonly EntityColumn InvGroupIdDestEntityColumn = new EntityColumn(typeof(TransferHeader), "InvGroupIdDest", typeof(long), false, true);
+        public static readonly EntityColumn TransferDateTimeEntityColumn = new EntityColumn(typeof(TransferHeader), "TransferDateTime", typeof(System.DateTime), false, true);
+        public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(TransferHeader), "CreatedBy", typeof(long), false, true);
+        public static readonly EntityColumn CommentEntityColumn = new EntityColumn(typeof(TransferHeader), "Comment", typeof(string), false, true);
         public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(TransferHeader), "CreateDate", typeof(System.DateTime), false, true);
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(TransferHeader), "ModifyDate", typeof(System.DateTime), false, true);
         public static readonly EntityColumn ModifyDateSvrEntityColumn = new EntityColumn(typeof(TransferHeader), "ModifyDateSvr", typeof(System.DateTime), false, true);
 
-        public virtual long Id
+        public virtual long TransferId
         {
-            get { return Cv.Get<long>(GetColumnValue(IdEntityColumn)); }
-            set { SetColumnValue(IdEntityColumn, value); }
+            get { return Cv.Get<long>(GetColumnValue(TransferIdEntityColumn)); }
+            set { SetColumnValue(TransferIdEntityColumn, value); }
+        }
+        public virtual long? TransferNum
+        {
+            get { return (long?)GetColumnValue(TransferNumEntityColumn); }
+            set { SetColumnValue(TransferNumEntityColumn, value); }
         }
         public virtual long? CompanyCode
         {
             get { return (long?)GetColumnValue(CompanyCodeEntityColumn); }
             set { SetColumnValue(CompanyCodeEntityColumn, value); }
+        }
+        public virtual string LocationId
+        {
+            get { return (string)GetColumnValue(LocationIdEntityColumn); }
+            set { SetColumnValue(LocationIdEntityColumn, value); }
+        }
+        public virtual long? InvGroupIdSource
+        {
+            get { return (long?)GetColumnValue(InvGroupIdSourceEntityColumn); }
+            set { SetColumnValue(InvGroupIdSourceEntityColumn, value); }
+        }
+        public virtual long? InvGroupIdDest
+        {
+            get { return (long?)GetColumnValue(InvGroupIdDestEntityColumn); }
+            set { SetColumnValue(InvGroupIdDestEntityColumn, value); }
+        }
+        public virtual System.DateTime? TransferDateTime
+        {
+            get { return (System.DateTime?)GetColumnValue(TransferDateTimeEntityColumn); }
+            set { SetColumnValue(TransferDateTimeEntityColumn, value); }
+        }
+        public virtual long? CreatedBy
+        {
+            get { return (long?)GetColumnValue(CreatedByEntityColumn); }
+            set { SetColumnValue(CreatedByEntityColumn, value); }
+        }
+        public virtual string Comment
+        {
+            get { return (string)GetColumnValue(CommentEntityColumn); }
+            set { SetColumnValue(CommentEntityColumn, value); }
         }
         public virtual System.DateTime? CreateDate
         {
@@ -9718,6 +9790,12 @@ namespace Model
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(Zout), "Id", typeof(long), true, false);
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(Zout), "CompanyCode", typeof(long), false, true);
         public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(Zout), "LocationId", typeof(string), false, true);
+        public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(Zout), "InvGroupId", typeof(long), false, true);
+        public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(Zout), "EmployeeId", typeof(long), false, true);
+        public static readonly EntityColumn ZoutDateTimeEntityColumn = new EntityColumn(typeof(Zout), "ZoutDateTime", typeof(System.DateTime), false, true);
+        public static readonly EntityColumn TotalSalesEntityColumn = new EntityColumn(typeof(Zout), "TotalSales", typeof(decimal), false, true);
+        public static readonly EntityColumn TaxEntityColumn = new EntityColumn(typeof(Zout), "Tax", typeof(decimal), false, true);
+        public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(Zout), "ModifyDate", typeof(System.DateTime), false, true);
         public static readonly EntityColumn ModifyDateSvrEntityColumn = new EntityColumn(typeof(Zout), "ModifyDateSvr", typeof(System.DateTime), false, true);
 
         public virtual long Id
@@ -9734,6 +9812,36 @@ namespace Model
         {
             get { return (string)GetColumnValue(LocationIdEntityColumn); }
             set { SetColumnValue(LocationIdEntityColumn, value); }
+        }
+        public virtual long? InvGroupId
+        {
+            get { return (long?)GetColumnValue(InvGroupIdEntityColumn); }
+            set { SetColumnValue(InvGroupIdEntityColumn, value); }
+        }
+        public virtual long? EmployeeId
+        {
+            get { return (long?)GetColumnValue(EmployeeIdEntityColumn); }
+            set { SetColumnValue(EmployeeIdEntityColumn, value); }
+        }
+        public virtual System.DateTime? ZoutDateTime
+        {
+            get { return (System.DateTime?)GetColumnValue(ZoutDateTimeEntityColumn); }
+            set { SetColumnValue(ZoutDateTimeEntityColumn, value); }
+        }
+        public virtual decimal? TotalSales
+        {
+            get { return (decimal?)GetColumnValue(TotalSalesEntityColumn); }
+            set { SetColumnValue(TotalSalesEntityColumn, value); }
+        }
+        public virtual decimal? Tax
+        {
+            get { return (decimal?)GetColumnValue(TaxEntityColumn); }
+            set { SetColumnValue(TaxEntityColumn, value); }
+        }
+        public virtual System.DateTime? ModifyDate
+        {
+            get { return (System.DateTime?)GetColumnValue(ModifyDateEntityColumn); }
+            set { SetColumnValue(ModifyDateEntityColumn, value); }
         }
         public virtual System.DateTime? ModifyDateSvr
         {
@@ -10148,6 +10256,7 @@ namespace Model
         public static readonly EntityRelation ServiceHeader_ServiceTender = new EntityRelation("ServiceHeader_ServiceTender", typeof(ServiceHeader), new EntityColumn[] { ServiceHeaderDataRow.IdEntityColumn }, typeof(ServiceTender), new EntityColumn[] { ServiceTenderDataRow.ServiceIdEntityColumn });
         public static readonly EntityRelation SOHeader_SODetail = new EntityRelation("SOHeader_SODetail", typeof(SOHeader), new EntityColumn[] { SOHeaderDataRow.IdEntityColumn }, typeof(SODetail), new EntityColumn[] { SODetailDataRow.SOIdEntityColumn });
         public static readonly EntityRelation SOHeader_SOPayment = new EntityRelation("SOHeader_SOPayment", typeof(SOHeader), new EntityColumn[] { SOHeaderDataRow.IdEntityColumn }, typeof(SOPayment), new EntityColumn[] { SOPaymentDataRow.SOIdEntityColumn });
+        public static readonly EntityRelation TransferHeader_TransferDetail = new EntityRelation("TransferHeader_TransferDetail", typeof(TransferHeader), new EntityColumn[] { TransferHeaderDataRow.TransferIdEntityColumn }, typeof(TransferDetail), new EntityColumn[] { TransferDetailDataRow.TransferIdEntityColumn });
         public static readonly EntityRelation InvGroup_SOHeader = new EntityRelation("InvGroup_SOHeader", typeof(InvGroup), new EntityColumn[] { InvGroupDataRow.InvGroupIdEntityColumn }, typeof(SOHeader), new EntityColumn[] { SOHeaderDataRow.InvGroupIdEntityColumn });
         public static readonly EntityRelation InvGroup_CompanyLocation = new EntityRelation("InvGroup_CompanyLocation", typeof(InvGroup), new EntityColumn[] { InvGroupDataRow.InvGroupIdEntityColumn }, typeof(CompanyLocation), new EntityColumn[] { CompanyLocationDataRow.InvGroupIdEntityColumn });
         public static readonly EntityRelation Addresses_InvGroup = new EntityRelation("Addresses_InvGroup", typeof(Addresses), new EntityColumn[] { AddressesDataRow.AddressIdEntityColumn }, typeof(InvGroup), new EntityColumn[] { InvGroupDataRow.AddressIdEntityColumn });

@@ -198,7 +198,8 @@ namespace BackOfficeV2_1.Helper_Classes
 
         /// <summary>
         /// Looks up the item by bBarcode.ItemNum, not by vDetail, so bBarcode must already be
-        /// loaded for this line. The other LoadInventory overloads work the same way.
+        /// loaded for this line. The other LoadInventory overloads work the same way, except the
+        /// receiving-detail one, which uses the detail's own ItemNum.
         /// </summary>
         private bool LoadInventory(TransactionReceiptDetail vDetail)
         {
@@ -234,7 +235,7 @@ namespace BackOfficeV2_1.Helper_Classes
                 mInventory = new IdeaBlade.Persistence.EntityList<Model.Inventory>();
             IdeaBlade.Persistence.Rdb.RdbQuery vRdbQuery = new RdbQuery(typeof(Model.Inventory));
             vRdbQuery.AddClause("CompanyCode", IdeaBlade.Persistence.EntityQueryOp.EQ, cCompany.CompanyCode);
-            vRdbQuery.AddClause("ItemNum", IdeaBlade.Persistence.EntityQueryOp.EQ, bBarcode.ItemNum);
+            vRdbQuery.AddClause("ItemNum", IdeaBlade.Persistence.EntityQueryOp.EQ, vDetail.ItemNum);
             mInventory.ReplaceRange(mPersMgr.GetEntities<Model.Inventory>(vRdbQuery, IdeaBlade.Persistence.QueryStrategy.Normal));
             if (mInventory.Count > 0)
                 return true;
@@ -305,7 +306,8 @@ namespace BackOfficeV2_1.Helper_Classes
 
         /// <summary>
         /// Loads all PO headers for the first matched location. LoadCompanyAddress must succeed
-        /// first, because mCompanyAddress[0] is read here.
+        /// first, because mCompanyAddress[0] is read here. Like LoadReceiptHeader it returns true
+        /// for a location without POs, so its first PO is imported too.
         /// </summary>
         private bool LoadPoHeader(TransactionPurchaseOrder pOrder)
         {
@@ -314,10 +316,7 @@ namespace BackOfficeV2_1.Helper_Classes
             vRdbQuery.AddClause("CompanyCode", IdeaBlade.Persistence.EntityQueryOp.EQ, cCompany.CompanyCode);
             vRdbQuery.AddClause("LocationId", IdeaBlade.Persistence.EntityQueryOp.EQ, mCompanyAddress[0].LocationId);
             mPoHeader.ReplaceRange(mPersMgr.GetEntities<Model.POHeader>(vRdbQuery, IdeaBlade.Persistence.QueryStrategy.Normal));
-            if (mPoHeader.Count() > 0)
-                return true;
-            else
-                return false;
+            return true;
         }
 
         private bool LoadReceiptHeader(TransactionReceipt pReceipt)

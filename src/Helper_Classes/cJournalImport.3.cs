@@ -5,7 +5,6 @@ using IdeaBlade.Util;
 using BackOfficeV2_1.Common;
 using BackOfficeV2_1.ModelHelpers;
 using BackOfficeV2_1.Properties;
-using BackOfficeV2_1.Xml;
 using Model;
 
 namespace BackOfficeV2_1.Helper_Classes

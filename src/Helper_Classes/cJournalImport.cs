@@ -281,9 +281,8 @@ namespace BackOfficeV2_1.Helper_Classes
                                         if (LoadPoHeader(ePO))
                                         {
                                             // The purchase order number is kept in newSoNum, the
-                                            // same field used for sales orders. Likewise the
-                                            // header built by CreateNewPoHeader is the one reached
-                                            // through bSoHeader below.
+                                            // same field used for sales orders. The header built
+                                            // by CreateNewPoHeader is bPoHeader.
                                             if (CheckExistingPurchaseOrder(ePO))
                                                 GenerateNewPoNum();
                                             else
@@ -298,8 +297,8 @@ namespace BackOfficeV2_1.Helper_Classes
                                                     CreateNewPoDetail(eDetail);
                                                 }
                                             }
-                                            bSoHeader.ModifyDate = DateTime.Now;
-                                            bSoHeader.CreateDate = DateTime.Now;
+                                            bPoHeader.ModifyDate = DateTime.Now;
+                                            bPoHeader.CreateDate = DateTime.Now;
                                             GlobalPM.Remote.SaveChanges();
 
                                             newEmployeeId = null;

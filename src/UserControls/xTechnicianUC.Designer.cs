@@ -20,6 +20,8 @@ namespace BackOfficeV2_1.UserControls
             DevExpress.XtraEditors.TileItemElement tileItemElement1 = new DevExpress.XtraEditors.TileItemElement();
             DevExpress.XtraEditors.TileItemElement tileItemElement2 = new DevExpress.XtraEditors.TileItemElement();
             DevExpress.XtraEditors.TileItemElement tileItemElement3 = new DevExpress.XtraEditors.TileItemElement();
+            DevExpress.XtraEditors.TileItemElement tileItemElement4 = new DevExpress.XtraEditors.TileItemElement();
+            DevExpress.XtraEditors.TileItemElement tileItemElement5 = new DevExpress.XtraEditors.TileItemElement();
             this.panelRange = new DevExpress.XtraEditors.PanelControl();
             this.labelStart = new DevExpress.XtraEditors.LabelControl();
             this.dateStart = new DevExpress.XtraEditors.DateEdit();
@@ -30,6 +32,8 @@ namespace BackOfficeV2_1.UserControls
             this.tileVerifyDB = new DevExpress.XtraEditors.TileItem();
             this.tileCompareCounts = new DevExpress.XtraEditors.TileItem();
             this.tileDebugLog = new DevExpress.XtraEditors.TileItem();
+            this.tileImportJournal = new DevExpress.XtraEditors.TileItem();
+            this.tileReadJournal = new DevExpress.XtraEditors.TileItem();
             this.panelRange.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -79,12 +83,11 @@ namespace BackOfficeV2_1.UserControls
             this.tileControl1.AppearanceItem.Normal.Options.UseForeColor = true;
             this.tileControl1.Cursor = System.Windows.Forms.Cursors.Default;
             this.tileControl1.Dock = System.Windows.Forms.DockStyle.Fill;
-            // The journal-import tiles (Import Journal, Read Journal) join tileGroupTools.
             this.tileControl1.Groups.Add(this.tileGroupTools);
             this.tileControl1.HorizontalContentAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.tileControl1.ItemSize = 60;
             this.tileControl1.Location = new System.Drawing.Point(0, 44);
-            this.tileControl1.MaxId = 3;
+            this.tileControl1.MaxId = 5;
             this.tileControl1.Name = "tileControl1";
             this.tileControl1.RowCount = 10;
             this.tileControl1.Size = new System.Drawing.Size(788, 408);
@@ -97,6 +100,8 @@ namespace BackOfficeV2_1.UserControls
             this.tileGroupTools.Items.Add(this.tileVerifyDB);
             this.tileGroupTools.Items.Add(this.tileCompareCounts);
             this.tileGroupTools.Items.Add(this.tileDebugLog);
+            this.tileGroupTools.Items.Add(this.tileImportJournal);
+            this.tileGroupTools.Items.Add(this.tileReadJournal);
             this.tileGroupTools.Name = "tileGroupTools";
             // 
             // tileVerifyDB
@@ -129,6 +134,26 @@ namespace BackOfficeV2_1.UserControls
             this.tileDebugLog.Tag = "DEBUG_LOG";
             this.tileDebugLog.ItemClick += new DevExpress.XtraEditors.TileItemClickEventHandler(this.tileItemClick);
             // 
+            // tileImportJournal
+            // 
+            tileItemElement4.Text = "Import Journal";
+            this.tileImportJournal.Elements.Add(tileItemElement4);
+            this.tileImportJournal.Id = 3;
+            this.tileImportJournal.ItemSize = DevExpress.XtraEditors.TileItemSize.Wide;
+            this.tileImportJournal.Name = "tileImportJournal";
+            this.tileImportJournal.Tag = "IMPORT_JOURNAL";
+            this.tileImportJournal.ItemClick += new DevExpress.XtraEditors.TileItemClickEventHandler(this.tileItemClick);
+            // 
+            // tileReadJournal
+            // 
+            tileItemElement5.Text = "Read Journal";
+            this.tileReadJournal.Elements.Add(tileItemElement5);
+            this.tileReadJournal.Id = 4;
+            this.tileReadJournal.ItemSize = DevExpress.XtraEditors.TileItemSize.Wide;
+            this.tileReadJournal.Name = "tileReadJournal";
+            this.tileReadJournal.Tag = "READ_JOURNAL";
+            this.tileReadJournal.ItemClick += new DevExpress.XtraEditors.TileItemClickEventHandler(this.tileItemClick);
+            // 
             // xTechnicianUC
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -155,5 +180,7 @@ namespace BackOfficeV2_1.UserControls
         private DevExpress.XtraEditors.TileItem tileVerifyDB;
         private DevExpress.XtraEditors.TileItem tileCompareCounts;
         private DevExpress.XtraEditors.TileItem tileDebugLog;
+        private DevExpress.XtraEditors.TileItem tileImportJournal;
+        private DevExpress.XtraEditors.TileItem tileReadJournal;
     }
 }

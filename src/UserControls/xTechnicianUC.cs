@@ -2,13 +2,15 @@ using System;
 using System.Text;
 using BackOfficeV2_1.Common;
 using BackOfficeV2_1.Technician;
+using BackOfficeV2_1.Technician.Journals;
 using BackOfficeV2_1.UserControls.Interface;
 
 namespace BackOfficeV2_1.UserControls
 {
     /// <summary>
     /// The technician menu: its tiles open the verify-database tool, the head-office/local count
-    /// comparison over the chosen date range and the debug log viewer.
+    /// comparison over the chosen date range, the debug log viewer and the journal import, which
+    /// imports or reads a POS journal file against the head-office database.
     /// </summary>
     public partial class xTechnicianUC : DevExpress.XtraEditors.XtraUserControl, IRealTimeControl
     {
@@ -68,6 +70,12 @@ namespace BackOfficeV2_1.UserControls
                     break;
                 case "DEBUG_LOG":
                     cDebugLog.ViewDebugLog(DebugLogFile);
+                    break;
+                case "IMPORT_JOURNAL":
+                    xJournalImport.ShowForm(GlobalPM.Remote);
+                    break;
+                case "READ_JOURNAL":
+                    xJournalImport.ReadJournal(GlobalPM.Remote);
                     break;
             }
         }

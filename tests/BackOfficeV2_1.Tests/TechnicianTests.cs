@@ -239,7 +239,7 @@ namespace BackOfficeV2_1.Tests
         }
 
         // Runs open, which shows a modal form of type F, and drives that form from inside its own loop.
-        static void WithModal<F>(Action open, Action<F> drive) where F : Form
+        internal static void WithModal<F>(Action open, Action<F> drive) where F : Form
         {
             Exception error = null;
             bool driven = false;
@@ -282,7 +282,7 @@ namespace BackOfficeV2_1.Tests
             Assert.True(done());
         }
 
-        static T Field<T>(object owner, string name)
+        internal static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
