@@ -166,7 +166,7 @@ namespace BackOfficeV2_1.Tests
             Dialogs.Run(() => filter = new BackOfficeV2_1.Filters.FilterFrame().SetFilterFrameContent(Common.Enums.FilterTypeEnum.xStoreFilterVarriant1),
                 f =>
                 {
-                    Tick<ucStoreCollection, InvGroup>(f, "Stores", s => true);
+                    Tick<ucStoreCollection, InvGroup>(f, "Stores", s => s.InvGroupId == 1);
                     Tick<ucVendorFilter, Vendor>(f, "Vendors", v => v.VendorCode == "V002");
                     var dates = (ucDateRangeSelectionFilter)f.Controls.Find("ucDateRangeSelectionFilter1", true)[0];
                     dates.StartDate = new DateTime(2024, 1, 1);
