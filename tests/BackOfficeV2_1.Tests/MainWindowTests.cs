@@ -53,6 +53,27 @@ namespace BackOfficeV2_1.Tests
         }
 
         [Fact]
+        public void ProgramStartMakesItsFoldersBacksUpTheLogAndOpensTheLoginPage()
+        {
+            cDebug.log_General("before the start");
+            int backups = System.IO.Directory.GetFiles(".", "*Debuglog.bak*.xml").Length;
+            System.Type page = null;
+            var timer = new Timer { Interval = 500 };
+            timer.Tick += (s, e) =>
+            {
+                timer.Stop();
+                var started = Application.OpenForms.OfType<MainFrame>().Last();
+                page = Page(started).GetType();
+                started.AdvanceNavigation("EXIT_APP", 0);
+            };
+            timer.Start();
+            typeof(MainFrame).Assembly.GetType("BackOfficeV2_1.Program").GetMethod("Main", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+            Assert.Equal(typeof(ucLogin), page);
+            Assert.True(System.IO.Directory.Exists(cFolder.CompanyReportsFolder));
+            Assert.True(System.IO.Directory.GetFiles(".", "*Debuglog.bak*.xml").Length > backups);
+        }
+
+        [Fact]
         public void LoginLeadsToTheLandingPageOnlyWithTheRightPassword()
         {
             LogIn(frame, "", "admin");

@@ -25,12 +25,18 @@ namespace BackOfficeV2_1.Tests
 {
     // Reports -> Designers -> Report Builder: the definitions list, the designer with the wizard,
     // and the save, edit and delete paths, driven through the builder's own buttons.
-    public class ReportBuilderTests
+    public class ReportBuilderTests : IDisposable
     {
         public ReportBuilderTests()
         {
             Behind.Start();
             cEmployee.CurrentEmployee = GlobalPM.Remote.GetEntities<Employee>().First(e => e.EmployeeId == 1);
+        }
+
+        // The builder is closed after each test, as the user leaves it.
+        public void Dispose()
+        {
+            Click(RealTimeReportBuilder.GetInstance, "buttonClose");
         }
 
         [Fact]
