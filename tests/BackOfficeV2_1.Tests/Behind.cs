@@ -14,7 +14,8 @@ namespace BackOfficeV2_1.Tests
     /// <summary>
     /// The licence validator always refuses, so the tests begin behind the check: they hand
     /// GlobalPM what an accepted check leaves (the validator's entity cache, the service and the
-    /// table register) and then run the program's own start-up protocol once, as MainFrame does.
+    /// table register) and then open the program's main window once, whose load runs the
+    /// start-up protocol on the new, empty local database.
     /// </summary>
     public static class Behind
     {
@@ -22,9 +23,8 @@ namespace BackOfficeV2_1.Tests
         static bool started;
 
         public static GlobalPM Refused { get; private set; }
-        public static LocalDbStatus FirstConnect { get; private set; }
-        public static bool Validated { get; private set; }
-        public static bool FillStarted { get; private set; }
+        public static MainFrame Frame { get; private set; }
+        public static bool FillWindowShown { get; private set; }
 
         public static void Start()
         {
@@ -41,12 +41,21 @@ namespace BackOfficeV2_1.Tests
 
                 Refused = GlobalPM.GetInstance;
                 Licence();
-                FirstConnect = GlobalPM.TryConnectToLocalDB(10);
-                Validated = GlobalPM.ValidateDataServerInfo();
-                FillStarted = GlobalPM.StartupQueries();
-                for (int i = 0; i < 600 && !GlobalPM.DBFillCompleted; i++)
-                    System.Threading.Thread.Sleep(100);
+                Frame = new MainFrame();
+                Frame.Show();
+                FillWindowShown = FillWindowOpen();
+                // The clock tick closes the fill window and starts the listener once the fill is done.
+                for (int i = 0; i < 1200 && (FillWindowOpen() || !GlobalPM.AsyncListenerProcessRunning); i++)
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                }
             }
+        }
+
+        static bool FillWindowOpen()
+        {
+            return System.Windows.Forms.Application.OpenForms.OfType<DatabaseFillStatus>().Any();
         }
 
         /// <summary>

@@ -22,11 +22,7 @@ namespace BackOfficeV2_1.Tests
 
         public Shell()
         {
-            if (frame == null)
-            {
-                frame = new MainFrame();
-                frame.Show();
-            }
+            frame = Behind.Frame;
             cEmployee.CurrentEmployee = GlobalPM.Remote.GetEntities<Employee>()[0];
             Go("LANDING", 0);
         }

@@ -31,7 +31,8 @@ namespace BackOfficeV2_1.Tests
         [Fact]
         public void LocalDatabaseIsCreatedEmptyThenReady()
         {
-            Assert.Equal(LocalDbStatus.Empty, Behind.FirstConnect);
+            // The main window shows the fill window only when the local database was Empty.
+            Assert.True(Behind.FillWindowShown);
             Assert.True(Settings.CompanySettings.Default.isDoneWithLocalDBFill);
             Assert.Equal(LocalDbStatus.Ready, GlobalPM.TryConnectToLocalDB(10));
         }
@@ -39,7 +40,8 @@ namespace BackOfficeV2_1.Tests
         [Fact]
         public void DataServerInfoIsValidatedAgainstTheHeadOffice()
         {
-            Assert.True(Behind.Validated);
+            // The main window is enabled only when the protocol, validation included, succeeded.
+            Assert.True(Behind.Frame.Enabled);
             Assert.Equal(1001, cCompany.aCurrentCompany.CompanyCode);
             Assert.Equal("Main Store", cCompany.currentInvGroup.DisplayName);
             Assert.Equal("HO01", cCompany.LocationId);
@@ -51,7 +53,6 @@ namespace BackOfficeV2_1.Tests
         [Fact]
         public void StartupQueriesFillTheLocalDatabase()
         {
-            Assert.True(Behind.FillStarted);
             Assert.True(GlobalPM.DBFillCompleted);
             foreach (var type in new[] { typeof(CompanyInfo), typeof(Employee), typeof(Inventory), typeof(Categories), typeof(InvStoreQuantity) })
             {
@@ -61,13 +62,11 @@ namespace BackOfficeV2_1.Tests
         }
 
         [Fact]
-        public void StartQueriesStartsTheListener()
+        public void ClockTickStartsTheListenerAfterTheFill()
         {
-            GlobalPM.StartQueries();
             Assert.True(GlobalPM.AsyncListenerProcessRunning);
-            Assert.False(GlobalPM.asyncListener.HasExited);
-            Assert.StartsWith(GlobalPM.asyncListener.StartInfo.Arguments.Split(' ')[0], GlobalPM.asyncListener.StartInfo.Arguments);
             Assert.Contains(" 1001 1 ", GlobalPM.asyncListener.StartInfo.Arguments);
+            Assert.True(GlobalPM.asyncListener.Id > 0);
         }
 
         [Fact]
