@@ -67,6 +67,9 @@ namespace BackOfficeV2_1.InvForms
             // Head office first, then the local copy; on success back to the list.
             if (GlobalPM.SaveChanges_base(_category).Ok)
             {
+                // The save ends the checkpoint an add opened, so a later Cancel does not roll it back.
+                if (GlobalPM.Remote.IsCheckpointing)
+                    GlobalPM.Remote.ClearCheckpoint();
                 AdvanceStateEventHandler?.Invoke(this, new AdvanceStateEventArgs("CATEGORIES", 0));
             }
         }

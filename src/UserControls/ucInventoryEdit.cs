@@ -180,6 +180,9 @@ namespace BackOfficeV2_1.UserControls
             var result = GlobalPM.SaveChanges_base(_inventoryItem);
             if (result.Ok)
             {
+                // The save ends the checkpoint an add opened, so a later Cancel does not roll it back.
+                if (GlobalPM.Remote.IsCheckpointing)
+                    GlobalPM.Remote.ClearCheckpoint();
                 Console.WriteLine("saved");
                 AdvanceStateEventHandler?.Invoke(this, new AdvanceStateEventArgs("INVENTORY_LIST", 0));
             }

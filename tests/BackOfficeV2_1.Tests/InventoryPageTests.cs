@@ -125,6 +125,11 @@ namespace BackOfficeV2_1.Tests
                 Assert.Equal(1001, row.CompanyCode);
             }
             Assert.Contains(sku, Shell.Column(shell.Page, "gvItems", "Sku"));
+
+            // A later Cancel on another item's page does not roll the saved add back.
+            shell.Go("INVENTORY_EDIT", 1);
+            Shell.Click(shell.Page, "btnCancel_Click");
+            Assert.NotEqual(System.Data.DataRowState.Detached, saved.RowState);
         }
 
         [Fact]
