@@ -68,7 +68,6 @@ namespace DevExpress.XtraGrid
 
         public ViewCollection ViewCollection { get; } = new ViewCollection();
         public bool ShowOnlyPredefinedDetails { get; set; }
-        public bool UseEmbeddedNavigator { get; set; }
 
         public object DataSource
         {
@@ -238,7 +237,6 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
         public bool AllowGroup { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
     }
 
     public class GridColumn : Component
@@ -253,8 +251,6 @@ namespace DevExpress.XtraGrid.Columns
         public int Width { get; set; }
         public int VisibleIndex { get; set; } = -1;
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
-        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
 
         public bool Visible
         {
@@ -368,8 +364,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowAutoFilterRow { get; set; }
-        public bool ShowIndicator { get; set; } = true;
-        public bool ColumnAutoWidth { get; set; } = true;
     }
 
     public class GridOptionsSelection
@@ -382,7 +376,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsCustomization
     {
         public bool AllowGroup { get; set; } = true;
-        public bool AllowFilter { get; set; } = true;
     }
 
     public class GridOptionsBehavior
@@ -520,15 +513,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object GetRowCellValue(int rowHandle, GridColumn column)
         {
             return GetRowCellValue(rowHandle, column.FieldName);
-        }
-
-        public int[] GetSelectedRows()
-        {
-            if (_dgv == null)
-            {
-                return new int[0];
-            }
-            return _dgv.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
         }
 
         public void RefreshData()

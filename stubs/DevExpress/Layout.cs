@@ -144,8 +144,6 @@ namespace DevExpress.Utils.Layout
         public TablePanelColumnCollection Columns { get; }
         public TablePanelRowCollection Rows { get; }
         public bool AllowTouchScroll { get; set; }
-        public bool UseSkinIndents { get; set; }
-        public bool ShowGrid { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
 
         public void BeginInit() { }

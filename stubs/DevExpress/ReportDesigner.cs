@@ -170,11 +170,6 @@ namespace DevExpress.XtraReports.UserDesigner
             _handlers.Add(handler);
         }
 
-        public void RemoveCommandHandler(ICommandHandler handler)
-        {
-            _handlers.Remove(handler);
-        }
-
         public void OpenReport(XtraReport report)
         {
             _loading = true;

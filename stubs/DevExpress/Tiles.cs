@@ -31,9 +31,7 @@ namespace DevExpress.XtraEditors
     public class TileItemAppearances
     {
         public AppearanceObject Normal { get; } = new AppearanceObject();
-        public AppearanceObject Hovered { get; } = new AppearanceObject();
         public AppearanceObject Selected { get; } = new AppearanceObject();
-        public AppearanceObject Pressed { get; } = new AppearanceObject();
     }
 
     public class TileControlAdaptiveLayoutOptions
@@ -329,7 +327,6 @@ namespace DevExpress.XtraEditors
         public TileGroupCollection Groups { get; }
         public TileItemAppearances AppearanceItem { get; } = new TileItemAppearances();
         public TileControlAdaptiveLayoutOptions OptionsAdaptiveLayout { get; } = new TileControlAdaptiveLayoutOptions();
-        public AppearanceObject AppearanceGroupText { get; } = new AppearanceObject();
         public int ItemSize { get; set; } = 120;
         public int MaxId { get; set; }
         public int RowCount { get; set; }
@@ -341,8 +338,6 @@ namespace DevExpress.XtraEditors
         public HorzAlignment HorizontalContentAlignment { get; set; }
         public VertAlignment VerticalContentAlignment { get; set; }
         public TileControlScrollMode ScrollMode { get; set; }
-        public bool AllowDrag { get; set; }
-        public bool AllowDragTilesBetweenGroups { get; set; }
 
         public TileControlItems Items
         {

@@ -16,8 +16,6 @@ namespace DevExpress.Utils
         public bool UseForeColor { get; set; }
         public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
-        public bool UseBorderColor { get; set; }
-        public bool UseImage { get; set; }
     }
 
     public class TextOptions
@@ -31,7 +29,6 @@ namespace DevExpress.Utils
     {
         public Color BackColor { get; set; }
         public Color ForeColor { get; set; }
-        public Color BorderColor { get; set; }
         public Font Font { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();

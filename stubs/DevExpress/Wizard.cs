@@ -298,7 +298,6 @@ namespace DevExpress.XtraReports.Wizards
         public object DataSource { get; set; }
         public string DataMember { get; set; }
         public string[] Columns { get; set; } = new string[0];
-        public string ReportTitle { get; set; }
     }
 
     public interface IWizardCustomization<TModel>

@@ -97,11 +97,6 @@ namespace IdeaBlade.Persistence
             return true;
         }
 
-        public void Disconnect()
-        {
-            IsConnected = false;
-        }
-
         /// <summary>Open connection to this manager's database (created/seeded first when allowed); caller disposes.</summary>
         public DbConnection OpenConnection()
         {

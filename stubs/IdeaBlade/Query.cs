@@ -491,14 +491,6 @@ namespace IdeaBlade.Persistence.Rdb
             PageIndex++;
         }
 
-        public void PreviousPage()
-        {
-            if (PageIndex > 0)
-            {
-                PageIndex--;
-            }
-        }
-
         internal int Offset
         {
             get
