@@ -160,6 +160,29 @@ namespace BackOfficeV2_1.Tests
         }
 
         [Fact]
+        public void EditReportRenamedAndOverwrittenUpdatesTheDefinitionItWasOpenedOn()
+        {
+            var name = "Rename " + Guid.NewGuid();
+            var renamed = name + " renamed";
+            var def = Seed(name, 1001);
+            var builder = Open();
+            Select(builder, def);
+            Run(() => Click(builder, "buttonEdit"),
+                Step<CustomReportDesigner>(d => Panel(d).Controls.OfType<TextBox>().Single().Text = "Renamed title"),
+                Step<CustomReportDesigner>(d => Panel(d).ExecCommand(ReportCommand.SaveFile)),
+                Step<EditReportDefinition>(e => { Field<TextEdit>(e, "txtReportName").Text = renamed; Press(e, "Overwrite"); }),
+                Step<CustomReportDesigner>(d => d.Close()));
+
+            foreach (var pm in new[] { GlobalPM.Remote, GlobalPM.Local })
+            {
+                var saved = Fresh(pm, renamed).Single();
+                Assert.Equal(def.ReportId, saved.ReportId);
+                Assert.Contains("DisplayName=\"Renamed title\"", saved.ReportLayout);
+                Assert.Empty(Fresh(pm, name));
+            }
+        }
+
+        [Fact]
         public void EditDefinitionYesUpdatesAndNoSavesACopy()
         {
             var def = Seed("Definition " + Guid.NewGuid(), 1001);

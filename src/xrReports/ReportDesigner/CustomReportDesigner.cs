@@ -103,6 +103,7 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner
             // saves the font-adjusted layout read in the constructor.
             ReportDefinition reportDef = new ReportDefinition();
 
+            reportDef.ReportId = _reportDefinition.ReportId;
             reportDef.ReportName = _reportDefinition.ReportName;
             reportDef.ReportLayout = _reportDefinition.ReportLayout;
             reportDef.IsCustomReport = _reportDefinition.IsCustomReport;

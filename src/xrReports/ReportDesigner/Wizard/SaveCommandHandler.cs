@@ -110,12 +110,12 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner.Wizard
             ep.SetDefinitionToEdit(_reportDefinition);
             var result = ep.ShowDialog();
 
-            // Yes overwrites the existing definition that has the name entered in the dialog; No
-            // stores the layout as a new definition.
+            // Yes overwrites the definition the designer was opened on, under the name entered in
+            // the dialog; No stores the layout as a new definition.
             if (result == DialogResult.Yes)
             {
-                // The store is searched by the name entered in the dialog, not by ReportId.
-                var report = GlobalPM.GetReportDefinitionEntities(true)?.Where(i => i.ReportName == ep.ReportName)?.FirstOrDefault();
+                // The store is searched by ReportId, so a name changed in the dialog still finds it.
+                var report = GlobalPM.GetReportDefinitionEntities(true)?.Where(i => i.ReportId == _reportDefinition.ReportId)?.FirstOrDefault();
                 report.ReportName = ep.ReportName;
                 report.ReportLayout = ReportLayout;
                 report.IsCustomReport = ep.IsCustomReport;
