@@ -335,7 +335,7 @@ namespace BackOfficeV2_1.Helper_Classes
                                         if (LoadCustomer(vOrder))   //Reload Customer
                                         {
 
-                                            if (LoadSoHeader(vOrder))    //Load Existing Sales Order if Exist
+                                            LoadSoHeader(vOrder);    //Load Existing Sales Order if Exist
                                             {
                                                 bool? pCreateNew = true;
                                                 // A sales order counts as a duplicate only if

@@ -253,6 +253,15 @@ namespace BackOfficeV2_1.Tests
             Assert.Equal(Remote<SOHeader>().Where(s => s.LocationId == "HO01").Max(s => s.SONum), renumbered.SONum);
         }
 
+        [Fact]
+        public void FirstSalesOrderOfAWorkstationIsImported()
+        {
+            string loc = ReceiptTests.NewWorkstation();
+            Import(new { SalesOrder = new[] { SalesOrder(loc, n, "admin", "C0001", "000123450001") } });
+            var so = SalesOrders(loc, n).Single();
+            Assert.Equal(1L, Remote<SODetail>().Single(d => d.SOId == so.Id).ItemNum);
+        }
+
         // ---- journal records, in the form the POS writes them
 
         static object Receipt(string wkst, long num, string type, DateTime time, decimal sub, decimal tax, decimal total, string[] associates, object[] details, object[] tenders = null, string store = "Main Store", string cashier = "admin", DateTime? voidTime = null)
