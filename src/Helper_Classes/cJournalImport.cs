@@ -20,23 +20,47 @@ namespace BackOfficeV2_1.Helper_Classes
     public partial class cJournalImport
     {
         /// <summary>
-        /// Imports every section of one journal file in a fixed order: receipts, Z-outs, transfer
-        /// orders, purchase orders, sales orders, then sales order payments. Each record is saved
-        /// on its own, so a failure partway through leaves the earlier records in the database.
+        /// Reads one journal file whole, turns it into the transaction object and imports that
+        /// with the overload below.
         /// </summary>
         public void ImportJournalList(PersistenceManager pPersMgr, String fileName)
         {
             try
             {
-                mPersMgr = pPersMgr;
                 // The file is opened read-only and read whole into memory before any record is
                 // processed.
                 FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read);
                 StreamReader r = new StreamReader(fs);
                 var json = r.ReadToEnd();
-                // TransactionObject turns the JSON text into the transaction object. Each section
-                // below is skipped when it is null, so a file may hold any mix of sections.
+                // TransactionObject turns the JSON text into the transaction object.
                 mTransaction = TransactionObject(json);
+                ImportJournalList(pPersMgr, mTransaction);
+                // The reader and stream are closed only on this path.
+                r.Close();
+                fs.Close();
+            }
+            catch (Exception Ex)
+            {
+                String Message = "Error Processing Import File.";
+                Message = Message + Environment.NewLine + "Error Message:";
+                Message = Message + Environment.NewLine + Ex.Message;
+                XtraMessageBox.Show(Message);
+            }
+        }
+
+        /// <summary>
+        /// Imports every section of one journal in a fixed order: receipts, Z-outs, transfer
+        /// orders, purchase orders, sales orders, then sales order payments. Each record is saved
+        /// on its own, so a failure partway through leaves the earlier records in the database.
+        /// </summary>
+        public void ImportJournalList(PersistenceManager pPersMgr, Transaction pTransaction)
+        {
+            try
+            {
+                mPersMgr = pPersMgr;
+                mTransaction = pTransaction;
+                // Each section below is skipped when it is null, so a journal may hold any mix of
+                // sections.
                 if (mTransaction.Receipt != null)
                 {
                     foreach (TransactionReceipt vReceipt in mTransaction.Receipt)
@@ -466,9 +490,6 @@ namespace BackOfficeV2_1.Helper_Classes
                         }
                     }
                 } 
-                // The reader and stream are closed only on this path.
-                r.Close();
-                fs.Close();
             }
             catch (Exception Ex)
             {
@@ -477,14 +498,6 @@ namespace BackOfficeV2_1.Helper_Classes
                 Message = Message + Environment.NewLine + Ex.Message;
                 XtraMessageBox.Show(Message);
             }
-        }
-
-        /// <summary>
-        /// Overload taking an already parsed transaction. It does nothing.
-        /// </summary>
-        public void ImportJournalList(PersistenceManager pPersMgr, Transaction pTransaction)
-        {
-
         }
 
         /// <summary>

@@ -262,6 +262,16 @@ namespace BackOfficeV2_1.Tests
             Assert.Equal(1L, Remote<SODetail>().Single(d => d.SOId == so.Id).ItemNum);
         }
 
+        [Fact]
+        public void ParsedTransactionIsImported()
+        {
+            string loc = ReceiptTests.NewWorkstation();
+            var zout = new TransactionZout { StoreName = "Main Store", WkstName = loc, EmployeeName = "admin", ZoutTime = Text(day), TotalSales = 12m, Tax = 1m };
+            new cJournalImport().ImportJournalList(GlobalPM.Remote, new Transaction { Zout = new List<TransactionZout> { zout } });
+            Assert.Empty(shown);
+            Assert.Equal(12m, Remote<Zout>().Single(z => z.LocationId == loc && z.ZoutDateTime == day).TotalSales);
+        }
+
         // ---- journal records, in the form the POS writes them
 
         static object Receipt(string wkst, long num, string type, DateTime time, decimal sub, decimal tax, decimal total, string[] associates, object[] details, object[] tenders = null, string store = "Main Store", string cashier = "admin", DateTime? voidTime = null)
