@@ -3,6 +3,7 @@ using System.ComponentModel;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using System.Data;
+using BackOfficeV2_1.Common;
 using Model;
 
 namespace BackOfficeV2_1.AutoActions
@@ -19,7 +20,18 @@ namespace BackOfficeV2_1.AutoActions
             // A missing company code is mapped to -1, so the value is always a plain long.
             long company = ModelHelpers.cCompany.CompanyCode ?? -1;
 
-            return null;
+            // The id is generated before AddToManager so the entry joins the manager with its key
+            // already set; the caller saves it.
+            AutoActionAudit item = (AutoActionAudit)GlobalPM.Remote.CreateEntity(typeof(AutoActionAudit));
+            GlobalPM.Remote.GenerateId(item, AutoActionAuditDataRow.IdEntityColumn);
+            item.AddToManager();
+            item.CompanyCode = company;
+            item.ActionId = actionId;
+            item.Description = description;
+            item.Result = result;
+            item.TimeStamp = DateTime.Now;
+
+            return item;
         }
 
         /// <summary>
@@ -38,6 +50,7 @@ namespace BackOfficeV2_1.AutoActions
             t_Query.AddClause(AutoActionAuditDataRow.ActionIdEntityColumn, EntityQueryOp.EQ, actionId);
             // Newest audit entries are ordered first by time stamp.
             t_Query.AddOrderBy(AutoActionAuditDataRow.TimeStampEntityColumn, ListSortDirection.Descending);
+            t_List.ReplaceRange(GlobalPM.Remote.GetEntities<AutoActionAudit>(t_Query, ModelHelpers.cCompany.DefaultStrategy));
 
             return t_List;
         }

@@ -88,8 +88,16 @@ namespace BackOfficeV2_1.Tests
             Assert.Equal("a@b.c", ePrintAction_email.Deserialize(ePrintAction_email.Serialize(new ePrintAction_email { Address = "a@b.c" })).Address);
             Assert.True(ePrintAction_None.Deserialize("{\"useChime\":true}").useChime);
             Assert.False(ePrintAction_None.Deserialize("{}").useChime);
-            // The first commit builds the audit query but returns an empty list without running it.
-            Assert.Empty(cAutoActionAudit.getList(1));
+
+            // The audit list holds the entries of one action, newest first.
+            long action = DateTime.Now.Ticks;
+            var first = cAutoActionAudit.createNew(action, "Sales report", "Printed");
+            var other = cAutoActionAudit.createNew(action + 1, "Stock report", "Printed");
+            System.Threading.Thread.Sleep(20);
+            var second = cAutoActionAudit.createNew(action, "Sales report", "Failed");
+            Assert.True(GlobalPM.SaveChanges_base(new Entity[] { first, other, second }).Ok);
+            Assert.Equal(new[] { "Failed", "Printed" }, cAutoActionAudit.getList(action).Select(a => a.Result));
+            Assert.Equal(new object[] { 1001L, "Sales report" }, new object[] { second.CompanyCode, second.Description });
         }
     }
 }
