@@ -1,7 +1,10 @@
 using DevExpress.XtraPrinting;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 
 namespace BackOfficeV2_1.Common
 {
@@ -111,7 +114,17 @@ namespace BackOfficeV2_1.Common
                 int count = 0;
                 var filterType = dataFilters.FilterByType;
 
-                IEnumerable<Model.InvStoreQuantity> list = null;
+                // The company's store quantity rows (one store for a stock count filter with a
+                // store). OutOfStock keeps nothing on hand; LowStock keeps less on hand than the
+                // item's Min; an empty filter keeps every row.
+                RdbQuery q = new RdbQuery(typeof(Model.InvStoreQuantity));
+                q.AddClause(Model.InvStoreQuantityDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, ModelHelpers.cCompany.CompanyCode);
+                if ((dataFilters as cStockCountFilter)?.InvGroupId != null)
+                    q.AddClause(Model.InvStoreQuantityDataRow.InvGroupIdEntityColumn, EntityQueryOp.EQ, ((cStockCountFilter)dataFilters).InvGroupId);
+                q.AddSpan(Model.EntityRelations.Inventory_InvStoreQuantity);
+                IEnumerable<Model.InvStoreQuantity> list = GlobalPM.ReportPm.GetEntities<Model.InvStoreQuantity>(q, ModelHelpers.cCompany.DefaultStrategy)
+                    .Where(i => qtyFilter == "OutOfStock" ? (i.LocationOHQty ?? 0) <= 0
+                        : qtyFilter != "LowStock" || (i.LocationOHQty ?? 0) < (i.Inventory.Min ?? 0));
                 foreach (var item in list)
                 {
                     // Rows whose inventory item is inactive are left out of every report.
@@ -125,7 +138,7 @@ namespace BackOfficeV2_1.Common
 
             }
 
-            return new cInvStockResult();
+            return new cInvStockResult(OutOfStockList.Values.ToList(), dataFilters);
         }
 
         public cInvStockResult CreateReportAlt(string qtyFilter, cFilters dataFilters)

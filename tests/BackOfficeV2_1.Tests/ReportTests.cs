@@ -17,7 +17,7 @@ using Xunit;
 
 namespace BackOfficeV2_1.Tests
 {
-    // The Reports screen (xReportList) with its filter dialog, Inv Stock Level and custom reports.
+    // The Reports screen (xReportList) with its filter dialog, Inv Stock Level, the stock level runs and custom reports.
     public class ReportTests
     {
         const string Layout = "<XtraReportsLayout Name=\"stock\" DisplayName=\"Stock Test\"><Bands><Detail><Field Name=\"Sku\"/><Field Name=\"LocationOnHandQuantity\"/></Detail></Bands></XtraReportsLayout>";
@@ -96,6 +96,36 @@ namespace BackOfficeV2_1.Tests
             TileItem copy = SearchTiles(screen).First(t => t.Tag as string == "InvStockLevel");
             Assert.IsType<BackOfficeV2_1.Filters.FilterFrame>(Dialogs.Run(copy.PerformItemClick, f => Dialogs.Click(f, "Cancel")).Single());
             Assert.True(tile.Enabled);
+        }
+
+        [Fact]
+        public void StockLevelRunsListTheActiveStoreRowsOfTheQuantityFilter()
+        {
+            var report = new cFilters(DateTime.Today, DateTime.Today) { Result = Common.Enums.ResultEnum.toReport };
+            Func<cInvStockResult, string[]> rows = r => r.reportData.Select(d => d.Sku + " " + d.OnHand.ToString("0")).OrderBy(t => t).ToArray();
+            var all = cInvStockLevel.RunStockLevel(report);
+            Assert.Same(report, all.dataFilters);
+            // The inactive cap is left out of every report.
+            Assert.Equal(new[] { "BG-400 15", "PT-200 12", "SH-300 8", "TS-100 40", "TS-101 25" }, rows(all));
+            Assert.Empty(cInvStockLevel.RunStockLevel(new cFilters(DateTime.Today, DateTime.Today)).reportData);
+            Assert.Empty(cInvStockLevel.RunStockLevel(new cStockCountFilter(DateTime.Today, DateTime.Today, 2) { Result = Common.Enums.ResultEnum.toReport }).reportData);
+
+            var shirt = Behind.Rows<Inventory>(GlobalPM.Remote, InventoryDataRow.ItemNumEntityColumn, 2L).Single();
+            var pants = Behind.Rows<InvStoreQuantity>(GlobalPM.Remote, InvStoreQuantityDataRow.IdEntityColumn, 3L).Single();
+            try
+            {
+                shirt.Min = 30;
+                pants.LocationOHQty = 0;
+                Assert.True(GlobalPM.SaveChanges_base(new IdeaBlade.Persistence.Entity[] { shirt, pants }).Ok);
+                Assert.Equal(new[] { "TS-101 25" }, rows(cInvStockLevel.RunLowStock(report)));
+                Assert.Equal(new[] { "PT-200 0" }, rows(cInvStockLevel.RunOutOfStock(report)));
+            }
+            finally
+            {
+                shirt.Min = null;
+                pants.LocationOHQty = 12;
+                Assert.True(GlobalPM.SaveChanges_base(new IdeaBlade.Persistence.Entity[] { shirt, pants }).Ok);
+            }
         }
 
         [Fact]
