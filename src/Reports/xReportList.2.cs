@@ -242,7 +242,15 @@ namespace BackOfficeV2_1.Reports
 
         private void tileSalesByItem_ItemClick(object sender, TileItemEventArgs e)
         {
-
+            // The receipt lines of the stores, departments, categories, vendors and dates chosen;
+            // Cancel in the filter dialog stops.
+            CommonFilterData filter = new Filters.FilterFrame().SetFilterFrameContent(Common.Enums.FilterTypeEnum.xStoreFilterVarriant1);
+            if (filter == null)
+                return;
+            XtraReport salesReport = new XtraReport { Name = "SalesByItem", DisplayName = "Sales By Item" };
+            salesReport.Fields.AddRange(new[] { "StoreName", "SaleDate", "TransactionNumber", "Sku", "Description", "Department", "Category", "Vendor", "QuantitySold", "RecPrice", "RecExtPrice" });
+            salesReport.DataSource = ReportingDataService.GetReceiptDetailsV2_1ByFilterData(cCompany.LocalDBConnectionString, filter);
+            salesReport.ShowPreviewDialog();
         }
 
         private void txtSearchCriteria_Enter(object sender, EventArgs e)

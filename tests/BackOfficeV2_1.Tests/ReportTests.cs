@@ -17,7 +17,7 @@ using Xunit;
 
 namespace BackOfficeV2_1.Tests
 {
-    // The Reports screen (xReportList) with its filter dialog, Inv Stock Level, the stock level runs and custom reports.
+    // The Reports screen (xReportList) with its filter dialog, Inv Stock Level, Sales By Item, the stock level runs and custom reports.
     public class ReportTests
     {
         const string Layout = "<XtraReportsLayout Name=\"stock\" DisplayName=\"Stock Test\"><Bands><Detail><Field Name=\"Sku\"/><Field Name=\"LocationOnHandQuantity\"/></Detail></Bands></XtraReportsLayout>";
@@ -96,6 +96,44 @@ namespace BackOfficeV2_1.Tests
             TileItem copy = SearchTiles(screen).First(t => t.Tag as string == "InvStockLevel");
             Assert.IsType<BackOfficeV2_1.Filters.FilterFrame>(Dialogs.Run(copy.PerformItemClick, f => Dialogs.Click(f, "Cancel")).Single());
             Assert.True(tile.Enabled);
+        }
+
+        [Fact]
+        public void SalesByItemShowsTheReceiptLinesOfTheFilterInThePreview()
+        {
+            string loc = ReceiptTests.NewWorkstation();
+            var when = new DateTime(2033, 3, 4, 10, 0, 0);
+            var header = cReceiptHeader.CreateNew(loc, cReceiptHeader.GetNextReceiptNum(loc));
+            header.ReceiptDateTime = when;
+            var tee = cReceiptDetail.CreateNew(loc, header.ReceiptNum, "TS-100", 1, "Basic T-Shirt", "SHIRT", 9.99m, 4m, 2m);
+            var shoe = cReceiptDetail.CreateNew(loc, header.ReceiptNum, "SH-300", 4, "Running Shoe", "SHOE", 89.99m, 42m, 1m);
+            tee.SaleDate = shoe.SaleDate = when;
+            tee.InvGroupId = shoe.InvGroupId = 1;
+            Assert.True(GlobalPM.SaveChanges_base(new IdeaBlade.Persistence.Entity[] { header, tee, shoe }).Ok);
+
+            TileItem tile = F<TileItem>(Open(), "tileSalesByItem");
+            List<xrReports.UnmappedReportModels.ReceiptDetailsV2_1> rows = null;
+            Dialogs.Run(tile.PerformItemClick,
+                f =>
+                {
+                    Tick<ucVendorFilter, Vendor>(f, "Vendors", v => v.VendorCode == "V001");
+                    var dates = (ucDateRangeSelectionFilter)f.Controls.Find("ucDateRangeSelectionFilter1", true)[0];
+                    dates.StartDate = dates.EndDate = when.Date;
+                    ((CheckEdit)dates.Controls.Find("chkUseDateRange", true)[0]).Checked = true;
+                    Dialogs.Click(f, "OK");
+                },
+                f =>
+                {
+                    Application.DoEvents();
+                    Assert.Equal("Sales By Item", f.Text);
+                    rows = All(f).OfType<DataGridView>().First().Rows.Cast<DataGridViewRow>().Select(r => (xrReports.UnmappedReportModels.ReceiptDetailsV2_1)r.DataBoundItem).ToList();
+                    Shot("sales-by-item");
+                    f.Close();
+                });
+            var line = rows.Single();
+            Assert.Equal(new object[] { "TS-100", "Main Store", header.ReceiptNum, 2, 19.98m }, new object[] { line.Sku, line.StoreName, line.TransactionNumber, line.QuantitySold, line.RecExtPrice });
+            // Cancel in the filter dialog stops: no preview follows.
+            Assert.Single(Dialogs.Run(tile.PerformItemClick, f => Dialogs.Click(f, "Cancel")));
         }
 
         [Fact]
