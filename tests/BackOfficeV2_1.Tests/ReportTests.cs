@@ -116,6 +116,9 @@ namespace BackOfficeV2_1.Tests
             Dialogs.Run(tile.PerformItemClick,
                 f =>
                 {
+                    // Ticks stay on the rows from one dialog to the next, so each list is set.
+                    Tick<ucStoreCollection, InvGroup>(f, "Stores", g => g.InvGroupId == 1);
+                    Tick<ucDepartmentFilter, Departments>(f, "Departments", d => true);
                     Tick<ucVendorFilter, Vendor>(f, "Vendors", v => v.VendorCode == "V001");
                     var dates = (ucDateRangeSelectionFilter)f.Controls.Find("ucDateRangeSelectionFilter1", true)[0];
                     dates.StartDate = dates.EndDate = when.Date;
