@@ -87,13 +87,54 @@ namespace BackOfficeV2_1.ModelHelpers {
             }
         }
 
+        /// <summary>
+        /// Only the fields whose _Check is set take part, each matched as its _Type says; with
+        /// none checked every address is returned.
+        /// </summary>
         public static EntityList<Addresses> FindAddresses(cAddressFilter pFilter) {
             EntityList<Addresses> a = new EntityList<Addresses>();
+            RdbQuery q = new RdbQuery(typeof(Addresses));
+            AddMatch(q, Model.AddressesDataRow.Address1EntityColumn, pFilter.Address1_Check, pFilter.Address1_Type, pFilter.Address1);
+            AddMatch(q, Model.AddressesDataRow.Address2EntityColumn, pFilter.Address2_Check, pFilter.Address2_Type, pFilter.Address2);
+            AddMatch(q, Model.AddressesDataRow.CityEntityColumn, pFilter.City_Check, pFilter.City_Type, pFilter.City);
+            AddMatch(q, Model.AddressesDataRow.StateEntityColumn, pFilter.State_Check, pFilter.State_Type, pFilter.State);
+            AddMatch(q, Model.AddressesDataRow.ZipEntityColumn, pFilter.Zip_Check, pFilter.Zip_Type, pFilter.Zip);
+            AddMatch(q, Model.AddressesDataRow.CountryEntityColumn, pFilter.Country_Check, pFilter.Country_Type, pFilter.Country);
+            a.ReplaceRange(Common.GlobalPM.Remote.GetEntities<Addresses>(q, cCompany.DefaultStrategy));
             return a;
         }
 
         public static ArrayList FindAddressIds(cAddressFilter pFilter) {
-            return new ArrayList();
+            ArrayList a = new ArrayList();
+            foreach (Addresses x in FindAddresses(pFilter)) {
+                a.Add(x.AddressId);
+            }
+            return a;
+        }
+
+        /// <summary>
+        /// The match kinds of the program's search boxes; any other kind is the filter's default,
+        /// "Starts With".
+        /// </summary>
+        private static void AddMatch(RdbQuery q, EntityColumn column, bool check, string type, string value) {
+            if (!check) {
+                return;
+            }
+            switch (type) {
+                case "Contains":
+                    q.AddClause(column, EntityQueryOp.Contains, value);
+                    break;
+                case "Ends With":
+                    q.AddClause(column, EntityQueryOp.EndsWith, value);
+                    break;
+                case "Equals":
+                case "Exactly Equal To":
+                    q.AddClause(column, EntityQueryOp.EQ, value);
+                    break;
+                default:
+                    q.AddClause(column, EntityQueryOp.StartsWith, value);
+                    break;
+            }
         }
 
         /// <summary>

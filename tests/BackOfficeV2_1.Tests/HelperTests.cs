@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using BackOffice2_1.Forms.Propmpts;
 using BackOfficeV2_1.AutoActions;
 using BackOfficeV2_1.Common;
+using BackOfficeV2_1.Common.Filters;
 using BackOfficeV2_1.ModelHelpers;
 using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
@@ -41,6 +42,18 @@ namespace BackOfficeV2_1.Tests
             Assert.Equal("Springfield, IL 62701", cAddress.CityStateZip(po));
             po.AddressId = null;
             Assert.Equal("", cAddress.CityStateZip(po));
+        }
+
+        [Fact]
+        public void AddressesAreFoundByTheCheckedFieldsOfASearch()
+        {
+            var search = new cCustBuildFilter { City = "new", City_Check = true, City_Type = "Starts With", Address1 = "Street", Address1_Check = true, Address1_Type = "Ends With", Zip = "99999", Zip_Type = "Equals" };
+            Assert.Equal(new object[] { 1L }, cAddress.FindAddressIds(new cAddressFilter(search)).ToArray());
+            Assert.Equal(2, cAddress.FindAddresses(new cAddressFilter { Address1 = "Supply", Address1_Check = true, Address1_Type = "Contains" }).Single().AddressId);
+            var state = new cAddressFilter { State = "IL", State_Check = true, State_Type = "Exactly Equal To" };
+            Assert.Equal(3, cAddress.FindAddresses(state).Single().AddressId);
+            state.State = "I";
+            Assert.Empty(cAddress.FindAddresses(state));
         }
 
         [Fact]
