@@ -140,7 +140,7 @@ namespace BackOfficeV2_1.Common
             {
                 try
                 {
-                    return false;
+                    return cSoHeader.DropShip(pHeader.SOHeader);
                 }
                 catch (Exception ex)
                 {
@@ -303,9 +303,19 @@ namespace BackOfficeV2_1.Common
             return mDisplay;
         }
                                         
+        /// <summary>
+        /// The store is reached through the order's location; the newest is the latest order
+        /// date. The null entity comes back when there is none.
+        /// </summary>
         public static POHeader getPlanned_latest(string vendorCode, long? invGroupId)
         {
-            return null;
+            RdbQuery query = new RdbQuery(typeof(POHeader));
+            query.AddClause(POHeader.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+            query.AddClause(POHeader.VendorCodeEntityColumn, EntityQueryOp.EQ, vendorCode);
+            query.AddClause(POHeader.StatusEntityColumn, EntityQueryOp.EQ, cPOStatus.status_Planned);
+            query.AddSubquery(EntityRelations.CompanyLocation_POHeader).AddClause(CompanyLocation.InvGroupIdEntityColumn, EntityQueryOp.EQ, invGroupId);
+            query.AddOrderBy(POHeader.OrderDateTimeEntityColumn, System.ComponentModel.ListSortDirection.Descending);
+            return GlobalPM.Local.GetEntity<POHeader>(query, cCompany.DefaultStrategy);
         }
 
         /// <summary>

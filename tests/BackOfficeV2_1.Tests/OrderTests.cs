@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using BackOfficeV2_1.Common;
 using BackOfficeV2_1.ModelHelpers;
+using IdeaBlade.Persistence;
 using Model;
 using Xunit;
 
@@ -87,6 +88,38 @@ namespace BackOfficeV2_1.Tests
             receiving.LocationId = loc;
             Assert.True(GlobalPM.SaveChanges_base(receiving).Ok);
             Assert.Equal(1, cPOHeader.getReceiveCount(GlobalPM.Local, first));
+        }
+
+        [Fact]
+        public void PurchaseOrderIsDropShipWhenItsSalesOrderIs()
+        {
+            var po = POHeader.Create(new PersistenceManager(GlobalPM.Remote), 1001, 1, "HO01");
+            Assert.False(cPOHeader.DropShipSo(po));
+            po.SOId = 1;
+            Assert.False(cPOHeader.DropShipSo(po));
+            po.SOHeader.DropShip = true;
+            Assert.True(cPOHeader.DropShipSo(po));
+        }
+
+        [Fact]
+        public void LatestPlannedPurchaseOrderIsFoundByVendorAndStore()
+        {
+            string loc = ReceiptTests.NewWorkstation();
+            Order(loc, cPOStatus.status_Planned, DateTime.Now.AddDays(-1));
+            var newer = Order(loc, cPOStatus.status_Planned, DateTime.Now);
+            Order(loc, cPOStatus.status_Open, DateTime.Now.AddDays(1));
+            Assert.Equal(newer.Id, cPOHeader.getPlanned_latest("V002", 1).Id);
+            Assert.True(cPOHeader.getPlanned_latest("V002", 2).IsNullEntity);
+        }
+
+        static POHeader Order(string loc, string status, DateTime when)
+        {
+            var po = cPOHeader.CreateNew(loc);
+            po.VendorCode = "V002";
+            po.Status = status;
+            po.OrderDateTime = when;
+            Assert.True(GlobalPM.SaveChanges_base(po).Ok);
+            return po;
         }
     }
 }
