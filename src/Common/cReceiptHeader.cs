@@ -1294,6 +1294,8 @@ namespace BackOfficeV2_1.Common
             var taxGroupId = receiptHeader.TaxGroupId;
             try
             {
+                if (!taxGroupId.HasValue)
+                    taxGroupId = cTaxGroup.getTaxGroupId(receiptHeader.LocationId);
             }
             catch { }
             return taxGroupId;

@@ -108,6 +108,20 @@ namespace BackOfficeV2_1.Tests
         }
 
         [Fact]
+        public void ReceiptTaxGroupFallsBackToTheWorkstationsWhenTheHeaderHasNone()
+        {
+            string loc = NewWorkstation();
+            var wkst = Behind.Rows<CompanyLocation>(GlobalPM.Remote, CompanyLocationDataRow.LocationIdEntityColumn, loc).Single();
+            wkst.TaxGroupId = 7;
+            Assert.True(GlobalPM.SaveChanges_base(wkst).Ok);
+            var header = cReceiptHeader.CreateNew(loc, 1000);
+            Assert.Equal(7, cReceiptHeader.TaxGroupId(GlobalPM.Remote, header));
+            header.TaxGroupId = 3;
+            Assert.Equal(3, cReceiptHeader.TaxGroupId(GlobalPM.Remote, header));
+            GlobalPM.Remote.RemoveEntity(header);
+        }
+
+        [Fact]
         public void ValidateSaleDateReceiptTypeFillsTheMissingValuesFromTheHeader()
         {
             string loc = NewWorkstation();
