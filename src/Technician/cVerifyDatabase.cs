@@ -18,10 +18,15 @@ namespace BackOfficeV2_1.Technician
     public class cVerifyDatabase
     {
         /// <summary>
-        /// Set true by either GetRemoteData overload and set false only at the end of
-        /// SaveDataToLocal, so it stays true if a read throws or no save follows.
+        /// Set true by either GetRemoteData overload and set false at the end of SaveDataToLocal,
+        /// or by the caller when a cancelled copy is not saved, so it stays true if a read throws.
         /// </summary>
         public static bool IsRunning { get; set; } = false;
+
+        /// <summary>
+        /// Set true by Cancel Verify; the GetRemoteData loops read no further page while it is set.
+        /// </summary>
+        public static bool IsCancelled { get; set; } = false;
 
         /// <summary>
         /// Reads all rows of T whose date_field lies between start and end, one page at a time, and
@@ -43,8 +48,8 @@ namespace BackOfficeV2_1.Technician
             PagedRdbQuery paged_query = new PagedRdbQuery(query) { PageSize = page_size, PagesShouldOverlap = false };
             EntityList<T> list = pers_mgr.GetEntities<T>(paged_query, QueryStrategy.Normal);
             // The first page is fetched before the loop; each pass moves on and appends the next
-            // page until IsLastPage is true.
-            while (!paged_query.IsLastPage)
+            // page until IsLastPage is true or the copy is cancelled.
+            while (!paged_query.IsLastPage && !IsCancelled)
             {
                 paged_query.NextPage();
                 list.AddRange(pers_mgr.GetEntities<T>(paged_query, QueryStrategy.Normal));
@@ -67,7 +72,7 @@ namespace BackOfficeV2_1.Technician
                 query.AddClause("CompanyCode", EntityQueryOp.EQ, cCompany.CompanyCode);            
             PagedRdbQuery paged_query = new PagedRdbQuery(query) { PageSize = page_size, PagesShouldOverlap = false };
             EntityList<T> list = pers_mgr.GetEntities<T>(paged_query, QueryStrategy.Normal);
-            while (!paged_query.IsLastPage)
+            while (!paged_query.IsLastPage && !IsCancelled)
             {
                 paged_query.NextPage();
                 list.AddRange(pers_mgr.GetEntities<T>(paged_query, QueryStrategy.Normal));

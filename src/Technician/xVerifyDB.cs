@@ -4,6 +4,7 @@ using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using Model;
 using System;
+using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
@@ -35,7 +36,7 @@ namespace BackOfficeV2_1.Technician
             GC.Collect();
         }
 
-        async Task<string> VerifyData<T>(Int16 page_size, bool has_company_code, string date_field) where T : Entity
+        async Task<string> VerifyData<T>(Int16 page_size, bool has_company_code, string date_field, Func<IEnumerable<T>, bool> confirm = null) where T : Entity
         {
             // The fetch and save run on a thread-pool task, so the form keeps pumping messages
             // during a long copy.
@@ -45,6 +46,13 @@ namespace BackOfficeV2_1.Technician
                 // list is saved locally. A row that throws is skipped, so one bad entity does not
                 // stop the rest of the list.
                 EntityList<T> list = CheckUseDate<T>(PageSize, has_company_code, date_field);
+                // A cancelled read, or rows the confirm dialog (shown on the form's thread) declines,
+                // are not saved.
+                if (cVerifyDatabase.IsCancelled || (confirm != null && !(bool)Invoke(confirm, list)))
+                {
+                    cVerifyDatabase.IsRunning = false;
+                    return typeof(T).Name + " Cancelled" + Environment.NewLine;
+                }
                 foreach (T item in list)
                 {
                     try
@@ -126,10 +134,11 @@ namespace BackOfficeV2_1.Technician
 
         /// <summary>
         /// Every data tile asks for confirmation first. Answering No leaves the data untouched and
-        /// shows nothing.
+        /// shows nothing. A Cancel Verify of an earlier copy does not hold for the new one.
         /// </summary>
         private bool CheckIfContinue()
         {
+            cVerifyDatabase.IsCancelled = false;
             return XtraMessageBox.Show("Do you want to continue?", "Continue?", MessageBoxButtons.YesNo) == DialogResult.Yes;
         }
 
@@ -241,7 +250,7 @@ namespace BackOfficeV2_1.Technician
 
         private void buttonCancel_Click(object sender, EventArgs e)
         {
-
+            cVerifyDatabase.IsCancelled = true;
         }
 
         private async void tileVendor_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e)
@@ -260,9 +269,12 @@ namespace BackOfficeV2_1.Technician
             }
         }
 
-        private void tileReceiptCharge_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e)
+        private async void tileReceiptCharge_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e)
         {
-
+            if (CheckIfContinue())
+            {
+                XtraMessageBox.Show(await VerifyData<ReceiptCharge>(PageSize, true, "TimeStamp", xFixedCharges_Log.ShowForm));
+            }
         }
         private void buttonResetChangeScripts_Click(object sender, EventArgs e)
         {

@@ -171,37 +171,52 @@ namespace BackOfficeV2_1.Tests
         }
 
         [Fact]
-        public void FixedChargesLogShowsTheChargesAndAnswersSaveOrCancel()
+        public void ReceiptChargeTileSavesTheChargesOnlyAfterSaveAndYesInTheLog()
         {
-            var pm = new PersistenceManager(GlobalPM.Remote);
-            var tender = pm.CreateEntity<ReceiptTender>();
-            pm.GenerateId(tender, ReceiptTenderDataRow.IdEntityColumn);
-            tender.Amount = 12.34m;
-            tender.AddToManager();
-            var charge = pm.CreateEntity<ReceiptCharge>();
-            pm.GenerateId(charge, ReceiptChargeDataRow.IdEntityColumn);
-            charge.LocationId = "HO01";
-            charge.TenderID = tender.Id;
-            charge.AddToManager();
-            var charges = new[] { charge };
-
-            bool saved = false;
-            WithModal<xFixedCharges_Log>(() => saved = xFixedCharges_Log.ShowForm(charges), f =>
+            var charge = cReceiptCharge.CreateNew("XXXX1111", "A1", "T1", null, "VISA", "HO01", "", "", "", "", "INV1");
+            Assert.True(GlobalPM.Remote.SaveChanges(new[] { charge }).Ok);
+            Func<EntityList<ReceiptCharge>> local = () => Behind.Rows<ReceiptCharge>(GlobalPM.Local, ReceiptChargeDataRow.IdEntityColumn, charge.Id);
+            WithModal<xVerifyDB>(() => Tile(xTechnicianUC.GetInstance, "tileVerifyDB").PerformItemClick(), f =>
             {
-                var view = Field<GridView>(f, "entitiesToBeSaved_GV");
-                Assert.Equal(1, view.RowCount);
-                Assert.Equal("Main Store", view.GetRowCellValue(0, "StoreName"));
-                Assert.Equal(12.34m, view.GetRowCellValue(0, "Amount"));
-                Field<SimpleButton>(f, "buttonSave").PerformClick();
+                Field<CheckEdit>(f, "checkEdit1").Checked = true;
+                Field<DateEdit>(f, "dateStartDate").DateTime = charge.TimeStamp.Value.AddMinutes(-1);
+                Field<DateEdit>(f, "dateEndDate").DateTime = charge.TimeStamp.Value.AddMinutes(1);
+                // Presses a button of the log the tile shows, then waits for the tile's message.
+                Action<string> press = button => WithModal<xFixedCharges_Log>(() =>
+                {
+                    shown.Clear();
+                    Tile(f, "tileReceiptCharge").PerformItemClick();
+                    PumpUntil(() => shown.Any(m => m.StartsWith("ReceiptCharge")));
+                }, log =>
+                {
+                    var view = Field<GridView>(log, "entitiesToBeSaved_GV");
+                    int row = Enumerable.Range(0, view.RowCount).Single(i => ((ReceiptCharge)view.GetRow(i)).Id == charge.Id);
+                    Assert.Equal("Main Store", view.GetRowCellValue(row, "StoreName"));
+                    Assert.Empty(local());
+                    Field<SimpleButton>(log, button).PerformClick();
+                });
+                press("buttonCancel");
+                Assert.Equal("ReceiptCharge Cancelled" + Environment.NewLine, shown.Last());
+                Assert.Empty(local());
+                press("buttonSave");
             });
-            Assert.True(saved);
-            Assert.Equal("Would you like to save?", shown.Single());
+            Assert.Equal(new[] { "Do you want to continue?", "Would you like to save?", "ReceiptCharge Successful" + Environment.NewLine }, shown);
+            Assert.Equal("INV1", local().Single().InvoiceNumber);
+        }
 
-            answer = DialogResult.No;
-            WithModal<xFixedCharges_Log>(() => saved = xFixedCharges_Log.ShowForm(charges), f => Field<SimpleButton>(f, "buttonSave").PerformClick());
-            Assert.False(saved);
-            WithModal<xFixedCharges_Log>(() => saved = xFixedCharges_Log.ShowForm(charges), f => Field<SimpleButton>(f, "buttonCancel").PerformClick());
-            Assert.False(saved);
+        [Fact]
+        public void CancelVerifyEndsARunningCopyAndSavesNothingOfIt()
+        {
+            var customer = NewCustomer(new DateTime(1997, 1, 1));
+            WithModal<xVerifyDB>(() => Tile(xTechnicianUC.GetInstance, "tileVerifyDB").PerformItemClick(), f =>
+            {
+                Tile(f, "tileCustomer").PerformItemClick();
+                Field<SimpleButton>(f, "buttonCancel").PerformClick();
+                PumpUntil(() => shown.Count == 2);
+                Assert.Equal("Customer Cancelled" + Environment.NewLine, shown[1]);
+                PumpUntil(() => Field<LabelControl>(f, "labelStatus").Text == "Status: Not Running");
+            });
+            Assert.False(InLocal(customer));
         }
 
         [Fact]
