@@ -813,9 +813,8 @@ namespace IdeaBlade.Persistence
             }
             if (pq != null)
             {
-                rows = rows.Skip(pq.Offset).ToList();
-                pq.IsLastPage = rows.Count <= pq.PageSize;
-                rows = rows.Take(pq.PageSize).ToList();
+                rows = rows.Skip(pq.Offset).Take(pq.PageSize).ToList();
+                pq.IsLastPage = rows.Count == 0;
             }
             else if (rq.Top > 0)
             {
@@ -950,7 +949,7 @@ namespace IdeaBlade.Persistence
             }
             if (pq != null)
             {
-                sql.Append(" LIMIT " + (pq.PageSize + 1) + " OFFSET " + pq.Offset);
+                sql.Append(" LIMIT " + pq.PageSize + " OFFSET " + pq.Offset);
             }
             else if (rq.Top > 0)
             {
@@ -960,8 +959,7 @@ namespace IdeaBlade.Persistence
             RunSql(sql.ToString(), b.Parameters, r => rows = ReadInto(r, t));
             if (pq != null)
             {
-                pq.IsLastPage = rows.Count <= pq.PageSize;
-                rows = rows.Take(pq.PageSize).ToList();
+                pq.IsLastPage = rows.Count == 0;
             }
             List<Entity> result = rows.Select(v => Merge(t, v)).Where(e => e != null).ToList();
             foreach (EntityRelation[] path in rq.Spans)

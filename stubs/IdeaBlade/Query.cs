@@ -479,6 +479,7 @@ namespace IdeaBlade.Persistence.Rdb
         public int PageSize { get; set; }
         public bool PagesShouldOverlap { get; set; }
         public int PageIndex { get; set; }
+        /// <summary>True once a fetch comes back with no rows, past the end: every caller's loop then has read each page once.</summary>
         public bool IsLastPage { get; internal set; }
 
         public Type EntityType

@@ -2,9 +2,12 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using BackOfficeV2_1.Common;
 using BackOfficeV2_1.Common.Enums;
 using BackOfficeV2_1.ModelHelpers;
+using BackOfficeV2_1.Technician;
 using IdeaBlade.Persistence;
 using Model;
 using Xunit;
@@ -59,6 +62,33 @@ namespace BackOfficeV2_1.Tests
                 Assert.Equal(Count(GlobalPM.Remote, type), Count(GlobalPM.Local, type));
             }
             Assert.True(Count(GlobalPM.Local, typeof(Inventory)) > 0);
+        }
+
+        [Fact]
+        public void FillOfATableLongerThanOnePageBringsEveryRow()
+        {
+            // Head-office rows past the local highest key; with pages of 2 the fill reads them
+            // with that key's row in three full pages, then an empty one.
+            var added = Enumerable.Range(0, 5).Select(i => Inventory.Create(GlobalPM.Remote, "Fill " + i, "FILL-" + Guid.NewGuid().ToString("N").Substring(0, 8), 1001, false, 1)).ToList();
+            Assert.True(GlobalPM.Remote.SaveChanges(added).Ok);
+            var itemNums = added.Select(i => i.ItemNum).ToList();
+            Behind.Set("_pageSize", 2);
+            typeof(GlobalPM).GetMethod("GetData_thread", BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(typeof(Inventory)).Invoke(null, null);
+            Behind.Set("_pageSize", 5000);
+            // The save queue is worked as after the start-up fill, until it has stood idle.
+            GlobalPM._cancelQueue = new CancellationTokenSource();
+            Behind.Set("timesToTryBeforeCancel", 100);
+            Behind.Call("WatchQueueAsync");
+            Assert.All(itemNums, n => Assert.False(Fresh(GlobalPM.Local, n).IsNullEntity));
+        }
+
+        [Fact]
+        public void PagedReaderReturnsEveryRowOnce()
+        {
+            var rows = cVerifyDatabase.GetRemoteData<Inventory>(2, true);
+            cVerifyDatabase.IsRunning = false;
+            var all = Behind.Rows<Inventory>(GlobalPM.Remote, InventoryDataRow.CompanyCodeEntityColumn, 1001L);
+            Assert.Equal(all.Select(i => i.ItemNum).OrderBy(n => n), rows.Select(i => i.ItemNum));
         }
 
         [Fact]
