@@ -80,12 +80,12 @@ namespace Model
 
         public string DepartmentName
         {
-            get { return Departments.IsNullEntity ? null : Departments.Description; }
+            get { return Departments.IsNullEntity ? "" : Departments.Description; }
         }
 
         public string CategoryName
         {
-            get { return Categories.IsNullEntity ? null : Categories.Description; }
+            get { return Categories.IsNullEntity ? "" : Categories.Description; }
         }
 
         public string VendorName
@@ -95,7 +95,7 @@ namespace Model
 
         public string VendorAbvName
         {
-            get { return Vendor.IsNullEntity ? null : (string.IsNullOrWhiteSpace(Vendor.AbvName) ? Vendor.Company : Vendor.AbvName); }
+            get { return Vendor.IsNullEntity ? "" : (string.IsNullOrWhiteSpace(Vendor.AbvName) ? Vendor.Company : Vendor.AbvName); }
         }
 
         public string Dep_Cat_Sub

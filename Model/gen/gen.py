@@ -1,8 +1,9 @@
 #!/usr/bin/env python3
-# (python3) Generates ../Entities.g.cs from spec.txt: '@Entity', then columns Name[:type][! = key] (no type: guessed from the name); 'rel' and 'nav' lines.
+# (python3) Generates ../Entities.g.cs from spec.txt: '@Entity', then columns Name[:type][! = key] (no type: guessed from the name; type text: a
+# string column that is never null, '' by default); 'rel' and 'nav' lines.
 import os, re, sys
 VALUE = {'long','int','short','byte','decimal','double','float','bool','DateTime','Guid','char'}
-ents = {}   # name -> list of (col, type, pk, nullable)
+ents = {}   # name -> list of (col, type, pk, text)
 order = []
 rels = []   # (name, ptype, pcols, ctype, ccols)
 navs = []   # (entity, propname, relname, kind)
@@ -45,7 +46,7 @@ for raw in open(os.path.join(os.path.dirname(os.path.abspath(__file__)), 'spec.t
         if ':' in tok: col, t = tok.split(':')
         else: col, t = tok, heur(tok)
         if any(x[0] == col for x in ents[cur]): sys.exit('dup col %s.%s' % (cur, col))
-        ents[cur].append((col, t, pk))
+        ents[cur].append((col, 'string' if t == 'text' else t, pk, t == 'text'))
 out = []
 w = out.append
 w('// Entity model generated from the column spec (DevForce Classic style: XDataRow, X, XDT).')
@@ -56,13 +57,13 @@ for e in order:
     if not any(c[2] for c in cols): sys.exit('no pk '+e)
     w('    public abstract partial class %sDataRow : Entity\n    {' % e)
     w('        protected %sDataRow(DataRowBuilder builder) : base(builder)\n        {\n        }\n' % e)
-    for col, t, pk in cols:
+    for col, t, pk, text in cols:
         nullable = t.endswith('?') or t not in VALUE and t.rstrip('?') not in VALUE
         base = t.rstrip('?').replace('DateTime', 'System.DateTime')
-        isnull = 'false' if pk else ('true' if (t.endswith('?') or base not in VALUE) else 'false')
+        isnull = 'false' if pk or text else ('true' if (t.endswith('?') or base not in VALUE) else 'false')
         w('        public static readonly EntityColumn %sEntityColumn = new EntityColumn(typeof(%s), "%s", typeof(%s), %s, %s);' % (col, e, col, base, 'true' if pk else 'false', isnull))
     w('')
-    for col, t, pk in cols:
+    for col, t, pk, text in cols:
         base = t.rstrip('?')
         t = t.replace('DateTime', 'System.DateTime')
         if t.endswith('?') or base not in VALUE:

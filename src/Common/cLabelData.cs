@@ -71,7 +71,7 @@ namespace BackOfficeV2_1.Common
         /// Builds a label straight from a stock item. Barcode and all three item numbers are the
         /// same trimmed SKU. Department is set empty, and Category, vendor fields, CostCode,
         /// PriceLevel1 and the locations are left null. The description, size and attribute fields
-        /// are trimmed, so a null value on the item throws here.
+        /// are trimmed; the model holds them as text that is never null ("" by default).
         /// </summary>
         public cLabelData(Inventory pItem)
         {

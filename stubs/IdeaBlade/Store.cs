@@ -245,6 +245,13 @@ namespace IdeaBlade.Persistence
             }
             return "TEXT COLLATE NOCASE";
         }
+
+        /// <summary>Column definition; a text column that is never null holds '' by default.</summary>
+        public static string ColumnSql(EntityColumn col)
+        {
+            bool text = !col.IsNullable && !col.IsPrimaryKeyColumn && col.DataType == typeof(string);
+            return "[" + col.ColumnName + "] " + SqlType(col.DataType) + (text ? " NOT NULL DEFAULT ''" : "");
+        }
     }
 
     /// <summary>One SQLite database file: schema from the entity metadata, seed, connections.</summary>
@@ -418,7 +425,7 @@ namespace IdeaBlade.Persistence
                         if (!existing.Contains(t.Name))
                         {
                             var sb = new StringBuilder("CREATE TABLE IF NOT EXISTS [" + t.Name + "] (");
-                            sb.Append(string.Join(", ", cols.Select(col => "[" + col.ColumnName + "] " + DbValues.SqlType(col.DataType))));
+                            sb.Append(string.Join(", ", cols.Select(DbValues.ColumnSql)));
                             EntityColumn[] keys = cols.Where(col => col.IsPrimaryKeyColumn).ToArray();
                             if (keys.Length > 0)
                             {
@@ -444,7 +451,7 @@ namespace IdeaBlade.Persistence
                             }
                             foreach (EntityColumn col in cols.Where(x => !have.Contains(x.ColumnName)))
                             {
-                                Exec(c, "ALTER TABLE [" + t.Name + "] ADD COLUMN [" + col.ColumnName + "] " + DbValues.SqlType(col.DataType), tx);
+                                Exec(c, "ALTER TABLE [" + t.Name + "] ADD COLUMN " + DbValues.ColumnSql(col), tx);
                             }
                         }
                     }

@@ -3,6 +3,7 @@ using System.Linq;
 using BackOfficeV2_1.Common;
 using BackOfficeV2_1.UserControls;
 using DevExpress.XtraEditors;
+using IdeaBlade.Persistence;
 using Model;
 using Xunit;
 
@@ -144,6 +145,20 @@ namespace BackOfficeV2_1.Tests
             var saved = GlobalPM.Remote.GetEntities<Inventory>().Single(i => i.Sku == sku);
             Assert.Equal("", Shell.Fresh<Inventory>(GlobalPM.Local, saved.ItemNum).Description);
             Assert.Equal("INVENTORY_LIST", shell.Current);
+        }
+
+        [Fact]
+        public void LabelsAreMadeForASeededItemAndAnAddedOne()
+        {
+            shell.Go("INVENTORY_ADD", 0);
+            var sku = Shell.Get<TextEdit>(shell.Page, "txtSku").Text;
+            Shell.Click(shell.Page, "btnSave_Click");
+            var items = new EntityList<Inventory> { GlobalPM.GetInventoryEntity(1), GlobalPM.Remote.GetEntities<Inventory>().Single(i => i.Sku == sku) };
+
+            var labels = cLabelData.CreateLabels(cLabelPref.BuildList(items));
+            Assert.Equal(new[] { "TS-100", sku }, labels.Select(l => l.Barcode));
+            Assert.Equal(new[] { "", "" }, labels.Select(l => l.Description2));
+            Assert.All(items, i => Assert.Equal("", new cLabelData(i, "", 1, "Main Store").VendorItemNum));
         }
 
         [Fact]
