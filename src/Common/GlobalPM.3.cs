@@ -179,9 +179,9 @@ namespace BackOfficeV2_1.Common
                                 updtWkst[0].SetAdded();
                             }
 
-                            // This sets the address on the local workstation entity, not on
-                            // updtWkst, which is the list being saved.
-                            vWkst[0].AddressId = vAddressId;
+                            // This sets the address on the workstation entity in updtWkst,
+                            // which is the list being saved.
+                            updtWkst[0].AddressId = vAddressId;
                             var _dbResult = Remote.SaveChanges(updtWkst);
 
                         }
@@ -235,16 +235,16 @@ namespace BackOfficeV2_1.Common
 
                 var tenderList = new EntityList<Tenders>();
 
-                // Tenders are read from the local database and each is matched by Id against what
-                // is already cached; matches have their Tender text copied over and are saved as
-                // updates, misses are imported to the server session and inserted.
+                // Tenders are read from the local database and each is matched by Id against the
+                // server; matches have their Tender text copied over and are saved as updates,
+                // misses are imported to the server session and inserted.
                 vTenders = Local.GetEntities<Tenders>(QueryStrategy.Normal);
 
                 foreach (var _tender in vTenders)
                 {
                     var _selectQuery = new RdbQuery(typeof(Tenders));
                     _selectQuery.AddClause("Id", EntityQueryOp.EQ, _tender.Id);
-                    var _dbTender = Local.GetEntity<Tenders>(_selectQuery, QueryStrategy.CacheOnly);
+                    var _dbTender = Remote.GetEntity<Tenders>(_selectQuery, QueryStrategy.Normal);
 
                     if (!ModelHelpers.cTenders.isNullEntity(_dbTender))
                     {
@@ -299,10 +299,10 @@ namespace BackOfficeV2_1.Common
 
                 tdrTypeList.ReplaceRange(Remote.GetEntities<TenderType>(_selectTenderQuery, QueryStrategy.DataSourceOnly));
 
-                // Except compares entity references, so it keeps local tender types that are not
-                // the same instances returned by the query above. The result is lazy and is
-                // re-evaluated by each later use: the loop, ImportEntities, Count and SaveChanges.
-                var tdrListQuery = vTenderType.Except(tdrTypeList);
+                // Keeps local tender types whose Id is not among those returned by the query above.
+                // The result is lazy and is re-evaluated by each later use: the loop,
+                // ImportEntities, Count and SaveChanges.
+                var tdrListQuery = vTenderType.Where(x => !tdrTypeList.Any(y => y.Id == x.Id));
 
                 foreach (var _tender in tdrListQuery)
                 {
