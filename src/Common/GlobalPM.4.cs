@@ -311,7 +311,7 @@ namespace BackOfficeV2_1.Common {
                         qTxt = qTxt + Environment.NewLine + string.Format("Check {0}: {1}", scriptName, qReturn);
                         //CREATE REMOTE CHANGE
                         if (qReturn == "Is Null" && create != "") {
-                            qReturn = (string)Local.InvokeServerMethod(DB_Upgrade.AddStoredProc, create);
+                            qReturn = (string)Remote.InvokeServerMethod(DB_Upgrade.AddStoredProc, create);
                             qTxt = qTxt + Environment.NewLine + string.Format("Create {0}: {1}", scriptName, qReturn);
                             if (qReturn.Contains("There is already an object named") || qReturn == "Success")
                                 cStoredProc.runRemote_set(scriptName, false);
@@ -357,7 +357,7 @@ namespace BackOfficeV2_1.Common {
                     if (qReturn.Contains("There is already an object named") || qReturn == "Success")
                         cStoredProc.runLocalAlter_set(scriptName, false);
                 }
-                if (qReturn != "Success") { wHasFailures = false; }
+                if (qReturn != "Success") { wHasFailures = true; }
                 cDebug.log_General("View - " + scriptName + " - Local", qStart);
             }
             return new Tuple<string, bool>(qTxt, wHasFailures);
@@ -390,7 +390,8 @@ namespace BackOfficeV2_1.Common {
                 foreach (var x in qEnts) {
                     // A null column parses as 0. An ItemNum of 0 is then skipped below.
                     var qItemNum = Int64.Parse(x.ItemArray.FirstOrDefault()?.ToString() ?? "0");
-                    var qQty = Int32.Parse(x.ItemArray.LastOrDefault()?.ToString() ?? "0");
+                    var qQtyText = x.ItemArray.LastOrDefault()?.ToString();
+                    var qQty = string.IsNullOrEmpty(qQtyText) ? 0 : Int32.Parse(qQtyText);
                     if (qItemNum != 0) {
                         // The check matches key and quantity together, so it only skips an
                         // identical pair.
