@@ -37,12 +37,8 @@ namespace BackOfficeV2_1.Common
                     Query.AddClause(InvSearchViewDataRow.InactiveEntityColumn, EntityQueryOp.EQ, null);
                     Query.AddOperator(EntityBooleanOp.Or);
                 }
-                else
-                {
-                    // When showInactive is true, only inactive rows come back, not active and
-                    // inactive together.
-                    Query.AddClause(InvSearchViewDataRow.InactiveEntityColumn, EntityQueryOp.EQ, true);
-                }
+                // When showInactive is true, no Inactive filter is added, so active and inactive
+                // rows come back together.
 
                 // Turning off page overlap keeps the same row from appearing on two adjacent
                 // pages.
@@ -146,6 +142,7 @@ namespace BackOfficeV2_1.Common
             // This is the manager's own default options object, so turning off transactions here
             // applies to every later save through Local. Each batch can then commit partly.
             options.IsTransactional = false;
+            SaveResult failedResult = null;
 
             int batchSize = 50;
             int batchCount = 0;
@@ -180,14 +177,16 @@ namespace BackOfficeV2_1.Common
                 // original entity so that the loop always moves forward.
                 entityCache.Remove(genEnt);
 
-                // A full batch of 50 is imported and saved straight away. The result of that save
-                // is thrown away, and only the last partial batch's result is returned.
+                // A full batch of 50 is imported and saved straight away. The first failed batch
+                // result is kept and returned in place of the last batch's result.
                 if (batchCount >= batchSize)
                 {
                     Local.ImportEntities(batch, MergeStrategy.OverwriteChanges);
 
 
-                    GlobalPM.SaveEntities(Local, batch, options, updateModifyDateSvr);
+                    var batchResult = GlobalPM.SaveEntities(Local, batch, options, updateModifyDateSvr);
+                    if (failedResult == null && (batchResult == null || !batchResult.Ok))
+                        failedResult = batchResult ?? SaveResult.Cancelled;
                     batch.Clear();
                     batchCount = 0;
                     UpdateMangedEntitiesLocalCount();
@@ -209,7 +208,8 @@ namespace BackOfficeV2_1.Common
             // two saves of 50 and then this final save of 20.
             Local.ImportEntities(batch, MergeStrategy.OverwriteChanges);
             UpdateMangedEntitiesLocalCount();
-            return GlobalPM.SaveEntities(Local, batch, options, updateModifyDateSvr);
+            var lastResult = GlobalPM.SaveEntities(Local, batch, options, updateModifyDateSvr);
+            return failedResult ?? lastResult;
         }
 
         /// <summary>
@@ -231,19 +231,20 @@ namespace BackOfficeV2_1.Common
                 Local.DefaultSaveOptions = options;
                 Local.ImportEntities(batch, MergeStrategy.OverwriteChanges);
                 // This snapshot of every Added or Modified entity in the manager is taken before
-                // the save and removed from the manager at the end. Rows that were already pending
-                // before this call are dropped with it.
+                // the save; those that end up saved are removed from the manager at the end.
+                // Rows still pending stay in the manager.
                 batch2.ReplaceRange(Local.GetEntities(DataRowState.Added | DataRowState.Modified));
     
                 try
                 {
-                    // A throwing save leaves result null. The error is logged, no correction is
-                    // tried, and the null result reaches the caller.
+                    // A throwing save is logged, no correction is tried, and a cancelled result
+                    // reaches the caller.
                     result = Local.SaveChanges(batch);
                 }
                 catch(Exception e)
                 {
                     cDebug.log_LocalDB($"SaveEntities threw an exception:{e}") ; 
+                    result = SaveResult.Cancelled;
                 }
 
 
@@ -298,6 +299,7 @@ namespace BackOfficeV2_1.Common
                 return SaveResult.Cancelled;
             }
 
+            batch2.ReplaceRange(batch2.Where(e => e.RowState == DataRowState.Unchanged).ToList());
             Local.RemoveEntities(batch2);
             return result;
         }
@@ -580,9 +582,9 @@ namespace BackOfficeV2_1.Common
                         else if (efrReturnedEnt.RowError.Contains("Concurrency violation: the UpdateCommand affected 0 of the expected 1 records"))
                         {
                             // The update hit no row, so the row is taken as missing on the server
-                            // and its changes are rejected. It is then marked Added so that the
+                            // and its current values are kept. It is then marked Added so that the
                             // retry inserts it, and the modify date is refreshed for that insert.
-                            efrReturnedEnt.RejectChanges();
+                            efrReturnedEnt.AcceptChanges();
                             efrReturnedEnt.SetAdded();
                             UpdateModifyDateSvr(Local, efrReturnedEnt, updateModifyDateSvr);
                         }

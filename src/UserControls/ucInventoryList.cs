@@ -37,7 +37,7 @@ namespace BackOfficeV2_1.UserControls
 
         /// <summary>
         /// Reads the list page by page (each page starts after the last ItemNum of the one before).
-        /// With Show inactive checked, GetInvSearchViewList gives the inactive items only.
+        /// With Show inactive checked, GetInvSearchViewList gives the inactive items too.
         /// </summary>
         public void RefreshList()
         {

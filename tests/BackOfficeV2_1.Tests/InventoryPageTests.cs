@@ -55,9 +55,9 @@ namespace BackOfficeV2_1.Tests
             Assert.Equal(skus.Count + " items", Shell.Get<LabelControl>(list, "lblCount").Text);
 
             Shell.Get<CheckEdit>(list, "chkShowInactive").Checked = true;
-            // GetInvSearchViewList with showInactive gives the inactive items only.
+            // GetInvSearchViewList with showInactive gives the inactive items too.
             Assert.Contains("OLD-999", Shell.Column(list, "gvItems", "Sku"));
-            Assert.DoesNotContain("TS-100", Shell.Column(list, "gvItems", "Sku"));
+            Assert.Contains("TS-100", Shell.Column(list, "gvItems", "Sku"));
             Shell.Get<CheckEdit>(list, "chkShowInactive").Checked = false;
 
             Shell.Open(list, "gvItems", "Sku", "TS-101");
