@@ -273,9 +273,10 @@ namespace BackOfficeV2_1.Common
                                 {
                                     string message = "Invalid Database Connection" + Environment.NewLine;
                                     message += "Exiting Program";
-                                    // This only shows the message. Startup goes on with whatever
-                                    // connection the prompt left.
+                                    // After the message, startup stops and null is returned.
                                     XtraMessageBox.Show(message);
+                                    _service = null;
+                                    return null;
                                 }
                             }
                             else
@@ -288,6 +289,8 @@ namespace BackOfficeV2_1.Common
                                     {
                                         message += Environment.NewLine + "Exiting Program";
                                         XtraMessageBox.Show(message);
+                                        _service = null;
+                                        return null;
                                     }
                                 }
                             }
@@ -295,7 +298,7 @@ namespace BackOfficeV2_1.Common
                             // In LAN mode the first RdbKey gets the stored connection string. In
                             // remote mode the key named "default_Local" is used instead, and if no
                             // key has that name, FirstOrDefault returns null and the assignment
-                            // throws.
+                            // is skipped.
                             if (ideaBladeConfig.RdbKeys.Count > 0)
                             {
                                 IdeaBladeConfig.XmlRdbKey connectionString = ideaBladeConfig.RdbKeys[0];
@@ -310,7 +313,8 @@ namespace BackOfficeV2_1.Common
                             if (ideaBladeConfig.RdbKeys.Count > 0)
                             {
                                 IdeaBladeConfig.XmlRdbKey connectionString = ideaBladeConfig.RdbKeys.FirstOrDefault(i => i.DisplayName == "default_Local");
-                                connectionString.Connection = ChangeSettings.ViewKey();
+                                if (connectionString != null)
+                                    connectionString.Connection = ChangeSettings.ViewKey();
                             }
                         }
 
@@ -419,13 +423,12 @@ namespace BackOfficeV2_1.Common
         #endregion
 
         /// <summary>
-        /// async void inside a BackgroundWorker returns at the first await. The worker reports
-        /// completion before the remote fetch finishes, and exceptions after that point are not
-        /// caught by it.
+        /// The remote fetch is waited on inside the worker, so completion is reported after it
+        /// finishes and its exceptions reach the worker's completed event.
         /// </summary>
-        private static async void AsyncLoader_DoWork(object sender, DoWorkEventArgs e)
+        private static void AsyncLoader_DoWork(object sender, DoWorkEventArgs e)
         {
-            await GetRemoteEntitiesAddToQueue();
+            GetRemoteEntitiesAddToQueue().GetAwaiter().GetResult();
 
             CompanySettings.Default.Save();
         }
