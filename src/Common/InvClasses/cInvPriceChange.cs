@@ -20,9 +20,10 @@ namespace BackOfficeV2_1.Common.InvClasses
         static BackgroundWorker _bgPriceChange;
         /// <summary>
         /// The queue is shared and static. AddToQueue adds to it, and the worker thread reads and
-        /// removes from it, with no lock between them.
+        /// removes from it, under a shared lock.
         /// </summary>
         static List<cInvPriceUpdateItem> _priceChanges;
+        private static readonly object _queueLock = new object();
 
 
         /// <summary>
@@ -37,7 +38,8 @@ namespace BackOfficeV2_1.Common.InvClasses
 
 
             // A null list throws ArgumentNullException here, before any worker is started.
-            _priceChanges.AddRange(items);
+            lock (_queueLock)
+                _priceChanges.AddRange(items);
 
             if ( _bgPriceChange == null)
             {
@@ -57,9 +59,10 @@ namespace BackOfficeV2_1.Common.InvClasses
         private static void _bgPriceChange_DoWork(object sender, DoWorkEventArgs e)
         {
             var success = true;
-            // Take is deferred, so each Count() and the foreach below read the shared list again
-            // at that moment.
-            var items = _priceChanges.Take(_batchSize);
+            // The batch is copied, so each Count() and the foreach below see the same items.
+            List<cInvPriceUpdateItem> items;
+            lock (_queueLock)
+                items = _priceChanges.Take(_batchSize).ToList();
             if (items.Count() > 0)
             {
                 //=== invoke the backend method using IdeaBlade
@@ -89,7 +92,8 @@ namespace BackOfficeV2_1.Common.InvClasses
                     // Removes from the front the same count that was just sent. This holds only
                     // while nothing ahead of those items has been taken out of the list in
                     // between.
-                    _priceChanges.RemoveRange(0, end);
+                    lock (_queueLock)
+                        _priceChanges.RemoveRange(0, end);
                 }
             }
 
@@ -100,7 +104,7 @@ namespace BackOfficeV2_1.Common.InvClasses
         private static void _bgPriceChange_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             //=== stop if error found
-            if (e.Result != null)
+            if (e.Error == null && e.Result != null)
             {
                 // On failure the loop stops and the items remain. They are sent only when a later
                 // AddToQueue starts the worker again.
