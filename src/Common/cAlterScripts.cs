@@ -18,9 +18,9 @@ namespace BackOfficeV2_1.Common
         /// </summary>
         public static string SalesViewYTD(int startYear, int endYear)
         {
-            // Dates are formatted with the current culture, so the literal SQL sees depends on the
-            // machine's culture settings.
-            string query = "{0} \n HAVING ReceiptHeader.ReceiptDateTime BETWEEN '{1}' AND '{2}'";
+            // Dates are formatted in the sortable ISO 8601 form ("s"), so the literal SQL sees does
+            // not depend on the machine's culture settings.
+            string query = "{0} \n HAVING ReceiptHeader.ReceiptDateTime BETWEEN '{1:s}' AND '{2:s}'";
             string start = Settings.StoredProc.Default.viewSales_Alter2;
             DateTime startYearAlter = new DateTime(startYear, 1, 1);
             DateTime endYearAlter = new DateTime(endYear, 12, 31);
@@ -32,7 +32,7 @@ namespace BackOfficeV2_1.Common
         }
         public static string DailySalesYTD(int startYear, int endYear)
         {
-            string query = "{0} \n HAVING ReceiptHeader.ReceiptDateTime BETWEEN '{1}' AND '{2}'";
+            string query = "{0} \n HAVING ReceiptHeader.ReceiptDateTime BETWEEN '{1:s}' AND '{2:s}'";
             string start = Settings.StoredProc.Default.viewDailySales_Alter;
             DateTime startYearAlter = new DateTime(startYear, 1, 1);
             DateTime endYearAlter = new DateTime(endYear, 12, 31);
@@ -42,7 +42,7 @@ namespace BackOfficeV2_1.Common
         }
         public static string ReceiptsViewYTD(int startYear, int endYear)
         {
-            string query = "{0} \n HAVING ReceiptHeader.ReceiptDateTime BETWEEN '{1}' AND '{2}'";
+            string query = "{0} \n HAVING ReceiptHeader.ReceiptDateTime BETWEEN '{1:s}' AND '{2:s}'";
             string start = Settings.StoredProc.Default.viewReceiptsView_Alter;
             DateTime startYearAlter = new DateTime(startYear, 1, 1);
             DateTime endYearAlter = new DateTime(endYear, 12, 31);
