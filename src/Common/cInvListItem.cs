@@ -319,8 +319,8 @@ namespace BackOfficeV2_1.Common
                 // A non-empty ParentSku replaces TrimmedSku as the base, and the trimmed size and
                 // attributes are appended. For example, ParentSku "ABC ", Size "L", Attribute
                 // "RED" and Attribute2 "" give "ABCLRED". Size, Attribute and Attribute2 must be
-                // non-null here, because Trim is called on them. The constructors default them to
-                // "", but Update copies them as they are.
+                // non-null here, because Trim is called on them. The constructors and Update
+                // default them to "".
                 if (ParentSku != "") sku = ParentSku.Trim();
                 sku += Size.Trim();
                 sku += Attribute.Trim();
@@ -375,7 +375,7 @@ namespace BackOfficeV2_1.Common
         /// <summary>
         /// Refreshes the entry from the Inventory it currently holds. ItemNum, OHQty, ParentSku,
         /// ExtendedSku, Inactive, MappingString, OnHandDest, OnOrderTemp2, SkuDescSizeAttr and
-        /// IsUOMSubItem are not refreshed here. The descriptions, size and attributes are copied
+        /// IsUOMSubItem are not refreshed here. The descriptions are copied
         /// without the "" defaults the constructors apply.
         /// </summary>
         public void Update()
@@ -385,9 +385,9 @@ namespace BackOfficeV2_1.Common
             Description2 = Inventory.Description2;
             Description3 = Inventory.Description3;
             Description4 = Inventory.Description4;
-            Size = Inventory.Size;
-            Attribute = Inventory.Attribute;
-            Attribute2 = Inventory.Attribute2;
+            Size = Inventory.Size ?? "";
+            Attribute = Inventory.Attribute ?? "";
+            Attribute2 = Inventory.Attribute2 ?? "";
             Price = Inventory.Price;
             Cost = Inventory.Cost;
             // If a related record is missing, the name becomes "" instead of failing the refresh.
