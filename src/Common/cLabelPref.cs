@@ -61,8 +61,8 @@ namespace BackOfficeV2_1.Common
 
         /// <summary>
         /// Reverse mapping from a label. Barcode and the descriptions are stored in backing fields,
-        /// but the public getters ignore those fields and read from Inventory, which this
-        /// constructor leaves null. As a result, those getters return empty strings.
+        /// which the public getters return when Inventory, left null by this constructor, cannot
+        /// supply them.
         /// </summary>
         public cLabelPref(cLabelData pData)
         {
@@ -115,8 +115,8 @@ namespace BackOfficeV2_1.Common
         public int Quantity { get; set; }
 
         /// <summary>
-        /// Each of the following getters returns an empty string when Inventory or the field is
-        /// null, so a preference without an item still yields bindable text.
+        /// Each of the following getters returns the stored value, or an empty string, when
+        /// Inventory or the field is null, so a preference without an item still yields bindable text.
         /// </summary>
         public string Barcode { 
             get {
@@ -126,7 +126,7 @@ namespace BackOfficeV2_1.Common
                 }
                 catch
                 {
-                    return "";
+                    return _barcode ?? "";
                 }
             }
         }
@@ -139,7 +139,7 @@ namespace BackOfficeV2_1.Common
                 }
                 catch
                 {
-                    return "";
+                    return _description ?? "";
                 }
             }
         }
@@ -153,7 +153,7 @@ namespace BackOfficeV2_1.Common
                 }
                 catch
                 {
-                    return "";
+                    return _description2 ?? "";
                 }
             }
         }
@@ -167,7 +167,7 @@ namespace BackOfficeV2_1.Common
                 }
                 catch
                 {
-                    return "";
+                    return _description3 ?? "";
                 }
             }
         }
@@ -181,7 +181,7 @@ namespace BackOfficeV2_1.Common
                 }
                 catch
                 {
-                    return "";
+                    return _description4 ?? "";
                 }
             }
         }
