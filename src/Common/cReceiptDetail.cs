@@ -10,6 +10,7 @@ using DevExpress.Utils;
 using System.Windows.Forms;
 using IdeaBlade.Persistence.Linq;
 using System.Data;
+using System.Globalization;
 
 namespace BackOfficeV2_1.Common
 {
@@ -328,8 +329,8 @@ namespace BackOfficeV2_1.Common
             };
             RdbQuery q = new RdbQuery(typeof(ReceiptDetail));
             q.AddClause(ReceiptDetailDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-            // This compares the LocationId column with the long values from invGroupIds.
-            q.AddClause(ReceiptDetailDataRow.LocationIdEntityColumn, EntityQueryOp.In, invGroupIds_Remaining);
+            // This compares the InvGroupId column with the long values from invGroupIds.
+            q.AddClause(ReceiptDetailDataRow.InvGroupIdEntityColumn, EntityQueryOp.In, invGroupIds_Remaining);
             // Only lines whose Barcode equals one of these two strings exactly are kept; In does
             // no wildcard matching.
             q.AddClause(ReceiptDetailDataRow.BarcodeEntityColumn, EntityQueryOp.In, barcodes);
@@ -522,6 +523,7 @@ namespace BackOfficeV2_1.Common
                 q.AddClause(ReceiptDetailDataRow.IdEntityColumn, EntityQueryOp.GT, minId);
             // Only lines with a positive quantity are kept.
             q.AddClause(ReceiptDetailDataRow.QuantityEntityColumn, EntityQueryOp.GT, 0);
+            q.AddOrderBy(ReceiptDetailDataRow.IdEntityColumn, System.ComponentModel.ListSortDirection.Ascending);
 
             q.AddSpan(EntityRelations.ReceiptHeader_ReceiptDetail);
             RdbSubquery empSub = q.AddSubquery(EntityRelations.ReceiptHeader_ReceiptDetail);
@@ -1029,12 +1031,12 @@ namespace BackOfficeV2_1.Common
             strSQLQuery += Environment.NewLine + "INNER JOIN [SaleCouponHeader] ON [SaleCouponHeader].[Id] = [ReceiptDetail].[SaleCouponHeaderId]";
             strSQLQuery += Environment.NewLine + "WHERE [ReceiptDetail].[SaleCouponHeaderId] IS NOT NULL";
             strSQLQuery += Environment.NewLine + "AND [ReceiptDetail].[CompanyCode] = {0}";
-            strSQLQuery += Environment.NewLine + "AND [ReceiptHeader].[ReceiptDateTime] BETWEEN '{1}' AND '{2}'";
+            strSQLQuery += Environment.NewLine + "AND [ReceiptHeader].[ReceiptDateTime] BETWEEN '{1:yyyy-MM-dd HH:mm:ss.fff}' AND '{2:yyyy-MM-dd HH:mm:ss.fff}'";
             strSQLQuery += Environment.NewLine + "AND [ReceiptDetail].[ID] > {4}";
             // The placeholders are filled in this order: {0} company, {1} start, {2} end, {3} row
-            // limit, {4} minId. The dates are formatted with the current culture inside quoted SQL
+            // limit, {4} minId. The dates are formatted with the invariant culture inside quoted SQL
             // literals.
-            strSQLQuery = String.Format(strSQLQuery, cCompany.CompanyCode, start, end, maxCount, minId);
+            strSQLQuery = String.Format(CultureInfo.InvariantCulture, strSQLQuery, cCompany.CompanyCode, start, end, maxCount, minId);
             PassthruRdbQuery q = new PassthruRdbQuery(type, strSQLQuery);
             IList<DynamicEntity> lbe = pPersMgr.GetEntities<DynamicEntity>(q);
             if (lbe != null)
@@ -1090,9 +1092,9 @@ namespace BackOfficeV2_1.Common
             strSQLQuery += Environment.NewLine + "INNER JOIN [SaleCouponHeader] ON [SaleCouponHeader].[Id] = [ReceiptHeader].[SaleCouponId]";
             strSQLQuery += Environment.NewLine + "WHERE [ReceiptHeader].[SaleCouponId] IS NOT NULL";
             strSQLQuery += Environment.NewLine + "AND [ReceiptDetail].[CompanyCode] = {0}";
-            strSQLQuery += Environment.NewLine + "AND [ReceiptHeader].[ReceiptDateTime] BETWEEN '{1}' AND '{2}'";
+            strSQLQuery += Environment.NewLine + "AND [ReceiptHeader].[ReceiptDateTime] BETWEEN '{1:yyyy-MM-dd HH:mm:ss.fff}' AND '{2:yyyy-MM-dd HH:mm:ss.fff}'";
             strSQLQuery += Environment.NewLine + "AND [ReceiptDetail].[ID] > {4}";
-            strSQLQuery = String.Format(strSQLQuery, cCompany.CompanyCode, start, end, maxCount, minId);
+            strSQLQuery = String.Format(CultureInfo.InvariantCulture, strSQLQuery, cCompany.CompanyCode, start, end, maxCount, minId);
             PassthruRdbQuery q = new PassthruRdbQuery(type, strSQLQuery);
             IList<DynamicEntity> lbe = pPersMgr.GetEntities<DynamicEntity>(q);
             if (lbe != null)
