@@ -706,7 +706,7 @@ namespace BackOfficeV2_1.Common
             var recTypes = new ArrayList { 0L, 1L };
             qry.AddClause(ReceiptHeader.ReceiptTypeEntityColumn, EntityQueryOp.In, recTypes);
             qry.AddClause(ReceiptHeader.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, dateStart, dateEnd);
-               qry.AddClause(CompanyLocation.InvGroupIdEntityColumn, EntityQueryOp.EQ, locationId);
+            qry.AddClause(ReceiptHeader.LocationIdEntityColumn, EntityQueryOp.EQ, locationId);
 
             qry.AddSpan(EntityRelations.ReceiptHeader_ReceiptDetail);
             qry.AddSpan(EntityRelations.ReceiptHeader_ReceiptTender);
