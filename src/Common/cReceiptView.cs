@@ -435,17 +435,23 @@ namespace BackOfficeV2_1.Common
 
             // Pages of 5000 without overlap. Every page is appended to the same list.
             var pagedviewReceiptsViewQ = new PagedRdbQuery(viewQuery) { PageSize = 5000, PagesShouldOverlap = false };
-            _vReceiptsView.AddRange(pPersMgr.GetEntities<_viewReceiptsView>(pagedviewReceiptsViewQ, cCompany.DefaultStrategy));
-            while (!pagedviewReceiptsViewQ.IsLastPage)
+            try
             {
-                pagedviewReceiptsViewQ.NextPage();
                 _vReceiptsView.AddRange(pPersMgr.GetEntities<_viewReceiptsView>(pagedviewReceiptsViewQ, cCompany.DefaultStrategy));
+                while (!pagedviewReceiptsViewQ.IsLastPage)
+                {
+                    pagedviewReceiptsViewQ.NextPage();
+                    _vReceiptsView.AddRange(pPersMgr.GetEntities<_viewReceiptsView>(pagedviewReceiptsViewQ, cCompany.DefaultStrategy));
+                }
             }
-            // Once all pages are read, the standard view script is applied again on the server and
-            // then locally. Any later query that expects the default view depends on this step
-            // running.
-            pPersMgr.InvokeServerMethod(new ServerRpcPersistenceDelegate(DB_Upgrade.AddStoredProc), Database.ChangeScript.cStoredProc.viewReceiptsView_Alter);
-            DB_Upgrade.AddLocalStoredProc(Database.ChangeScript.cStoredProc.viewReceiptsView_Alter, GlobalPM.GetDbSchemaVersion());
+            finally
+            {
+                // After the paged read, whether or not it completes, the standard view script is
+                // applied again on the server and then locally. Any later query that expects the
+                // default view depends on this step running.
+                pPersMgr.InvokeServerMethod(new ServerRpcPersistenceDelegate(DB_Upgrade.AddStoredProc), Database.ChangeScript.cStoredProc.viewReceiptsView_Alter);
+                DB_Upgrade.AddLocalStoredProc(Database.ChangeScript.cStoredProc.viewReceiptsView_Alter, GlobalPM.GetDbSchemaVersion());
+            }
 
             return _vReceiptsView;
         }
@@ -630,9 +636,10 @@ namespace BackOfficeV2_1.Common
             // Start time for the duration passed to log_General.
             DateTime dt = DateTime.Now;
             EntityList<_viewReceiptsView> _vReceiptsView = new EntityList<_viewReceiptsView>();
-            // No copy is made. The batching below removes item numbers from the list the caller
-            // passed in, so that list holds at most 10 entries when this method returns.
-            var tmpLocationIds = itemNums;
+            // A copy is taken so the caller's item number list stays whole after batch items are
+            // removed.
+            var tmpLocationIds = new List<long>();
+            tmpLocationIds.AddRange(itemNums);
             while (tmpLocationIds.Count > 10)
             {
                 List<long> tmpLocationlist = new List<long>();
@@ -648,7 +655,7 @@ namespace BackOfficeV2_1.Common
             var type1 = new long[] { 0, 1 };
             var viewReceiptsViewQuery = new RdbQuery(typeof(_viewReceiptsView));
             viewReceiptsViewQuery.AddClause(_viewReceiptsViewDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-            viewReceiptsViewQuery.AddClause(_viewReceiptsViewDataRow.ItemNumEntityColumn, EntityQueryOp.In, itemNums);
+            viewReceiptsViewQuery.AddClause(_viewReceiptsViewDataRow.ItemNumEntityColumn, EntityQueryOp.In, tmpLocationIds);
             viewReceiptsViewQuery.AddClause(_viewReceiptsViewDataRow.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, start, end);
             viewReceiptsViewQuery.AddClause(_viewReceiptsViewDataRow.ReceiptTypeEntityColumn, EntityQueryOp.In, type1);
             var pagedviewReceiptsViewQ = new PagedRdbQuery(viewReceiptsViewQuery);
@@ -751,19 +758,25 @@ namespace BackOfficeV2_1.Common
             // Pages of 1000 without overlap.
             pagedviewReceiptsViewQ.PageSize = 1000;
             pagedviewReceiptsViewQ.PagesShouldOverlap = false;
-            _vReceiptsView.AddRange(pPersMgr.GetEntities<_viewReceiptsView>(pagedviewReceiptsViewQ, cCompany.DefaultStrategy));
-            while (!pagedviewReceiptsViewQ.IsLastPage)
+            try
             {
-                pagedviewReceiptsViewQ.NextPage();
                 _vReceiptsView.AddRange(pPersMgr.GetEntities<_viewReceiptsView>(pagedviewReceiptsViewQ, cCompany.DefaultStrategy));
+                while (!pagedviewReceiptsViewQ.IsLastPage)
+                {
+                    pagedviewReceiptsViewQ.NextPage();
+                    _vReceiptsView.AddRange(pPersMgr.GetEntities<_viewReceiptsView>(pagedviewReceiptsViewQ, cCompany.DefaultStrategy));
+                }
+                // Vendor codes are not part of the database query. Rows for every vendor at the given
+                // locations are fetched, then narrowed in memory. For example, 12000 rows with 300
+                // matching vendor codes leave 300 rows in the returned list.
+                _vReceiptsView.ReplaceRange(_vReceiptsView.Where(x => vendCodes.Contains(x.VendorCode)).ToList());
             }
-            // Vendor codes are not part of the database query. Rows for every vendor at the given
-            // locations are fetched, then narrowed in memory. For example, 12000 rows with 300
-            // matching vendor codes leave 300 rows in the returned list.
-            _vReceiptsView.ReplaceRange(_vReceiptsView.Where(x => vendCodes.Contains(x.VendorCode)).ToList());
-            // The local view is returned to its standard script once the paged read and the vendor
-            // filter are done.
-            DB_Upgrade.AddLocalStoredProc(Database.ChangeScript.cStoredProc.viewReceiptsView_Alter, GlobalPM.GetDbSchemaVersion());
+            finally
+            {
+                // The local view is returned to its standard script once the paged read and the
+                // vendor filter are done, whether or not they complete.
+                DB_Upgrade.AddLocalStoredProc(Database.ChangeScript.cStoredProc.viewReceiptsView_Alter, GlobalPM.GetDbSchemaVersion());
+            }
 
             return _vReceiptsView;
         }
