@@ -353,12 +353,18 @@ namespace BackOfficeV2_1.Common
                     if (po_detail.RowError.Contains("FK_PODetail_Inventory"))
                     {
                         #region FK_PODetail_Inventory
-                        // Only this line belongs to the if. Local removal always happens for an
-                        // Inventory link error; remote removal only when the inventory is empty or
-                        // null.
+                        // An empty or null inventory drops the detail from both caches; otherwise
+                        // the inventory item is queued ahead of the detail for the retry.
                         if (cInventory.IsNullEntity(po_detail.Inventory))
+                        {
                             GlobalPM.Remote.RemoveEntity(po_detail);
-                        GlobalPM.Local.RemoveEntity(po_detail);
+                            GlobalPM.Local.RemoveEntity(po_detail);
+                        }
+                        else
+                        {
+                            new_entities.Add(po_detail.Inventory);
+                            new_entities.Add(po_detail);
+                        }
                         #endregion
                     }
                     else if (po_detail.RowError.Contains("FK_PODetail_POHeader1"))
