@@ -215,9 +215,10 @@ namespace BackOfficeV2_1.Common
             EntityList<SOHeader> Items = new EntityList<SOHeader>();
             RdbQuery selectQuery = new RdbQuery(typeof(SOHeader));
             selectQuery.AddClause(SOHeaderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, BackOfficeV2_1.ModelHelpers.cCompany.CompanyCode);
+            selectQuery.AddClause(SOHeaderDataRow.IsVoidedEntityColumn, EntityQueryOp.EQ, false);
             selectQuery.AddClause(SOHeaderDataRow.IsVoidedEntityColumn, EntityQueryOp.EQ, null);
-            selectQuery.AddClause(SOHeaderDataRow.OrderCompleteEntityColumn, EntityQueryOp.EQ, 0);
             selectQuery.AddOperator(EntityBooleanOp.Or);
+            selectQuery.AddClause(SOHeaderDataRow.OrderCompleteEntityColumn, EntityQueryOp.EQ, 0);
             selectQuery.AddSpan(new EntityRelation[] { EntityRelations.SOHeader_SODetail });
 
             Items.ReplaceRange(GlobalPM.Local.GetEntities<SOHeader>(selectQuery, ModelHelpers.cCompany.DefaultStrategy));

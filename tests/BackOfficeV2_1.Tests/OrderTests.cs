@@ -29,6 +29,8 @@ namespace BackOfficeV2_1.Tests
             Assert.Equal(new long[] { 1001 }, cSoHeader.getList(pm, 1L, true, from, to).Select(s => s.SONum));
             Assert.Equal(new long[] { 1000 }, cSoHeader.getList(pm, 1L, false, from, to).Select(s => s.SONum));
             Assert.Equal(3, cSoHeader.getList(pm, 1L).Count);
+            // The open orders of the list leave out the voided one.
+            Assert.Equal(new long[] { 1000 }, cSoHeader.getList().Where(s => s.LocationId == "HO01").Select(s => s.SONum));
             var paid = cSoHeader.getByPayment(pm, new List<string> { "HO01" }, from, to).Single();
             Assert.Equal(1001, paid.SONum);
             Assert.Equal(paid, cSoHeader.getByPaymentWithTax(pm, new List<string> { "HO01" }, from, to).Single());
