@@ -53,8 +53,8 @@ namespace BackOfficeV2_1.Database.ChangeScript
         /// </summary>
         private static string RpcCall(PersistenceManager local, string script)
         {
-            // This result is replaced at line 51, so what the caller sees comes only from the
-            // local update. A failure here still throws and stops the later steps.
+            // A rejected text here is returned in place of the local result, so the script stays
+            // pending. A failure here still throws and stops the later steps.
             string result = (string)local.InvokeServerMethod(Model.DB_Upgrade.UpdateSchema, script);
             // Errors from the global database are swallowed, so a failure there never blocks the
             // script from being marked done.
@@ -66,10 +66,10 @@ namespace BackOfficeV2_1.Database.ChangeScript
             catch
             { }
 
-            // The local update is given the global database's schema version. This text is the
-            // only value returned, so it alone decides whether the setting is cleared.
-            result = DB_Upgrade.UpdateSchemaLocally(script, GlobalPM.GetDbSchemaVersion());
-            return result;
+            // The local update is given the global database's schema version. Its text is
+            // returned unless the server's text was rejected.
+            string localResult = DB_Upgrade.UpdateSchemaLocally(script, GlobalPM.GetDbSchemaVersion());
+            return (result != null && !isValidResponse(result)) ? result : localResult;
         }
 
         /// <summary>
