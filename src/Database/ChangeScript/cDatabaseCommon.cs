@@ -120,7 +120,7 @@ namespace BackOfficeV2_1.Database.ChangeScript {
 							while (reader.Read()) {
 								string table_name = reader.GetString(0);
 								string constraint_name = reader.GetString(1);
-								CompleteList.Add(table_name, constraint_name);
+								CompleteList.Add(constraint_name, table_name);
 							}
 						} else {
 							Console.WriteLine("No rows found.");
@@ -141,7 +141,7 @@ namespace BackOfficeV2_1.Database.ChangeScript {
 				var sBuilder = new System.Text.StringBuilder();
 
 				foreach (var pair in FKCollection) {
-					sBuilder.AppendLine("ALTER TABLE " + QuoteName(pair.Key) + " DROP CONSTRAINT " + QuoteName(pair.Value));
+					sBuilder.AppendLine("ALTER TABLE " + QuoteName(pair.Value) + " DROP CONSTRAINT " + QuoteName(pair.Key));
 				}
 
 				using (SqlConnection cnn = new SqlConnection(AppHelper.ChangeSettings.ViewKey())) {
