@@ -36,7 +36,7 @@ namespace BackOfficeV2_1.Database.ChangeScript
                 // The local run happens whatever the server returned, and it is given the current
                 // schema version from GlobalPM.
                 sError = Model.DB_Upgrade.UpdateSchemaLocally(script, GlobalPM.GetDbSchemaVersion());
-                bReturn = (sError == string.Empty);
+                bReturn = bReturn && (sError == string.Empty);
 
                 return bReturn;
             }
