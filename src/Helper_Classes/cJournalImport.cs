@@ -123,10 +123,10 @@ namespace BackOfficeV2_1.Helper_Classes
                                                 {
                                                     // A matched receipt that the journal now reports as
                                                     // voided has its stored type changed to 3 instead of
-                                                    // being imported again. The change stays on the
-                                                    // loaded entity until a later SaveChanges.
-                                                    if (vReceipt.ReceiptType == "Void") { pMatch[0].ReceiptType = 3; }
-                                                    else if (vReceipt.ReceiptType == "Voided") { pMatch[0].ReceiptType = 3; }
+                                                    // being imported again. The change is saved
+                                                    // straight away.
+                                                    if (vReceipt.ReceiptType == "Void") { pMatch[0].ReceiptType = 3; GlobalPM.Remote.SaveChanges(); }
+                                                    else if (vReceipt.ReceiptType == "Voided") { pMatch[0].ReceiptType = 3; GlobalPM.Remote.SaveChanges(); }
                                                     call = false;
                                                 }
                                             }
@@ -217,6 +217,10 @@ namespace BackOfficeV2_1.Helper_Classes
                                                 newEmployeeId = null;
                                             }
                                       }           
+                                        // A stored receipt that LoadReceiptHeader marked void is
+                                        // saved straight away too.
+                                        else if (voidedHeader != null)
+                                            GlobalPM.Remote.SaveChanges();
                                  }
                             }
                         }
@@ -539,7 +543,7 @@ namespace BackOfficeV2_1.Helper_Classes
         /// <summary>
         /// The query matches barcodes that start with the journal barcode, so longer codes can also
         /// be returned. With several hits, only one that equals the journal barcode after trimming
-        /// is accepted. If none does, the lookup fails. A single hit is accepted without that exact
+        /// is accepted. If none does, the lookup fails. A single hit must pass the same exact
         /// check.
         /// </summary>
         bool LoadBarcode(TransactionReceiptDetail vDetail)
@@ -567,6 +571,8 @@ namespace BackOfficeV2_1.Helper_Classes
                 }
                 else
                 {
+                    if (mBarcode[0].Barcode.Trim() != vDetail.Barcode.ToString())
+                        return false;
                     bBarcode = mBarcode[0];
                     return true;
                 }
@@ -603,6 +609,8 @@ namespace BackOfficeV2_1.Helper_Classes
                 }
                 else
                 {
+                    if (mBarcode[0].Barcode.Trim() != vDetail.Barcode.ToString())
+                        return false;
                     bBarcode = mBarcode[0];
                     return true;
                 }
@@ -639,6 +647,8 @@ namespace BackOfficeV2_1.Helper_Classes
                 }
                 else
                 {
+                    if (mBarcode[0].Barcode.Trim() != vDetail.Barcode.ToString())
+                        return false;
                     bBarcode = mBarcode[0];
                     return true;
                 }

@@ -231,6 +231,12 @@ namespace BackOfficeV2_1.Tests
             var voided = Receipts(loc, n).Single();
             Assert.Equal(new object[] { 3L, "Customer changed mind", day, 1L }, new object[] { voided.ReceiptType, voided.VoidReason, voided.VoidTime, voided.VoidBy });
             Assert.Single(Receipts(loc, n + 3));
+            // A void that is the file's last record is saved too.
+            Import(new
+            {
+                Receipt = new[] { Receipt(loc, n + 3, "Void", day.AddMinutes(3).AddMilliseconds(400), 5m, 0m, 5m, new string[0], new object[0], voidTime: day.AddMinutes(4)) },
+            });
+            Assert.Equal(3L, new PersistenceManager(GlobalPM.Remote).GetEntities<ReceiptHeader>(QueryStrategy.DataSourceOnly).Single(h => h.LocationId == loc && h.ReceiptNum == n + 3).ReceiptType);
         }
 
         [Fact]
