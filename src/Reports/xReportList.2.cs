@@ -137,9 +137,8 @@ namespace BackOfficeV2_1.Reports
                         }else{
                             //print report
                             XtraReport dynamicReport = new XtraReport();
-                            // The stored layout is turned into ASCII bytes, so any non-ASCII
-                            // character in the layout becomes '?' before it is loaded.
-                            byte[] bytes = Encoding.ASCII.GetBytes(report.ReportLayout);
+                            // The stored layout is turned into UTF-8 bytes before it is loaded.
+                            byte[] bytes = Encoding.UTF8.GetBytes(report.ReportLayout);
                             using (MemoryStream stream = new MemoryStream(bytes))
                             {
                                 try
