@@ -21,13 +21,11 @@ namespace BackOfficeV2_1.Reports
 
         private void xReportList_Load(object sender, EventArgs e)
         {
-            // Items are cleared out of the designer group first, and then the group reference is
-            // dropped. Tiles rebuilt below are added straight to the controller, so they never
-            // land in that group.
+            // Items are cleared out of the designer group first. Tiles rebuilt below are added
+            // to that group.
             if (reportsGroup != null)
                 reportsGroup.Items.Clear();
             reportTileController.Items.Clear();
-            reportsGroup = null;
 
             btnRefreshReports.Enabled = false;
             int i = 0;
@@ -43,7 +41,7 @@ namespace BackOfficeV2_1.Reports
                     TextAlignment = TileItemContentAlignment.MiddleCenter
                 };
                 tileItem.Elements.Add(element);
-                reportTileController.Items.Add(tileItem);
+                reportsGroup.Items.Add(tileItem);
                 // The counter is bumped before the test, so the 19th, 38th, 57th tile and so on
                 // each starts a new row. This gives rows of 19 tiles.
                 if (++i % 19 == 0)
@@ -391,10 +389,13 @@ namespace BackOfficeV2_1.Reports
             // Single quotes are doubled so the text stays one literal inside the filter
             // expression. For example, O'Brien becomes O''Brien.
             string searchString = txtSearchCriteria.Text.Trim().Replace("'", "''");
-            // When the box is emptied or holds only spaces, the method returns early and the last
-            // filter stays applied.
+            // When the box is emptied or holds only spaces, the filter is cleared and the method
+            // returns early.
             if (searchString.Length <= 0)
+            {
+                reportTileController.Filter = string.Empty;
                 return;
+            }
             try
             {
                 switch (criteria)
