@@ -32,13 +32,12 @@ namespace BackOfficeV2_1.Settings {
             " ON dbo.POHeader.EmployeeId = dbo.Employee.EmployeeId INNER JOIN\r\n               " +
             "          dbo.PODetail ON dbo.POHeader.ID = dbo.PODetail.POId INNER JOIN\r\n      " +
             "                   dbo.Inventory ON dbo.PODetail.ItemNum = dbo.Inventory.ItemNum" +
-            " INNER JOIN\r\n                         dbo.ReceivingDetail ON dbo.Inventory.ItemN" +
-            "um = dbo.ReceivingDetail.ItemNum LEFT OUTER JOIN\r\n                         dbo.Rec" +
+            " LEFT OUTER JOIN\r\n                         dbo.ReceivingDetail INNER JOIN\r\n                         dbo.Rec" +
             "eivingHeader ON dbo.ReceivingDetail.LocationId = dbo.ReceivingHeader.LocationId " +
-            "AND dbo.ReceivingDetail.ReceivingNum = dbo.ReceivingHeader.ReceivingNum AND \r\n    " +
+            "AND dbo.ReceivingDetail.ReceivingNum = dbo.ReceivingHeader.ReceivingNum ON dbo.Inventory.ItemN" +
+            "um = dbo.ReceivingDetail.ItemNum AND \r\n    " +
             "                     dbo.POHeader.LocationId = dbo.ReceivingHeader.POLocationId" +
-            " AND dbo.POHeader.PONum = dbo.ReceivingHeader.PONum AND dbo.Employee.EmployeeId =" +
-            " dbo.ReceivingHeader.EmployeeId INNER JOIN\r\n                         dbo.InvGroup" +
+            " AND dbo.POHeader.PONum = dbo.ReceivingHeader.PONum INNER JOIN\r\n                         dbo.InvGroup" +
             " ON dbo.PODetail.InvGroupId = dbo.InvGroup.InvGroupId LEFT OUTER JOIN\r\n          " +
             "               dbo.CompanyAddress ON dbo.POHeader.LocationId = dbo.CompanyAddr" +
             "ess.LocationId AND dbo.ReceivingHeader.LocationId = dbo.CompanyAddress.LocationI" +
