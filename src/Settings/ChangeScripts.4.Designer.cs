@@ -377,7 +377,7 @@ COMMIT")]
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("IF NOT EXISTS(SELECT * FROM sys.indexes WHERE name = \'[indexReceiptDetail]\' AND ob" +
+        [global::System.Configuration.DefaultSettingValueAttribute("IF NOT EXISTS(SELECT * FROM sys.indexes WHERE name = \'indexReceiptDetail\' AND ob" +
             "ject_id = OBJECT_ID(\'dbo.ReceiptDetail\'))\r\nBEGIN\r\n\tCREATE NONCLUSTERED INDEX [indexReceipt" +
             "Detail]\r\n\tON [dbo].[ReceiptDetail] ([LocationId],[ReceiptNum])\r\n\tINCLUDE ([Barcode],[De" +
             "scription],[Quantity],[Cost],[Price],[OrigPrice],[ExtPrice],[ItemNum],[DiscPerc],[In" +
