@@ -57,11 +57,11 @@ namespace BackOfficeV2_1.Settings {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute(@"[*TYPE*] VIEW [dbo].[CustSearchView]
 AS
-SELECT        cust.CustomerCode, ISNULL(cust.CustomerId, '') AS Expr1, ISNULL(cust.FirstName, '') AS Expr2, ISNULL(cust.LastName, '') AS Expr3, ISNULL(ad.Address1, '') AS Expr4, ISNULL(ad.Address2, '') AS Expr5, ISNULL(ad.City, '') 
-                         AS Expr6, ISNULL(ad.State, '') AS Expr7, ISNULL(ad.Zip, '') AS Expr8, ISNULL(ad.Country, '') AS Expr9, ISNULL(cust.Email, '') AS Expr10, ISNULL(cust.Phone, '') AS Expr11, ISNULL(cust.Mobile, '') AS Expr12, ISNULL(cust.Fax, '') 
-                         AS Expr13, cust.LastSaleDate, ISNULL(emp.UserName, '') AS CreateUsername, ISNULL(cust.CompanyCode, 0) AS Expr14, ISNULL(cust.OnAccountLimit, 0) AS Expr15, ISNULL(cust.OnAccountBalance, 0) AS Expr16, 
-                         ISNULL(cust.Company, '') AS Expr17, cust.TrackDate1, cust.TrackDate2, cust.TrackDate3, cust.TrackDate4, cust.TrackDate5, ISNULL(cust.UDF1, '') AS Expr18, ISNULL(cust.UDF2, '') AS Expr19, ISNULL(cust.UDF3, '') AS Expr20, 
-                         ISNULL(cust.UDF4, '') AS Expr21, ISNULL(cust.UDF5, '') AS Expr22, ISNULL(cust.UDF6, '') AS Expr23, ISNULL(cust.UDF7, '') AS Expr24, ISNULL(cust.UDF8, '') AS Expr25, ISNULL(cust.Inactive, 0) AS Expr26, cust.ModifyDate, 
+SELECT        cust.CustomerCode, ISNULL(cust.CustomerId, '') AS CustomerId, ISNULL(cust.FirstName, '') AS FirstName, ISNULL(cust.LastName, '') AS LastName, ISNULL(ad.Address1, '') AS Address1, ISNULL(ad.Address2, '') AS Address2, ISNULL(ad.City, '') 
+                         AS City, ISNULL(ad.State, '') AS State, ISNULL(ad.Zip, '') AS Zip, ISNULL(ad.Country, '') AS Country, ISNULL(cust.Email, '') AS Email, ISNULL(cust.Phone, '') AS Phone, ISNULL(cust.Mobile, '') AS Mobile, ISNULL(cust.Fax, '') 
+                         AS Fax, cust.LastSaleDate, ISNULL(emp.UserName, '') AS CreateUsername, ISNULL(cust.CompanyCode, 0) AS CompanyCode, ISNULL(cust.OnAccountLimit, 0) AS OnAccountLimit, ISNULL(cust.OnAccountBalance, 0) AS OnAccountBalance, 
+                         ISNULL(cust.Company, '') AS Company, cust.TrackDate1, cust.TrackDate2, cust.TrackDate3, cust.TrackDate4, cust.TrackDate5, ISNULL(cust.UDF1, '') AS UDF1, ISNULL(cust.UDF2, '') AS UDF2, ISNULL(cust.UDF3, '') AS UDF3, 
+                         ISNULL(cust.UDF4, '') AS UDF4, ISNULL(cust.UDF5, '') AS UDF5, ISNULL(cust.UDF6, '') AS UDF6, ISNULL(cust.UDF7, '') AS UDF7, ISNULL(cust.UDF8, '') AS UDF8, ISNULL(cust.Inactive, 0) AS Inactive, cust.ModifyDate, 
                          cust.ModifyDateSvr
 FROM            dbo.Customer AS cust LEFT OUTER JOIN
                          dbo.Addresses AS ad ON ad.AddressId = cust.AddressId LEFT OUTER JOIN
@@ -232,9 +232,9 @@ ISNULL(dbo.Inventory.Attribute2, '') AS Attribute2,
 FROM            dbo.Inventory INNER JOIN
 						dbo.CompanyInfo ON dbo.CompanyInfo.CompanyCode = dbo.Inventory.CompanyCode INNER JOIN
                          dbo.InvStoreQuantity ON dbo.Inventory.ItemNum = dbo.InvStoreQuantity.ItemNum INNER JOIN
-                         dbo.InvGroup ON dbo.InvStoreQuantity.InvGroupId = dbo.InvGroup.InvGroupId INNER JOIN
-						 dbo.Departments ON dbo.Departments.DepartmentCode = dbo.Inventory.DepartmentCode INNER Join
-						 dbo.Vendor ON dbo.Vendor.VendorCode = dbo.Inventory.VendorCode INNER Join
+                         dbo.InvGroup ON dbo.InvStoreQuantity.InvGroupId = dbo.InvGroup.InvGroupId LEFT OUTER JOIN
+						 dbo.Departments ON dbo.Departments.DepartmentCode = dbo.Inventory.DepartmentCode LEFT OUTER Join
+						 dbo.Vendor ON dbo.Vendor.VendorCode = dbo.Inventory.VendorCode LEFT OUTER Join
 						 dbo.Categories ON dbo.Categories.CategoryCode = dbo.Inventory.CategoryCode INNER Join
                          dbo.Addresses ON dbo.InvGroup.AddressId = dbo.Addresses.AddressId
 
@@ -313,7 +313,7 @@ FROM            dbo.ReceiptDetail INNER JOIN
 dbo.ReceiptHeader ON dbo.ReceiptHeader.LocationId = dbo.ReceiptDetail.LocationId ANd dbo.ReceiptHeader.ReceiptNum = dbo.ReceiptDetail.ReceiptNum Inner Join 
                          dbo.CompanyAddress ON dbo.ReceiptDetail.LocationId = dbo.CompanyAddress.LocationId INNER JOIN
                          dbo.Inventory ON dbo.ReceiptDetail.ItemNum = dbo.Inventory.ItemNum LEFT OUTER JOIN
-                         dbo.InvGroup ON dbo.InvGroup.InvGroupId = dbo.CompanyAddress.InvGroupId INNER JOIN
+                         dbo.InvGroup ON dbo.InvGroup.InvGroupId = dbo.CompanyAddress.InvGroupId LEFT OUTER JOIN
 						dbo.InvVend AS iv ON iv.ItemNum = dbo.Inventory.ItemNum AND iv.VendorCode = dbo.Inventory.VendorCode LEFT OUTER JOIN
                         dbo.CompanyInfo ON dbo.CompanyInfo.CompanyCode = dbo.ReceiptHeader.CompanyCode INNER JOIN
 						dbo.Departments ON dbo.Inventory.DepartmentCode = dbo.Departments.DepartmentCode LEFT OUTER JOIN
