@@ -100,7 +100,7 @@ AS
 BEGIN
    Select * from View_InventoryStockLevel 
    where CompanyCode=@CompanyCode 
-  and InvGroupId=@InvGroupId
+  and (@InvGroupId Is Null or (InvGroupId=@InvGroupId))
   and (@DepartmentCode is null or (DepartmentCode=@DepartmentCode))
   and (@CategoryCode is null or (CategoryCode = @CategoryCode))
   and (@VendorCode is Null or (VendorCode=@VendorCode))
@@ -332,10 +332,10 @@ CompanyCode bigint
       ,Size nvarchar(50)
       ,Attribute nvarchar(50)
       ,Attribute2 nvarchar(50)
-      ,CurrentItemCost numeric(18,0)
-      ,LastCost numeric(18,0)
-      ,CurrentItemPrice numeric(18,0)
-      ,MinPrice numeric(18,0)
+      ,CurrentItemCost money
+      ,LastCost money
+      ,CurrentItemPrice money
+      ,MinPrice money
       ,Min int
       ,Max int
       ,TempQty int
@@ -351,16 +351,16 @@ CompanyCode bigint
       ,Category nvarchar(30) 
       ,CategoryCode nchar(10)
       ,EmployeeUserName varchar(100)
-      ,DetailDiscount numeric(18,0)
+      ,DetailDiscount money
       ,UsesCommissionLevels bit
       ,IsFlatCommission bit
-      ,FlatCommission numeric(18,0)
+      ,FlatCommission money
       ,IsHourly bit
       ,QuantitySold int
-      ,RecPrice numeric(18,0)
-      ,RecCost numeric(18,0)
-      ,RecOrigPrice numeric(18,0)
-      ,RecExtPrice numeric(18,0)
+      ,RecPrice money
+      ,RecCost money
+      ,RecOrigPrice money
+      ,RecExtPrice money
       ,EmployeeId bigint
       ,StoreName nvarchar(50)
       ,StoreId bigint
@@ -471,7 +471,7 @@ Insert Into #FetchSalesData_SalesData
 	  ,DocType
 	  from SalesOrderDetailView 
    where CompanyCode=@CompanyCode 
-  and StoreId=@InvGroupId
+  and (@InvGroupId Is Null or (StoreId=@InvGroupId))
   and (@DepartmentCode is null or (DepartmentCode=@DepartmentCode))
   and (@CategoryCode is null or (CategoryCode = @CategoryCode))
   and (@VendorCode is Null or (VendorCode=@VendorCode))
@@ -530,7 +530,7 @@ Insert Into #FetchSalesData_SalesData
 	  ,DocType
 	  from [ReceiptDetailSalesView] 
    where CompanyCode=@CompanyCode 
-  and StoreId=@InvGroupId
+  and (@InvGroupId Is Null or (StoreId=@InvGroupId))
   and (@DepartmentCode is null or (DepartmentCode=@DepartmentCode))
   and (@CategoryCode is null or (CategoryCode = @CategoryCode))
   and (@VendorCode is Null or (VendorCode=@VendorCode))
@@ -589,7 +589,7 @@ Insert Into #FetchSalesData_SalesData
 	  ,DocType
 	  from ServiceHeaderView 
    where CompanyCode=@CompanyCode 
-  and StoreId=@InvGroupId
+  and (@InvGroupId Is Null or (StoreId=@InvGroupId))
   and (@DepartmentCode is null or (DepartmentCode=@DepartmentCode))
   and (@CategoryCode is null or (CategoryCode = @CategoryCode))
   and (@VendorCode is Null or (VendorCode=@VendorCode))
