@@ -22,20 +22,20 @@ namespace BackOfficeV2_1.Settings {
             "EN \'Return\' ELSE \'Invalid\' END) AS DocType,\r\n\t\trh.CreateDate,\r\n\t    Tax,\r\n\t\tSubTot" +
             "al,\r\n\t\tTotal,\r\n\t\tLocationId,\r\n\t\tReceiptNum as TransactionNumber,\r\n\t\trh.ReceiptD" +
             "iscAmt as Discount\r\n\t\tfrom Customer as c Inner Join \r\n\t\tReceiptHeader rh on rh.Custom" +
-            "erCode = c.CustomerCode where rh.CustomerCode = @CustomerCode \r\n\t\tunion all\r\n\t\t\t\t\t\t\r\n\t\tSel" +
+            "erCode = c.CustomerCode where rh.CustomerCode = @CustomerCode and rh.CompanyCode = @CompanyCode and (@StartDate is null or rh.CreateDate >= @StartDate) and (@EndDate is null or rh.CreateDate <= @EndDate) \r\n\t\tunion all\r\n\t\t\t\t\t\t\r\n\t\tSel" +
             "ect  \r\n\t\tsh.CustomerCode,\r\n\t\tsh.CompanyCode,\r\n\t\tc.FirstName,\r\n\t\tc.LastName,\r\n\t\tc.E" +
             "mail,\r\n\t\tc.Mobile,\r\n\t\tc.Fax,\r\n\t\t\'ServiceHeader\' as DocType,\r\n\t\tsh.StartDate as Cr" +
             "eateDate,\r\n\t\tsh.TaxActual as Tax,\r\n\t\tsh.SubTotalActual as SubTotal,\r\n\t\tsh.TotalActua" +
             "l as Total,\r\n\t\tsh.LocationId as LocationId,\r\n\t\tsh.ServiceNum as TransactionNumber,\r" +
             "\n\t\tsh.ReceiptDiscAmt as Discount\r\n\t\tfrom   \r\n\t\tdbo.Customer AS c INNER JOIN\r\n       " +
             " dbo.ServiceHeader AS sh ON sh.CustomerCode = c.CustomerCode\twhere sh.CustomerCode =" +
-            " @CustomerCode  union all\r\n\t\t\r\n\t\tSelect  \r\n\t\tsoh.CustomerCode,\r\n\t\tsoh.CompanyCode,\r\n\t" +
+            " @CustomerCode and sh.CompanyCode = @CompanyCode and (@StartDate is null or sh.StartDate >= @StartDate) and (@EndDate is null or sh.StartDate <= @EndDate)  union all\r\n\t\t\r\n\t\tSelect  \r\n\t\tsoh.CustomerCode,\r\n\t\tsoh.CompanyCode,\r\n\t" +
             "\tc.FirstName,\r\n\t\tc.LastName,\r\n\t\tc.Email,\r\n\t\tc.Mobile,\r\n\t\tc.Fax,\r\n\t\t\'SOHeader\' " +
             "as DocType,\r\n\t\tsoh.CreateDate,\r\n\t\tsoh.Tax as Tax,\r\n\t\tsoh.SubTotal as SubTotal,\r\n\t" +
             "\tsoh.Total as Total,\r\n\t\tsoh.LocationId as LocationId,\r\n\t\tsoh.SONum as TransactionNumb" +
             "er,\r\n\t\tsoh.ReceiptDiscAmt as Discount\r\n\t\tfrom   \r\n\t\tdbo.Customer AS c INNER JOIN\r\n   " +
             "     dbo.SOHeader AS soh ON soh.CustomerCode = c.CustomerCode\twhere soh.CustomerCode = " +
-            "@CustomerCode  \r\n\r\n\r\n\t\t Select * from #CustomerTransactionHeaderData Order By CreateDate Desc" +
+            "@CustomerCode and soh.CompanyCode = @CompanyCode and (@StartDate is null or soh.CreateDate >= @StartDate) and (@EndDate is null or soh.CreateDate <= @EndDate)  \r\n\r\n\r\n\t\t Select * from #CustomerTransactionHeaderData Order By CreateDate Desc" +
             "\r\n\t\t  Drop Table #CustomerTransactionHeaderData\r\nEND;")]
         public string FetchCustomerTransactionHeaderData {
             get {
