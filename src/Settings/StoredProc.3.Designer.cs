@@ -123,8 +123,8 @@ FROM            dbo.ReceiptStaff RIGHT OUTER JOIN
                          dbo.ReceiptStaff.LocationId = dbo.CompanyAddress.LocationId AND dbo.ReceiptStaff.EmployeeId = dbo.Employee.EmployeeId AND dbo.ReceiptStaff.LocationId = dbo.ReceiptHeader.LocationId AND 
                          dbo.ReceiptStaff.ReceiptNum = dbo.ReceiptHeader.ReceiptNum LEFT OUTER JOIN
                          dbo.Customer ON dbo.ReceiptHeader.CustomerCode = dbo.Customer.CustomerCode
-WHERE        (dbo.ReceiptHeader.ReceiptType < 2) AND (dbo.ReceiptDetail.isARPayment = 0) OR
-                         (dbo.ReceiptDetail.isARPayment IS NULL)
+WHERE        (dbo.ReceiptHeader.ReceiptType < 2) AND ((dbo.ReceiptDetail.isARPayment = 0) OR
+                         (dbo.ReceiptDetail.isARPayment IS NULL))
 GROUP BY dbo.ReceiptHeader.ReceiptNum, dbo.ReceiptHeader.CustomerCode, dbo.ReceiptHeader.ReceiptDateTime, dbo.InvGroup.RegionName, dbo.ReceiptHeader.LocationId, dbo.Employee.UserName, dbo.Employee.FirstName, 
                          dbo.Employee.LastName, dbo.CompanyAddress.StoreNum, dbo.InvGroup.DisplayName, dbo.ReceiptDetail.isARPayment, dbo.CompanyAddress.CompanyCode, dbo.ReceiptDetail.ID, dbo.CompanyAddress.Inactive, 
                          dbo.Employee.Inactive, dbo.Customer.Inactive
