@@ -35,7 +35,7 @@ namespace BackOfficeV2_1.Settings {
             "gDetail.ItemNum, \r\n                         dbo.Inventory.CategoryCode, dbo.Invent" +
             "ory.VendorCode, dbo.Inventory.CompanyCode, dbo.Inventory.DepartmentCode\r\nFROM     " +
             "       dbo.ReceivingDetail INNER JOIN\r\n                         dbo.ReceivingHeader" +
-            " ON dbo.ReceivingDetail.Id = dbo.ReceivingHeader.Id INNER JOIN\r\n                  " +
+            " ON dbo.ReceivingDetail.LocationId = dbo.ReceivingHeader.LocationId AND dbo.ReceivingDetail.ReceivingNum = dbo.ReceivingHeader.ReceivingNum INNER JOIN\r\n                  " +
             "       dbo.Inventory ON dbo.ReceivingDetail.ItemNum = dbo.Inventory.ItemNum\r\nGROUP" +
             " BY CONVERT(DATE, dbo.ReceivingHeader.ReceiveDateTime), dbo.ReceivingDetail.ItemN" +
             "um, dbo.Inventory.CategoryCode, dbo.Inventory.VendorCode, dbo.Inventory.CompanyCo" +
