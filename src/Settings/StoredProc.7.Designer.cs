@@ -114,7 +114,7 @@ FROM            dbo.Departments INNER JOIN
                          dbo.InvGroup ON dbo.SOHeader.InvGroupId = dbo.InvGroup.InvGroupId INNER JOIN
                          dbo.Vendor ON dbo.Inventory.VendorCode = dbo.Vendor.VendorCode INNER JOIN
                          dbo.CompanyAddress ON dbo.SOHeader.LocationId = dbo.CompanyAddress.LocationId INNER JOIN
-                         dbo.Employee ON dbo.SOHeader.EmployeeId = dbo.Employee.EmployeeId AND dbo.SOHeader.CashierId = dbo.Employee.EmployeeId INNER JOIN
+                         dbo.Employee ON dbo.SOHeader.EmployeeId = dbo.Employee.EmployeeId INNER JOIN
                          dbo.Customer ON dbo.SOHeader.CustomerCode = dbo.Customer.CustomerCode INNER JOIN
                          dbo.Addresses ON dbo.Customer.AddressId = dbo.Addresses.AddressId LEFT OUTER JOIN
                          dbo.Categories ON dbo.Inventory.CategoryCode = dbo.Categories.CategoryCode LEFT OUTER JOIN
@@ -161,8 +161,8 @@ SELECT        dbo.ServiceDetail.Id, dbo.InvGroup.InvGroupId, dbo.InvGroup.Displa
                          dbo.ServiceDetail.Quantity, dbo.ServiceDetail.ExtPrice, dbo.ServiceDetail.Barcode, dbo.ServiceDetail.DiscPerc, AVG(dbo.ServiceDetail.Cost) AS Cost, dbo.ServiceDetail.FlashItemNum, dbo.viewInvFilters.Description2, 
                          dbo.viewInvFilters.Description3, dbo.viewInvFilters.Description4, dbo.viewInvFilters.Department, dbo.viewInvFilters.DepartmentCode, dbo.viewInvFilters.Category, dbo.viewInvFilters.CategoryCode, 
                          dbo.viewInvFilters.SubCategory, dbo.viewInvFilters.SubCategoryId, dbo.viewInvFilters.VendorCode, dbo.viewInvFilters.Vendor, dbo.ServiceHeader.ModifyDate, dbo.ServiceHeader.StartDate, dbo.ServiceHeader.CompleteDate, 
-                         dbo.ServiceHeader.isComplete, SUM(dbo.ServiceHeader.SubTotalEstimate) AS SubTotalEstimate, SUM(dbo.ServiceHeader.SubTotalActual) AS SubTotalActual, SUM(dbo.ServiceHeader.TaxEstimate) AS TaxEstimate, 
-                         SUM(dbo.ServiceHeader.TaxActual) AS TaxActual, SUM(dbo.ServiceHeader.TotalEstimate) AS TotalEstimate, SUM(dbo.ServiceHeader.TotalActual) AS TotalActual, dbo.ServiceHeader.Status, dbo.ServiceHeader.PriorityLevel, 
+                         dbo.ServiceHeader.isComplete, MAX(dbo.ServiceHeader.SubTotalEstimate) AS SubTotalEstimate, MAX(dbo.ServiceHeader.SubTotalActual) AS SubTotalActual, MAX(dbo.ServiceHeader.TaxEstimate) AS TaxEstimate, 
+                         MAX(dbo.ServiceHeader.TaxActual) AS TaxActual, MAX(dbo.ServiceHeader.TotalEstimate) AS TotalEstimate, MAX(dbo.ServiceHeader.TotalActual) AS TotalActual, dbo.ServiceHeader.Status, dbo.ServiceHeader.PriorityLevel, 
                          dbo.ServiceHeader.ReceiptDiscAmt, dbo.ServiceHeader.ServiceNum, dbo.CompanyAddress.StoreNum, dbo.CompanyAddress.LocationId, dbo.ServiceHeader.CustomerCode, dbo.ServiceHeader.StatusModifyDate, 
                          dbo.Employee.FirstName AS EmpFName, dbo.Employee.LastName AS EmpLName, dbo.Customer.FirstName AS CustFName, dbo.Customer.LastName AS CustLName, SUM(dbo.ServiceWork.LaborCost) AS LaborCost, 
                          SUM(dbo.ServiceWork.PriceActual) AS PriceActual, SUM(dbo.ServiceWork.PriceEstimate) AS PriceEstimate
