@@ -17,9 +17,9 @@ namespace BackOfficeV2_1.Settings {
             "re here\r\n\t@pName nvarchar(50) = null, \r\n\t@pOutput bigint OUTPUT\r\nAS\r\nBEGIN\r\n\t-- SET" +
             " NOCOUNT ON added to prevent extra result sets from\r\n\t-- interfering with SELECT sta" +
             "tements.\r\n\tSET NOCOUNT ON;\r\n\r\n    -- Insert statements for procedure here\r\n\tDECLARE @" +
-            "newId bigint\r\n\tDECLARE @name nvarchar(50)\r\n\tSELECT @name = NextId FROM NextId WHERE " +
-            "Name = @name;\r\n\tIF @newId IS NULL\r\n\tSELECT @name = \'GLOBAL\'\r\n\tIF @newId IS NULL\r\n\tSELE" +
-            "CT @name = NextId FROM NextId WHERE Name = @name;\r\n\tDECLARE @nextId bigint\r\n\tSELECT @n" +
+            "newId bigint\r\n\tDECLARE @name nvarchar(50)\r\n\tSELECT @newId = NextId, @name = Name FROM NextId WHERE " +
+            "Name = @pName;\r\n\tIF @newId IS NULL\r\n\tSELECT @name = \'GLOBAL\'\r\n\tIF @newId IS NULL\r\n\tSELE" +
+            "CT @newId = NextId FROM NextId WHERE Name = @name;\r\n\tDECLARE @nextId bigint\r\n\tSELECT @n" +
             "extId = @newId + 1;\r\n\tUPDATE NextId SET NextId = @nextId WHERE Name = @name;\r\n\tSELECT @p" +
             "Output = @newId\r\nEND")]
         public string procNextIdGet {
@@ -146,7 +146,7 @@ BEGIN
 	DECLARE @invQtyId bigint
 	DECLARE @pOnHand bigint
 	SELECT @invQtyId = Id, @pOnHand = LocationOHQty FROM InvStoreQuantity WHERE ItemNum = @pItemN AND InvGroupId = @pInvGroup;
-	IF @invQtyId = null
+	IF @invQtyId IS NULL
 	BEGIN
 		DECLARE @pLocationId nchar(10)
 		EXECUTE dbo.procInvGroupLocationId @pInvGroupId = @pInvGroup, @pOutput = @pLocationId OUTPUT
@@ -186,7 +186,7 @@ BEGIN
 	DECLARE @invQtyId bigint
 	DECLARE @pOnHand bigint
 	SELECT @invQtyId = Id, @pOnHand = LocationOHQty FROM InvStoreQuantity WHERE ItemNum = @pItemN AND InvGroupId = @pInvGroup;
-	IF @invQtyId = null
+	IF @invQtyId IS NULL
 	BEGIN
 		DECLARE @pLocationId nchar(10)
 		EXECUTE dbo.procInvGroupLocationId @pInvGroupId = @pInvGroup, @pOutput = @pLocationId OUTPUT
@@ -219,7 +219,7 @@ GO")]
             "ed to prevent extra result sets from\r\n\t-- interfering with SELECT statements.\r\n\tSET N" +
             "OCOUNT ON;\r\n\r\n    -- Insert statements for procedure here\r\n\tDECLARE @invQtyId bigint\r\n\tDE" +
             "CLARE @pOnHand bigint\r\n\tSELECT @invQtyId = Id, @pOnHand = LocationOHQty FROM InvStoreQ" +
-            "uantity WHERE ItemNum = @pItemN AND InvGroupId = @pInvGroup;\r\n\tIF @invQtyId = null\r\n\tBEG" +
+            "uantity WHERE ItemNum = @pItemN AND InvGroupId = @pInvGroup;\r\n\tIF @invQtyId IS NULL\r\n\tBEG" +
             "IN\r\n\t\tDECLARE @pLocationId nchar(10)\r\n\t\tEXECUTE dbo.procInvGroupLocationId @pInvGroup" +
             "Id = @pInvGroup, @pOutput = @pLocationId OUTPUT\r\n\t\tEXECUTE dbo.procInvStoreQtyCreate @" +
             "pCompanyId = @pCompanyCode, @pItemNum = @pItemN, @pInvGroupId= @pInvGroup, @pReturn = @in" +
