@@ -231,7 +231,7 @@ namespace BackOfficeV2_1.Technician
         {
             if (CheckIfContinue())
             {
-                XtraMessageBox.Show(await VerifyData<ReceiptTender>(PageSize, false, "DateTime"));
+                XtraMessageBox.Show(await VerifyData<ReceiptTender>(PageSize, true, "DateTime"));
             }
         }
 
