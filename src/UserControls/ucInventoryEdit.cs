@@ -60,13 +60,16 @@ namespace BackOfficeV2_1.UserControls
             txtDescription3.Text = _inventoryItem.Description3;
             txtDescription4.Text = _inventoryItem.Description4;
 
-            // A null cost or price leaves that box unchanged rather than clearing it. "0.##" keeps
-            // at most two decimals and drops trailing zeros, so 12.50 shows as "12.5", 3.456 as
-            // "3.46" and 4 as "4".
+            // A null cost or price clears that box. "0.##" keeps at most two decimals and drops
+            // trailing zeros, so 12.50 shows as "12.5", 3.456 as "3.46" and 4 as "4".
             if (_inventoryItem.Cost != null)
                 txtCost.Text = _inventoryItem.Cost?.ToString("0.##");
+            else
+                txtCost.Text = string.Empty;
             if (_inventoryItem.Price != null)
                 txtPrice.Text = _inventoryItem.Price?.ToString("0.##");
+            else
+                txtPrice.Text = string.Empty;
 
             txtSize.Text = _inventoryItem.Size;
             txtUDF1.Text = _inventoryItem.Udf1;

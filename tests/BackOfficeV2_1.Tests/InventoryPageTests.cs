@@ -88,6 +88,14 @@ namespace BackOfficeV2_1.Tests
             }
             Assert.Equal("INVENTORY_LIST", shell.Current);
             Assert.Contains(text, Shell.Column(shell.Page, "gvItems", "Description"));
+
+            // An item without a cost or price shows empty boxes, not the last item's values.
+            var bare = Inventory.Create(GlobalPM.Remote, "No price", "NP-" + DateTime.Now.Ticks, 1001, false, 1);
+            GlobalPM.SaveChanges_base(bare);
+            shell.Go("INVENTORY_EDIT", 3);
+            shell.Go("INVENTORY_LIST", 0);
+            shell.Go("INVENTORY_EDIT", (int)bare.ItemNum);
+            Assert.Equal(new[] { "", "" }, new[] { Shell.Get<TextEdit>(shell.Page, "txtCost").Text, Shell.Get<TextEdit>(shell.Page, "txtPrice").Text });
         }
 
         [Fact]
