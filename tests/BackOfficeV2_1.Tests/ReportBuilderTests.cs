@@ -240,6 +240,9 @@ namespace BackOfficeV2_1.Tests
             var before = Listed(builder).Count;
             Click(builder, "buttonDelete");
             Assert.Equal(before, Listed(builder).Count);
+            // Nor do the two edit buttons open anything.
+            foreach (var handler in new[] { "btnEditReportDefinition_Click", "buttonEdit_Click" })
+                typeof(RealTimeReportBuilder).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(builder, new object[] { null, EventArgs.Empty });
         }
 
         [Fact]

@@ -135,6 +135,7 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner
 
         private void buttonEdit_Click(object sender, EventArgs e)
         {
+            if (_selectedReport == null) return;
             var designer = new CustomReportDesigner(_selectedReport, true);
             designer.ShowDialog();
         }
@@ -153,6 +154,7 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner
 
         private void btnEditReportDefinition_Click(object sender, EventArgs e)
         {
+            if (_selectedReport == null) return;
             var container = new EditReportDefinition();
             // The dialog works on a copy, so Cancel and the other results leave _selectedReport
             // untouched.
