@@ -966,7 +966,7 @@ namespace BackOfficeV2_1.Common
                         }
                         else if (entity.RowError.Contains("Concurrency violation: the UpdateCommand affected 0 of the expected 1 records"))
                         {
-                            entity.RejectChanges();
+                            entity.AcceptChanges();
                             entity.SetAdded();
                             UpdateModifyDateSvr(passedLocal, entity, updateModifyDateSvr);
                         }

@@ -340,9 +340,10 @@ namespace BackOfficeV2_1.Technician
                                 }
                                 else if (entity.RowError.Contains("Concurrency violation: the UpdateCommand affected 0 of the expected 1 records"))
                                 {
-                                    // The update matched no row locally, so the row is reset and
-                                    // marked as added to be inserted on the next save instead.
-                                    entity.RejectChanges();
+                                    // The update matched no row locally, so the row keeps its
+                                    // current values and is marked as added to be inserted on the
+                                    // next save instead.
+                                    entity.AcceptChanges();
                                     entity.SetAdded();
                                 }
                                 else if (entity.RowError.Contains("The INSERT statement conflicted with the FOREIGN KEY constraint"))
