@@ -41,7 +41,7 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner
                 string reportXml = FixFontsInXml(_reportDefinition.ReportLayout);
                 _reportDefinition.ReportLayout = reportXml;
             }
-            byteArray = Encoding.ASCII.GetBytes(_reportDefinition.ReportLayout ?? string.Empty);
+            byteArray = Encoding.UTF8.GetBytes(_reportDefinition.ReportLayout ?? string.Empty);
 
             using (MemoryStream stream = new MemoryStream(byteArray))
             {
