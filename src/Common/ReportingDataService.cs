@@ -78,9 +78,9 @@ namespace BackOfficeV2_1.Common
             "INNER JOIN CompanyInfo ci ON ci.CompanyCode = inv.CompanyCode " +
             "INNER JOIN InvStoreQuantity q ON q.ItemNum = inv.ItemNum " +
             "INNER JOIN InvGroup g ON g.InvGroupId = q.InvGroupId " +
-            "INNER JOIN Departments d ON d.DepartmentCode = inv.DepartmentCode " +
-            "INNER JOIN Vendor v ON v.VendorCode = inv.VendorCode " +
-            "INNER JOIN Categories c ON c.CategoryCode = inv.CategoryCode " +
+            "LEFT JOIN Departments d ON d.DepartmentCode = inv.DepartmentCode " +
+            "LEFT JOIN Vendor v ON v.VendorCode = inv.VendorCode " +
+            "LEFT JOIN Categories c ON c.CategoryCode = inv.CategoryCode " +
             "INNER JOIN Addresses a ON a.AddressId = g.AddressId";
 
         private static readonly string SalesOrderSql =

@@ -219,6 +219,25 @@ namespace BackOfficeV2_1.Tests
             Assert.Empty(ReportingDataService.GetInventoryV2_1ByFilterData(cs, new CommonFilterData { UseDateRange = true, StartDate = day.AddDays(1), EndDate = day.AddDays(9) }));
             Assert.Equal(6, ReportingDataService.GetInventoryV2_1ByFilterData(cs, new CommonFilterData { StartDate = day.AddDays(1), EndDate = day.AddDays(9) }).Count);
             Assert.Empty(ReportingDataService.GetInventoryV2_1ByFilterData(cs, new CommonFilterData { Brand = "NoSuchBrand" }));
+            // An item whose vendor, department and category are not on file is listed too, with
+            // empty names.
+            var bag = GlobalPM.Local.GetEntities<Inventory>().First(i => i.ItemNum == 5);
+            bag.VendorCode = "NONE";
+            bag.DepartmentCode = 99;
+            bag.CategoryCode = "NONE";
+            GlobalPM.Local.SaveChanges(new[] { bag });
+            try
+            {
+                var row = ReportingDataService.GetInventoryV2_1ByFilterData(cs, null).Single(r => r.Sku == "BG-400");
+                Assert.Equal(new[] { "", "", "" }, new[] { row.Vendor, row.Department, row.Category });
+            }
+            finally
+            {
+                bag.VendorCode = "V001";
+                bag.DepartmentCode = 3;
+                bag.CategoryCode = "BAG";
+                GlobalPM.Local.SaveChanges(new[] { bag });
+            }
             // The other seven readers run their SQL on the local tables (no documents are seeded).
             var filter = new CommonFilterData { Stores = { store }, Brand = "x", UseDateRange = true, StartDate = day, EndDate = day };
             Assert.Empty(ReportingDataService.GetSalesOrderDetailsV2_1ByFilterData(cs, filter));
