@@ -315,7 +315,7 @@ dbo.ReceiptHeader ON dbo.ReceiptHeader.LocationId = dbo.ReceiptDetail.LocationId
                          dbo.Inventory ON dbo.ReceiptDetail.ItemNum = dbo.Inventory.ItemNum LEFT OUTER JOIN
                          dbo.InvGroup ON dbo.InvGroup.InvGroupId = dbo.CompanyAddress.InvGroupId LEFT OUTER JOIN
 						dbo.InvVend AS iv ON iv.ItemNum = dbo.Inventory.ItemNum AND iv.VendorCode = dbo.Inventory.VendorCode LEFT OUTER JOIN
-                        dbo.CompanyInfo ON dbo.CompanyInfo.CompanyCode = dbo.ReceiptHeader.CompanyCode INNER JOIN
+                        dbo.CompanyInfo ON dbo.CompanyInfo.CompanyCode = dbo.ReceiptHeader.CompanyCode LEFT OUTER JOIN
 						dbo.Departments ON dbo.Inventory.DepartmentCode = dbo.Departments.DepartmentCode LEFT OUTER JOIN
                          dbo.Vendor ON dbo.Inventory.VendorCode = dbo.Vendor.VendorCode INNER JOIN
                          dbo.Employee ON dbo.ReceiptDetail.EmployeeId = dbo.Employee.EmployeeId LEFT OUTER JOIN

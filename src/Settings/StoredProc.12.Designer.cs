@@ -63,9 +63,9 @@ FROM            dbo.SODetail INNER JOIN
                          dbo.CompanyAddress ON dbo.SOHeader.LocationId = dbo.CompanyAddress.LocationId INNER JOIN
                          dbo.InvGroup ON dbo.InvGroup.InvGroupId = dbo.CompanyAddress.InvGroupId INNER JOIN
                          dbo.Inventory ON dbo.SODetail.ItemNum = dbo.Inventory.ItemNum LEFT OUTER JOIN
-							dbo.CompanyInfo ON dbo.CompanyInfo.CompanyCode = dbo.SODetail.CompanyCode INNER JOIN
+							dbo.CompanyInfo ON dbo.CompanyInfo.CompanyCode = dbo.SODetail.CompanyCode LEFT OUTER JOIN
 
-                         dbo.InvVend AS iv ON iv.ItemNum = dbo.Inventory.ItemNum AND iv.VendorCode = dbo.Inventory.VendorCode INNER JOIN
+                         dbo.InvVend AS iv ON iv.ItemNum = dbo.Inventory.ItemNum AND iv.VendorCode = dbo.Inventory.VendorCode LEFT OUTER JOIN
                          dbo.Departments ON dbo.Inventory.DepartmentCode = dbo.Departments.DepartmentCode LEFT OUTER JOIN
                          dbo.Vendor ON dbo.Inventory.VendorCode = dbo.Vendor.VendorCode LEFT OUTER JOIN
                          dbo.Employee ON dbo.SODetail.EmployeeId = dbo.Employee.EmployeeId LEFT OUTER JOIN
@@ -289,8 +289,8 @@ FROM            dbo.Customer AS c INNER JOIN
 
                          dbo.Inventory AS inv ON rd.ItemNum = inv.ItemNum Left Outer JOIN  
 						
-						  CompanyInfo AS ci on ci.CompanyCode = rh.CompanyCode Inner Join 
-						   dbo.Departments as dept ON dept.DepartmentCode  = inv.DepartmentCode inner JOIN
+						  CompanyInfo AS ci on ci.CompanyCode = rh.CompanyCode Left Outer Join 
+						   dbo.Departments as dept ON dept.DepartmentCode  = inv.DepartmentCode left Outer JOIN
                          dbo.Vendor as v ON v.VendorCode = inv.VendorCode left Outer Join 
 						  dbo.Categories as cat ON  cat.CategoryCode = inv.CategoryCode left Outer Join 
                          dbo.CustomerAddress AS ca ON ca.AddressId = c.AddressId inner JOIN
