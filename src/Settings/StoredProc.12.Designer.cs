@@ -63,9 +63,9 @@ FROM            dbo.SODetail INNER JOIN
                          dbo.CompanyAddress ON dbo.SOHeader.LocationId = dbo.CompanyAddress.LocationId INNER JOIN
                          dbo.InvGroup ON dbo.InvGroup.InvGroupId = dbo.CompanyAddress.InvGroupId INNER JOIN
                          dbo.Inventory ON dbo.SODetail.ItemNum = dbo.Inventory.ItemNum LEFT OUTER JOIN
-							dbo.CompanyInfo ON dbo.CompanyInfo.CompanyCode = dbo.SODetail.CompanyCode INNER JOIN
+							dbo.CompanyInfo ON dbo.CompanyInfo.CompanyCode = dbo.SODetail.CompanyCode LEFT OUTER JOIN
 
-                         dbo.InvVend AS iv ON iv.ItemNum = dbo.Inventory.ItemNum AND iv.VendorCode = dbo.Inventory.VendorCode INNER JOIN
+                         dbo.InvVend AS iv ON iv.ItemNum = dbo.Inventory.ItemNum AND iv.VendorCode = dbo.Inventory.VendorCode LEFT OUTER JOIN
                          dbo.Departments ON dbo.Inventory.DepartmentCode = dbo.Departments.DepartmentCode LEFT OUTER JOIN
                          dbo.Vendor ON dbo.Inventory.VendorCode = dbo.Vendor.VendorCode LEFT OUTER JOIN
                          dbo.Employee ON dbo.SODetail.EmployeeId = dbo.Employee.EmployeeId LEFT OUTER JOIN
@@ -100,7 +100,7 @@ AS
 BEGIN
    Select * from View_InventoryStockLevel 
    where CompanyCode=@CompanyCode 
-  and InvGroupId=@InvGroupId
+  and (@InvGroupId Is Null or (InvGroupId=@InvGroupId))
   and (@DepartmentCode is null or (DepartmentCode=@DepartmentCode))
   and (@CategoryCode is null or (CategoryCode = @CategoryCode))
   and (@VendorCode is Null or (VendorCode=@VendorCode))
@@ -289,8 +289,8 @@ FROM            dbo.Customer AS c INNER JOIN
 
                          dbo.Inventory AS inv ON rd.ItemNum = inv.ItemNum Left Outer JOIN  
 						
-						  CompanyInfo AS ci on ci.CompanyCode = rh.CompanyCode Inner Join 
-						   dbo.Departments as dept ON dept.DepartmentCode  = inv.DepartmentCode inner JOIN
+						  CompanyInfo AS ci on ci.CompanyCode = rh.CompanyCode Left Outer Join 
+						   dbo.Departments as dept ON dept.DepartmentCode  = inv.DepartmentCode left Outer JOIN
                          dbo.Vendor as v ON v.VendorCode = inv.VendorCode left Outer Join 
 						  dbo.Categories as cat ON  cat.CategoryCode = inv.CategoryCode left Outer Join 
                          dbo.CustomerAddress AS ca ON ca.AddressId = c.AddressId inner JOIN
@@ -332,10 +332,10 @@ CompanyCode bigint
       ,Size nvarchar(50)
       ,Attribute nvarchar(50)
       ,Attribute2 nvarchar(50)
-      ,CurrentItemCost numeric(18,0)
-      ,LastCost numeric(18,0)
-      ,CurrentItemPrice numeric(18,0)
-      ,MinPrice numeric(18,0)
+      ,CurrentItemCost money
+      ,LastCost money
+      ,CurrentItemPrice money
+      ,MinPrice money
       ,Min int
       ,Max int
       ,TempQty int
@@ -351,16 +351,16 @@ CompanyCode bigint
       ,Category nvarchar(30) 
       ,CategoryCode nchar(10)
       ,EmployeeUserName varchar(100)
-      ,DetailDiscount numeric(18,0)
+      ,DetailDiscount money
       ,UsesCommissionLevels bit
       ,IsFlatCommission bit
-      ,FlatCommission numeric(18,0)
+      ,FlatCommission money
       ,IsHourly bit
       ,QuantitySold int
-      ,RecPrice numeric(18,0)
-      ,RecCost numeric(18,0)
-      ,RecOrigPrice numeric(18,0)
-      ,RecExtPrice numeric(18,0)
+      ,RecPrice money
+      ,RecCost money
+      ,RecOrigPrice money
+      ,RecExtPrice money
       ,EmployeeId bigint
       ,StoreName nvarchar(50)
       ,StoreId bigint
@@ -471,7 +471,7 @@ Insert Into #FetchSalesData_SalesData
 	  ,DocType
 	  from SalesOrderDetailView 
    where CompanyCode=@CompanyCode 
-  and StoreId=@InvGroupId
+  and (@InvGroupId Is Null or (StoreId=@InvGroupId))
   and (@DepartmentCode is null or (DepartmentCode=@DepartmentCode))
   and (@CategoryCode is null or (CategoryCode = @CategoryCode))
   and (@VendorCode is Null or (VendorCode=@VendorCode))
@@ -530,7 +530,7 @@ Insert Into #FetchSalesData_SalesData
 	  ,DocType
 	  from [ReceiptDetailSalesView] 
    where CompanyCode=@CompanyCode 
-  and StoreId=@InvGroupId
+  and (@InvGroupId Is Null or (StoreId=@InvGroupId))
   and (@DepartmentCode is null or (DepartmentCode=@DepartmentCode))
   and (@CategoryCode is null or (CategoryCode = @CategoryCode))
   and (@VendorCode is Null or (VendorCode=@VendorCode))
@@ -589,7 +589,7 @@ Insert Into #FetchSalesData_SalesData
 	  ,DocType
 	  from ServiceHeaderView 
    where CompanyCode=@CompanyCode 
-  and StoreId=@InvGroupId
+  and (@InvGroupId Is Null or (StoreId=@InvGroupId))
   and (@DepartmentCode is null or (DepartmentCode=@DepartmentCode))
   and (@CategoryCode is null or (CategoryCode = @CategoryCode))
   and (@VendorCode is Null or (VendorCode=@VendorCode))
