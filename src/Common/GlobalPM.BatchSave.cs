@@ -27,7 +27,6 @@ namespace BackOfficeV2_1.Common
                 if (modifyDate.HasValue)
                     Query.AddClause(InvSearchViewDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, modifyDate);
 
-                // Piece number one
                 if (!showInactive)
                 {
                     // Two clauses followed by the Or operator combine into "Inactive = false OR
@@ -80,7 +79,6 @@ namespace BackOfficeV2_1.Common
                 // both.
                 Query.AddClause(InvSearchViewDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, ModelHelpers.cCompany.CompanyCode);
 
-                // Piece number one
                 if (!showInactive)
                 {
                     Query.AddClause(ReportDefinitionsDataRow.InactiveEntityColumn, EntityQueryOp.EQ, false);
@@ -88,7 +86,6 @@ namespace BackOfficeV2_1.Common
                     Query.AddOperator(EntityBooleanOp.Or);
                 }
 
-                //Piece number two
                 var pquery = new PagedRdbQuery(Query) { PageSize = 1000, PagesShouldOverlap = false };
 
                 // Unlike the inventory search, which reads through Local, report definitions are

@@ -6,7 +6,7 @@ using System.Data.Common;
 
 namespace BackOfficeV2_1.Common.ModelInfo
 {
-    //=== added for SQLBulkCopy for Excel Import (TTS-1407)
+    //=== added for SQLBulkCopy for Excel Import
     public class cTableMapping
     {
         /// <summary>
