@@ -36,7 +36,7 @@ namespace BackOfficeV2_1.Common
             DateTime modifyDateSrv = emptyDate;
             // Stays at the placeholder for every type except Inventory, so CreateDateSrv is only
             // taken from the row for Inventory.
-            DateTime createDateSrv = new DateTime(2009, 1, 1);
+            DateTime createDateSrv = emptyDate;
 
             if (updateModifyDateSvr)
             {

@@ -311,7 +311,7 @@ namespace BackOfficeV2_1.Common
 
             DateTime date = new DateTime(2009, 1, 1);
             DateTime modifyDateSvr = date;
-            DateTime createDate = new DateTime(2009, 1, 1);
+            DateTime createDate = date;
             if (updateModifyDateSvr == true)
             {
                 try
