@@ -43,15 +43,14 @@ namespace BackOfficeV2_1.Common
             // fill at once. Both the early return below and the end of the method release the
             // slot, and every exception in between is caught, so the release is always reached.
             _semRead.Wait();
-            var temp01 = typeof(T).ToString().Split('.').LastOrDefault();
-            var xc = ManagedEntityList.ToList();
+            var typeName = typeof(T).ToString().Split('.').LastOrDefault();
+            var entries = ManagedEntityList.ToList();
             // Only the short type name, passed through dboWrapper, is matched against the prefetch
             // keys. A table with no entry is skipped without any query.
-            var xc01 = xc?.FirstOrDefault(i => i.Key == dboWrapper(temp01));
-            var xd = xc01?.Value;
+            var entry = entries?.FirstOrDefault(i => i.Key == dboWrapper(typeName));
             // Look up this table's entry in the prefetch list.
 
-            Database.Utilities.Models.RecordRow recordRow = xd;
+            Database.Utilities.Models.RecordRow recordRow = entry?.Value;
             // No prefetch entry for this table means there is nothing to fill. The slot must still
             // be released before returning.
             if (recordRow == null)
@@ -88,7 +87,7 @@ namespace BackOfficeV2_1.Common
                     {
                         // A failing local read leaves entityLast null, and the remote fetch then
                         // starts from the beginning of the table.
-                        entityLast = (Entity)Local.GetEntity<T>(rdbPageQuery);
+                        entityLast = Local.GetEntity<T>(rdbPageQuery);
                     }
                     catch (SqlException e01)
                     {

@@ -198,7 +198,7 @@ namespace BackOfficeV2_1.Common
 
             decimal totalTime = 0;
             if (completionTimes.Count > 0)
-                totalTime = (decimal)(completionTimes.Sum(x => x.Ticks) / completionTimes.Count);
+                totalTime = completionTimes.Sum(x => x.Ticks) / completionTimes.Count;
 
 
             // The leftover batch is saved even when it is empty. For example, 120 entities give

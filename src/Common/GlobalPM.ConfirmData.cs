@@ -81,12 +81,10 @@ namespace BackOfficeV2_1.Common {
                 if (qAtLeastOne) {
                     EntityList<CompanyInfo> wEntities = new EntityList<CompanyInfo>();
                     wEntities.Add(pCompany);
-                    EntityList<CompanyInfo> x = wEntities;
                     try {
-                        SaveChanges_base(x);
+                        SaveChanges_base(wEntities);
                     }
-                    catch (Exception wE) {
-                        string xxz = wE.Message;
+                    catch (Exception) {
                     }
                 }
                 // Set only the first time, so later calls keep the existing current company.
@@ -137,9 +135,8 @@ namespace BackOfficeV2_1.Common {
                     cCompany.canReceiveTransferDefective = false;
                 if (qAtLeastOne) {
                     EntityList<InvGroup> wEntities = new EntityList<InvGroup>() { pInvGroup };
-                    EntityList<InvGroup> x = wEntities;
                     try {
-                        SaveChanges_base(x);
+                        SaveChanges_base(wEntities);
                     }
                     catch (Exception wE) {
                         cDebug.DefaultExceptionLogging(wE, cDebug.LogSeverity.Low);
@@ -345,14 +342,14 @@ namespace BackOfficeV2_1.Common {
                 //LOCAL CREATE
                 if (qRunLocal) {
                     // Local create and alter both run when both flags are set, with create first.
-                    qReturn = (string)DB_Upgrade.AddLocalStoredProc(create, GetDbSchemaVersion());
+                    qReturn = DB_Upgrade.AddLocalStoredProc(create, GetDbSchemaVersion());
                     qTxt = qTxt + $@"{Environment.NewLine}Check Local {scriptName}: {qReturn}";
                     if (qReturn.Contains("There is already an object named") || qReturn == "Success")
                         cStoredProc.runLocal_set(scriptName, false);
                 }
                 //LOCAL ALTER
                 if (qRunLocalAlter) {
-                    qReturn = (string)DB_Upgrade.AddLocalStoredProc(alter, GetDbSchemaVersion());
+                    qReturn = DB_Upgrade.AddLocalStoredProc(alter, GetDbSchemaVersion());
                     qTxt = qTxt + $@"{Environment.NewLine}Alter Local {scriptName}: {qReturn}";
                     if (qReturn.Contains("There is already an object named") || qReturn == "Success")
                         cStoredProc.runLocalAlter_set(scriptName, false);

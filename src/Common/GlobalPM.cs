@@ -509,7 +509,7 @@ namespace BackOfficeV2_1.Common
                     {
                         _errorStateMessage = ex.Message;
 
-                        if (ex.Message.ToString().Contains("Unable to connect"))
+                        if (ex.Message.Contains("Unable to connect"))
                         {
                             XtraMessageBox.Show("There was an issue connecting to the remote database.");
                         }
@@ -787,8 +787,7 @@ namespace BackOfficeV2_1.Common
         {
             EntityList<Entity> list = new EntityList<Entity>();
             list.Add(item);
-            EntityList<Entity> aList = list;
-            return SaveChanges_base(aList);
+            return SaveChanges_base(list);
         }
 
 
@@ -929,7 +928,7 @@ namespace BackOfficeV2_1.Common
             {
                 var item = GetNullEntity<T>();
 
-                var columns = ((DataRow)item).Table.Columns;
+                var columns = item.Table.Columns;
 
                 bool isValid = columns.Contains(columnName);
 

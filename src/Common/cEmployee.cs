@@ -40,8 +40,7 @@ namespace BackOfficeV2_1.Common
         public static POHeader CreateNew( string locationId)
         {            
             long nextPONum = GetNextPONum_PassThruQuery(locationId);
-            var lonPONum = long.Parse(nextPONum.ToString());
-            POHeader poHeader = POHeader.Create(GlobalPM.Remote, cCompany.CompanyCode, lonPONum, locationId);
+            POHeader poHeader = POHeader.Create(GlobalPM.Remote, cCompany.CompanyCode, nextPONum, locationId);
             // The same employee is recorded both as the order's employee and as its creator.
             poHeader.EmployeeId = cEmployee.EmployeeId;
             poHeader.CreatedBy = cEmployee.EmployeeId;

@@ -235,7 +235,7 @@ namespace BackOfficeV2_1.Common
             // of fewer than 2000 rows ends the recursion.
             if (recHeaderList.Count >= pageSize)
             {
-                long? minReceiptId = (long?)recHeaderList.Last().Id;
+                long? minReceiptId = recHeaderList.Last().Id;
 
                 recHeaderList.AddRange(getAll(dateStart, dateEnd, minReceiptId, receiptTypes));
             }

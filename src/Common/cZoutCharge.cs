@@ -53,7 +53,7 @@ namespace BackOfficeV2_1.Common
             try { this.TransNum = pCharge.TransNum; } catch (Exception ex) { cDebug.DefaultExceptionLogging(ex); }
             try { this.CardHolderName = pCharge.CardHolderName; } catch (Exception ex) { cDebug.DefaultExceptionLogging(ex); }
             try { this.ApprovalCode = pCharge.ApprovalCode; } catch (Exception ex) { cDebug.DefaultExceptionLogging(ex); }
-            try { this.TimeStamp = (DateTime?)pCharge.TimeStamp; } catch (Exception ex) { cDebug.DefaultExceptionLogging(ex); }
+            try { this.TimeStamp = pCharge.TimeStamp; } catch (Exception ex) { cDebug.DefaultExceptionLogging(ex); }
             this.Signature = null;
         }
 

@@ -21,11 +21,11 @@ namespace BackOfficeV2_1.Helper_Classes
 			this.mServiceHeader = new EntityList<ServiceHeader>();
 			RdbQuery rdbQuery = new RdbQuery(typeof(ServiceHeader));
             rdbQuery.AddClause("CompanyCode", EntityQueryOp.EQ, cCompany.CompanyCode);
-            rdbQuery.AddClause("LocationId", EntityQueryOp.EQ, ((CompanyLocationDataRow)this.mCompanyAddress[0]).LocationId);
+            rdbQuery.AddClause("LocationId", EntityQueryOp.EQ, this.mCompanyAddress[0].LocationId);
 			rdbQuery.AddOrderBy(ServiceHeaderDataRow.ServiceNumEntityColumn, System.ComponentModel.ListSortDirection.Descending);
 			// ReplaceRange discards whatever the list held before, so callers only ever see the
 			// rows of this query. An empty result leaves the list empty and returns false.
-			this.mServiceHeader.ReplaceRange(this.mPersMgr.GetEntities<ServiceHeader>((IEntityQuery)rdbQuery, QueryStrategy.Normal));
+			this.mServiceHeader.ReplaceRange(this.mPersMgr.GetEntities<ServiceHeader>(rdbQuery, QueryStrategy.Normal));
 			if (this.mServiceHeader.Count > 0)
 				return true;
 			return false;
@@ -41,7 +41,7 @@ namespace BackOfficeV2_1.Helper_Classes
 			this.aServiceHeader = new EntityList<ServiceHeader>();
 			var RdbQuery = new RdbQuery(typeof(ServiceHeader));
 			RdbQuery.AddClause("CompanyCode", EntityQueryOp.EQ, cCompany.CompanyCode);
-            RdbQuery.AddClause("LocationId", EntityQueryOp.EQ, ((CompanyLocationDataRow)mCompanyAddress[0]).LocationId);
+            RdbQuery.AddClause("LocationId", EntityQueryOp.EQ, mCompanyAddress[0].LocationId);
             RdbQuery.AddClause(ServiceHeaderDataRow.ServiceNumEntityColumn, EntityQueryOp.EQ, pOrder.ServiceNum);
 			// The journal carries the start date in its own form; it is converted first so the
 			// equality test compares like with like.
@@ -66,7 +66,7 @@ namespace BackOfficeV2_1.Helper_Classes
 			// The journal barcode is matched against ServiceNum, so a service line is found only
 			// when its barcode equals a service number of this company.
 			RdbQuery.AddClause(ServiceItemDataRow.ServiceNumEntityColumn, EntityQueryOp.EQ, vService.Barcode);
-			this.mServiceItem.ReplaceRange(this.mPersMgr.GetEntities<ServiceItem>((IEntityQuery)RdbQuery, QueryStrategy.Normal));
+			this.mServiceItem.ReplaceRange(this.mPersMgr.GetEntities<ServiceItem>(RdbQuery, QueryStrategy.Normal));
 			if (this.mServiceItem.Count > 0)
 				return true;
 			return false;
@@ -81,8 +81,8 @@ namespace BackOfficeV2_1.Helper_Classes
 			this.mSoHeader = new EntityList<SOHeader>();
 			RdbQuery rdbQuery = new RdbQuery(typeof(SOHeader));
             rdbQuery.AddClause("CompanyCode", EntityQueryOp.EQ, cCompany.CompanyCode);
-            rdbQuery.AddClause("LocationId", EntityQueryOp.EQ, ((CompanyLocationDataRow)this.mCompanyAddress[0]).LocationId);
-			this.mSoHeader.ReplaceRange(this.mPersMgr.GetEntities<SOHeader>((IEntityQuery)rdbQuery, QueryStrategy.Normal));
+            rdbQuery.AddClause("LocationId", EntityQueryOp.EQ, this.mCompanyAddress[0].LocationId);
+			this.mSoHeader.ReplaceRange(this.mPersMgr.GetEntities<SOHeader>(rdbQuery, QueryStrategy.Normal));
 			if (this.mSoHeader.Count > 0)
 				return true;
 			return false;
@@ -93,8 +93,8 @@ namespace BackOfficeV2_1.Helper_Classes
 			this.mSoHeader = new EntityList<SOHeader>();
 			RdbQuery rdbQuery = new RdbQuery(typeof(SOHeader));
             rdbQuery.AddClause("CompanyCode", EntityQueryOp.EQ, cCompany.CompanyCode);
-            rdbQuery.AddClause("LocationId", EntityQueryOp.EQ, ((CompanyLocationDataRow)this.mCompanyAddress[0]).LocationId);
-			this.mSoHeader.ReplaceRange(this.mPersMgr.GetEntities<SOHeader>((IEntityQuery)rdbQuery, QueryStrategy.Normal));
+            rdbQuery.AddClause("LocationId", EntityQueryOp.EQ, this.mCompanyAddress[0].LocationId);
+			this.mSoHeader.ReplaceRange(this.mPersMgr.GetEntities<SOHeader>(rdbQuery, QueryStrategy.Normal));
 			if (this.mSoHeader.Count > 0)
 				return true;
 			return false;
@@ -116,7 +116,7 @@ namespace BackOfficeV2_1.Helper_Classes
 			{
 				// Only the receipt path records the id of the first match. With duplicate display
 				// names, the first row returned wins.
-				this.mInvGroupId = new long?(((InvGroupDataRow)this.mInvGroup[0]).InvGroupId);
+				this.mInvGroupId = this.mInvGroup[0].InvGroupId;
 				return true;
 			}
 			return false;
@@ -220,7 +220,7 @@ namespace BackOfficeV2_1.Helper_Classes
 				this.mTenderType = new EntityList<TenderType>();
 			var RdbQuery = new RdbQuery(typeof(TenderType));
 			RdbQuery.AddClause("TenderType", EntityQueryOp.EQ, vTender.TenderType);
-			this.mTenderType.ReplaceRange(this.mPersMgr.GetEntities<TenderType>((IEntityQuery)RdbQuery, QueryStrategy.Normal));
+			this.mTenderType.ReplaceRange(this.mPersMgr.GetEntities<TenderType>(RdbQuery, QueryStrategy.Normal));
 			if (this.mTenderType.Count > 0)
 				return true;
 			return false;
@@ -232,7 +232,7 @@ namespace BackOfficeV2_1.Helper_Classes
 				this.mTenderType = new EntityList<TenderType>();
 			var RdbQuery = new RdbQuery(typeof(TenderType));
 			RdbQuery.AddClause("TenderType", EntityQueryOp.EQ, vTender.TenderType);
-			this.mTenderType.ReplaceRange(this.mPersMgr.GetEntities<TenderType>((IEntityQuery)RdbQuery, QueryStrategy.Normal));
+			this.mTenderType.ReplaceRange(this.mPersMgr.GetEntities<TenderType>(RdbQuery, QueryStrategy.Normal));
 			if (this.mTenderType.Count > 0)
 				return true;
 			return false;
@@ -248,7 +248,7 @@ namespace BackOfficeV2_1.Helper_Classes
 			var RdbQuery = new RdbQuery(typeof(Vendor));
 			RdbQuery.AddClause("CompanyCode", EntityQueryOp.EQ, cCompany.CompanyCode);
 			RdbQuery.AddClause("Company", EntityQueryOp.EQ, pOrder.VendorName);
-			this.mVendor.ReplaceRange(this.mPersMgr.GetEntities<Vendor>((IEntityQuery)RdbQuery, QueryStrategy.Normal));
+			this.mVendor.ReplaceRange(this.mPersMgr.GetEntities<Vendor>(RdbQuery, QueryStrategy.Normal));
 			if (this.mVendor.Count > 0)
 				return true;
 			return false;

@@ -133,8 +133,8 @@ namespace BackOfficeV2_1.Database.ChangeScript
                     log += RunStep(s.Item1, "Remote", s.Item2, runRemote_get, runRemote_set, sql => (string)GlobalPM.Remote.InvokeServerMethod(DB_Upgrade.AddStoredProc, sql));
                     log += RunStep(s.Item1, "Remote Alter", s.Item3, runRemoteAlter_get, runRemoteAlter_set, sql => (string)GlobalPM.Remote.InvokeServerMethod(DB_Upgrade.AddStoredProc, sql));
                 }
-                log += RunStep(s.Item1, "Local", s.Item2, runLocal_get, runLocal_set, sql => (string)DB_Upgrade.AddLocalStoredProc(sql, GlobalPM.GetDbSchemaVersion()));
-                log += RunStep(s.Item1, "Local Alter", s.Item3, runLocalAlter_get, runLocalAlter_set, sql => (string)DB_Upgrade.AddLocalStoredProc(sql, GlobalPM.GetDbSchemaVersion()));
+                log += RunStep(s.Item1, "Local", s.Item2, runLocal_get, runLocal_set, sql => DB_Upgrade.AddLocalStoredProc(sql, GlobalPM.GetDbSchemaVersion()));
+                log += RunStep(s.Item1, "Local Alter", s.Item3, runLocalAlter_get, runLocalAlter_set, sql => DB_Upgrade.AddLocalStoredProc(sql, GlobalPM.GetDbSchemaVersion()));
             }
             cDebug.log_General(log);
         }
