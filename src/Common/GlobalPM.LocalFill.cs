@@ -256,13 +256,13 @@ namespace BackOfficeV2_1.Common
                         foreach (DynamicEntity entity in entities)
                         {
                             string table_name = cItemArray.getItem(entity, 0)?.ToString();
-                            int aa; int.TryParse(cItemArray.getItem(entity, 1)?.ToString(), out aa);
+                            int rowCount; int.TryParse(cItemArray.getItem(entity, 1)?.ToString(), out rowCount);
                             var itemX = ManagedEntityList.FirstOrDefault(i => i.Key == table_name);
                             // FirstOrDefault on a dictionary gives a default pair when there is no
                             // match, so the null Value is what shows that the table was not found.
                             if (itemX.Value != null)
                             {
-                                itemX.Value.RemoteEntities = aa;
+                                itemX.Value.RemoteEntities = rowCount;
                             }
                         }
                     }

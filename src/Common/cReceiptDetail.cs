@@ -643,25 +643,25 @@ namespace BackOfficeV2_1.Common
         public static EntityList<ReceiptDetail> getList_Dept(PersistenceManager pPersMgr, List<long> invGroupIds, long? deptCode, DateTime? dateStart, DateTime? dateEnd)
         {
             EntityList<ReceiptDetail> entityList = new EntityList<ReceiptDetail>();
-            var locationIdStrs_Remaining = new List<long>();
-            locationIdStrs_Remaining.AddRange(invGroupIds);
-            while (locationIdStrs_Remaining.Count > 10)
+            var invGroupIds_Remaining = new List<long>();
+            invGroupIds_Remaining.AddRange(invGroupIds);
+            while (invGroupIds_Remaining.Count > 10)
             {
-                var locationIds2 = new List<long>();
+                var invGroupIds2 = new List<long>();
                 for (int i2 = 0; i2 < 10; i2++)
                 {
-                    var loc = locationIdStrs_Remaining[0];
-                    locationIdStrs_Remaining.Remove(loc);
-                    locationIds2.Add(loc);
+                    var invGroupId = invGroupIds_Remaining[0];
+                    invGroupIds_Remaining.Remove(invGroupId);
+                    invGroupIds2.Add(invGroupId);
                 }
-                entityList.AddRange(getList_Dept(pPersMgr, locationIds2, deptCode, dateStart, dateEnd));
+                entityList.AddRange(getList_Dept(pPersMgr, invGroupIds2, deptCode, dateStart, dateEnd));
             }
             //========================
             long[] receiptTypes = new long[] { 0, 1 };
 
             RdbQuery q = new RdbQuery(typeof(ReceiptDetail));
             q.AddClause(ReceiptDetailDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-            q.AddClause(ReceiptDetailDataRow.InvGroupIdEntityColumn, EntityQueryOp.In, locationIdStrs_Remaining);
+            q.AddClause(ReceiptDetailDataRow.InvGroupIdEntityColumn, EntityQueryOp.In, invGroupIds_Remaining);
 
             q.AddSpan(EntityRelations.Inventory_ReceiptDetail);
             q.AddSpan(EntityRelations.ReceiptHeader_ReceiptDetail);

@@ -1062,11 +1062,11 @@ namespace BackOfficeV2_1.Common
         public static ReceiptHeader getSingleDateSort(string locationId, ListSortDirection pSort)
         {
             // get the first entity by datetime in the given sort order for the locationId
-            var pItem = new RdbQuery(typeof(ReceiptHeader));
-            pItem.AddClause(ReceiptHeader.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-            pItem.AddClause(ReceiptHeader.LocationIdEntityColumn, EntityQueryOp.EQ, locationId);
-            pItem.AddOrderBy(ReceiptHeader.ReceiptDateTimeEntityColumn, pSort);
-            var ret = GlobalPM.Remote.GetEntity<ReceiptHeader>(pItem, cCompany.DefaultStrategy);
+            var qry = new RdbQuery(typeof(ReceiptHeader));
+            qry.AddClause(ReceiptHeader.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
+            qry.AddClause(ReceiptHeader.LocationIdEntityColumn, EntityQueryOp.EQ, locationId);
+            qry.AddOrderBy(ReceiptHeader.ReceiptDateTimeEntityColumn, pSort);
+            var ret = GlobalPM.Remote.GetEntity<ReceiptHeader>(qry, cCompany.DefaultStrategy);
             // The query builder returns a null entity instead of null. This converts any missing
             // result, as defined by isNullEntity, into a plain null.
             if (!isNullEntity(ret)) return ret;
@@ -1155,8 +1155,7 @@ namespace BackOfficeV2_1.Common
                             if (pEnts[0].ItemArray.Count() > 0)
                             {
                                 var item = pEnts[0].ItemArray[0];
-                                var retrn = cConvert.ToDecimal(item);
-                                return retrn;
+                                return cConvert.ToDecimal(item);
                             }
             }
             catch (Exception ex) { cDebug.log_Exception(ex, "getTotalRecQty"); }
@@ -1188,7 +1187,7 @@ namespace BackOfficeV2_1.Common
         public static EntityList<ReceiptHeader> getZeroTotals(PersistenceManager pPersMgr, List<long> codes, DateTime dateStart, DateTime dateEnd)
         {
             var recHeaderList = new EntityList<ReceiptHeader>();
-            long[] longs = { 0, 1 };
+            long[] recTypes = { 0, 1 };
 
             var locIds = new List<string>();
 
@@ -1198,7 +1197,7 @@ namespace BackOfficeV2_1.Common
             qry.AddClause(ReceiptHeader.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
             qry.AddClause(ReceiptHeader.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, dateStart, dateEnd);
             qry.AddClause(ReceiptHeader.LocationIdEntityColumn, EntityQueryOp.In, locIds);
-            qry.AddClause(ReceiptHeader.ReceiptTypeEntityColumn, EntityQueryOp.In, longs);
+            qry.AddClause(ReceiptHeader.ReceiptTypeEntityColumn, EntityQueryOp.In, recTypes);
             qry.AddClause(ReceiptHeader.TotalEntityColumn, EntityQueryOp.EQ, decimal.Zero);
 
             var pagedQry = new PagedRdbQuery(qry);
@@ -1331,8 +1330,7 @@ namespace BackOfficeV2_1.Common
             qry.AddClause(ReceiptHeader.ReceiptNumEntityColumn, EntityQueryOp.EQ, recNum);
             var subQry = qry.AddSubquery(EntityRelations.CompanyLocation_ReceiptHeader);
             subQry.AddClause(CompanyLocation.InvGroupIdEntityColumn, EntityQueryOp.EQ, invGroupId);
-            var receiptHeaders = GlobalPM.Remote.GetEntity<ReceiptHeader>(qry, QueryStrategy.Normal);
-            return receiptHeaders;
+            return GlobalPM.Remote.GetEntity<ReceiptHeader>(qry, QueryStrategy.Normal);
         }
         #endregion Methods
     }

@@ -591,27 +591,26 @@ namespace BackOfficeV2_1.Common
 
             EntityList<_viewReceiptsView> _vReceiptsView = new EntityList<_viewReceiptsView>();
 
-            // The list name refers to locations, but it holds department codes taken from codes.
-            var tmpLocationIds = new List<long>();
-            tmpLocationIds.AddRange(codes);
+            var tmpDeptCodes = new List<long>();
+            tmpDeptCodes.AddRange(codes);
 
-            while (tmpLocationIds.Count > 10)
+            while (tmpDeptCodes.Count > 10)
             {
-                List<long> tmpLocationlist = new List<long>();
+                List<long> tmpDeptCodeList = new List<long>();
                 for (int i = 0; i < 10; i++)
                 {
-                    long tmpCode = tmpLocationIds[0];
-                    tmpLocationIds.Remove(tmpCode);
-                    tmpLocationlist.Add(tmpCode);
+                    long tmpCode = tmpDeptCodes[0];
+                    tmpDeptCodes.Remove(tmpCode);
+                    tmpDeptCodeList.Add(tmpCode);
                 }
-                _vReceiptsView.AddRange(getList_DeptWithView(pPersMgr, tmpLocationlist, dateStart, dateEnd));
+                _vReceiptsView.AddRange(getList_DeptWithView(pPersMgr, tmpDeptCodeList, dateStart, dateEnd));
             }
 
             var type1 = new long[] { 0, 1 };
             var viewReceiptsViewQuery = new RdbQuery(typeof(_viewReceiptsView));
             viewReceiptsViewQuery.AddClause(_viewReceiptsViewDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
             viewReceiptsViewQuery.AddClause(_viewReceiptsViewDataRow.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, dateStart, dateEnd);
-            viewReceiptsViewQuery.AddClause(_viewReceiptsViewDataRow.DepartmentCodeEntityColumn, EntityQueryOp.In, tmpLocationIds);
+            viewReceiptsViewQuery.AddClause(_viewReceiptsViewDataRow.DepartmentCodeEntityColumn, EntityQueryOp.In, tmpDeptCodes);
             viewReceiptsViewQuery.AddClause(_viewReceiptsViewDataRow.ReceiptTypeEntityColumn, EntityQueryOp.In, type1);
             var pagedviewReceiptsViewQ = new PagedRdbQuery(viewReceiptsViewQuery);
             pagedviewReceiptsViewQ.PageSize = 5000;
@@ -638,24 +637,24 @@ namespace BackOfficeV2_1.Common
             EntityList<_viewReceiptsView> _vReceiptsView = new EntityList<_viewReceiptsView>();
             // A copy is taken so the caller's item number list stays whole after batch items are
             // removed.
-            var tmpLocationIds = new List<long>();
-            tmpLocationIds.AddRange(itemNums);
-            while (tmpLocationIds.Count > 10)
+            var tmpItemNums = new List<long>();
+            tmpItemNums.AddRange(itemNums);
+            while (tmpItemNums.Count > 10)
             {
-                List<long> tmpLocationlist = new List<long>();
+                List<long> tmpItemNumList = new List<long>();
                 for (int i = 0; i < 10; i++)
                 {
-                    long tmpCode = tmpLocationIds[0];
-                    tmpLocationIds.Remove(tmpCode);
-                    tmpLocationlist.Add(tmpCode);
+                    long tmpCode = tmpItemNums[0];
+                    tmpItemNums.Remove(tmpCode);
+                    tmpItemNumList.Add(tmpCode);
                 }
-                _vReceiptsView.AddRange(getRecByItemNums(pPersMgr, tmpLocationlist, start, end));
+                _vReceiptsView.AddRange(getRecByItemNums(pPersMgr, tmpItemNumList, start, end));
             }
 
             var type1 = new long[] { 0, 1 };
             var viewReceiptsViewQuery = new RdbQuery(typeof(_viewReceiptsView));
             viewReceiptsViewQuery.AddClause(_viewReceiptsViewDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
-            viewReceiptsViewQuery.AddClause(_viewReceiptsViewDataRow.ItemNumEntityColumn, EntityQueryOp.In, tmpLocationIds);
+            viewReceiptsViewQuery.AddClause(_viewReceiptsViewDataRow.ItemNumEntityColumn, EntityQueryOp.In, tmpItemNums);
             viewReceiptsViewQuery.AddClause(_viewReceiptsViewDataRow.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, start, end);
             viewReceiptsViewQuery.AddClause(_viewReceiptsViewDataRow.ReceiptTypeEntityColumn, EntityQueryOp.In, type1);
             var pagedviewReceiptsViewQ = new PagedRdbQuery(viewReceiptsViewQuery);
@@ -789,17 +788,17 @@ namespace BackOfficeV2_1.Common
 
             EntityList<_viewReceiptsView> _vReceiptsView = new EntityList<_viewReceiptsView>();
 
-            // This copy holds vendor codes, not inventory groups, despite its name. Only the
-            // remainder left after batching goes into the query.
-            var tmpInvGroup = new List<string>();
-            tmpInvGroup.AddRange(vendCodes);
-            while (tmpInvGroup.Count > 10)
+            // This copy holds vendor codes. Only the remainder left after batching goes into the
+            // query.
+            var tmpVendCodes = new List<string>();
+            tmpVendCodes.AddRange(vendCodes);
+            while (tmpVendCodes.Count > 10)
             {
                 List<string> tmpItemList = new List<string>();
                 for (int i = 0; i < 10; i++)
                 {
-                    string tmpCode = tmpInvGroup[0];
-                    tmpInvGroup.Remove(tmpCode);
+                    string tmpCode = tmpVendCodes[0];
+                    tmpVendCodes.Remove(tmpCode);
                     tmpItemList.Add(tmpCode);
 
                 }
@@ -812,7 +811,7 @@ namespace BackOfficeV2_1.Common
             viewQuery.AddClause(_viewReceiptsViewDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, cCompany.CompanyCode);
             viewQuery.AddClause(_viewReceiptsViewDataRow.InvGroupIdEntityColumn, EntityQueryOp.In, invGroupIds);
             viewQuery.AddClause(_viewReceiptsViewDataRow.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, dateStart, dateEnd);
-            viewQuery.AddClause(_viewReceiptsViewDataRow.VendorCodeEntityColumn, EntityQueryOp.In, tmpInvGroup);
+            viewQuery.AddClause(_viewReceiptsViewDataRow.VendorCodeEntityColumn, EntityQueryOp.In, tmpVendCodes);
             viewQuery.AddClause(_viewReceiptsViewDataRow.ReceiptTypeEntityColumn, EntityQueryOp.In, type1);
 
             var viewPageQuery = new PagedRdbQuery(viewQuery);
