@@ -39,7 +39,7 @@ namespace BackOfficeV2_1
         private byte[] aMemArray;
         public static bool stopAsyncQueries = false;
         private AnonymousPipeServerStream pipeServer;
-        private StreamWriter rtr;
+        private StreamWriter pipeWriter;
         object asyncLock = new object();
         bool isAsyncListenerOpen = false;
         string asyncListenerInputCommand;

@@ -320,18 +320,18 @@ namespace BackOfficeV2_1.Common
                     {
                         try
                         {
-                            if (rtr == null)
+                            if (pipeWriter == null)
                             {
                                 // The writer is created once, and "SYNC" is the first line the
                                 // helper receives. AutoFlush makes each line reach the pipe as
                                 // soon as it is written.
-                                rtr = new StreamWriter(pipeServer);
-                                rtr.AutoFlush = true;
-                                rtr.WriteLine("SYNC");
+                                pipeWriter = new StreamWriter(pipeServer);
+                                pipeWriter.AutoFlush = true;
+                                pipeWriter.WriteLine("SYNC");
                             }
                             if (asyncListenerInputCommand != null && asyncListenerInputCommand != string.Empty)
                             {
-                                rtr.WriteLine(asyncListenerInputCommand);
+                                pipeWriter.WriteLine(asyncListenerInputCommand);
                                 // A pending command is sent once and then cleared, so it is never
                                 // repeated.
                                 asyncListenerInputCommand = string.Empty;
@@ -341,7 +341,7 @@ namespace BackOfficeV2_1.Common
                                 // When there is no command, "NO INPUT" is written on every pass.
                                 // These constant writes are what make a broken pipe show up as an
                                 // IOException.
-                                rtr.WriteLine("NO INPUT");
+                                pipeWriter.WriteLine("NO INPUT");
                             }
 
                         }

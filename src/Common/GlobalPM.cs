@@ -87,7 +87,7 @@ namespace BackOfficeV2_1.Common
 
         // to get messages about the LocalDb status
         private static AnonymousPipeServerStream pipeServer;
-        private static StreamWriter rtr;
+        private static StreamWriter pipeWriter;
         private static string asyncListenerInputCommand;
 
         private const string AsyncListenerExe = "AsyncListenerHO.exe";

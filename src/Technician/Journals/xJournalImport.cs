@@ -29,10 +29,10 @@ namespace BackOfficeV2_1.Technician.Journals
         /// </summary>
         public static void ShowForm(PersistenceManager pPersMgr)
         {
-            xJournalImport formCheque = new xJournalImport(pPersMgr);
-            formCheque.autoImport = true;
-            formCheque.ShowDialog();
-            formCheque.Dispose();
+            xJournalImport form = new xJournalImport(pPersMgr);
+            form.autoImport = true;
+            form.ShowDialog();
+            form.Dispose();
         }
 
         /// <summary>
@@ -41,10 +41,10 @@ namespace BackOfficeV2_1.Technician.Journals
         /// </summary>
         public static void ReadJournal(PersistenceManager pPersMgr)
         {
-            xJournalImport formCheque = new xJournalImport(pPersMgr);
-            formCheque.autoImport = false;
-            formCheque.ShowDialog();
-            formCheque.Dispose();
+            xJournalImport form = new xJournalImport(pPersMgr);
+            form.autoImport = false;
+            form.ShowDialog();
+            form.Dispose();
         }
 
         private void xJournalImport_Load(object sender, EventArgs e)
