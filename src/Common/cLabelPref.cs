@@ -35,8 +35,8 @@ namespace BackOfficeV2_1.Common
         }
 
         /// <summary>
-        /// From received goods, one label per received unit. Quantity must have a value, or line
-        /// 375 throws.
+        /// From received goods, one label per received unit. Quantity must have a value, or the
+        /// quantity parse below throws.
         /// </summary>
         public cLabelPref(ReceivingDetail pItem)
         {
@@ -259,7 +259,8 @@ namespace BackOfficeV2_1.Common
 
         /// <summary>
         /// Receiving lines with a zero, negative or null quantity are skipped. A null quantity also
-        /// fails the greater-than comparison, so it is filtered out before line 372 could throw.
+        /// fails the greater-than comparison, so it is filtered out before the constructor's
+        /// quantity parse could throw.
         /// </summary>
         public static List<cLabelPref> BuildList(EntityList<ReceivingDetail> pList)
         {
