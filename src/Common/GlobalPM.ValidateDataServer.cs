@@ -57,11 +57,10 @@ namespace BackOfficeV2_1.Common
                         mCompanyList.Add(_info);
                         try
                         {
-                            var _result = Remote.SaveChanges(mCompanyList);
+                            Remote.SaveChanges(mCompanyList);
                         }
                         catch (Exception ex19)
                         {
-                            var tMsg = ex19.Message;
                             cDebug.log_True("Validating CompanyInfo on Data Server Failed. Exception: " + ex19.Message);
                         }
 
@@ -110,7 +109,7 @@ namespace BackOfficeV2_1.Common
                             // without this an Unchanged imported row would not be written.
                             _info.SetAdded();
 
-                            var _result = SaveChanges_base(_info);
+                            SaveChanges_base(_info);
                         }
                         catch (Exception ex19)
                         {
@@ -182,7 +181,7 @@ namespace BackOfficeV2_1.Common
                             // This sets the address on the workstation entity in updtWkst,
                             // which is the list being saved.
                             updtWkst[0].AddressId = vAddressId;
-                            var _dbResult = Remote.SaveChanges(updtWkst);
+                            Remote.SaveChanges(updtWkst);
 
                         }
                         catch (Exception ex19)
@@ -222,7 +221,7 @@ namespace BackOfficeV2_1.Common
                 {
                     try
                     {
-                        var result = Remote.SaveChanges(updtSr);
+                        Remote.SaveChanges(updtSr);
                     }
                     catch (Exception ex19)
                     {

@@ -1022,7 +1022,6 @@ namespace BackOfficeV2_1.Common
             }
             catch (PersistenceManagerSaveException ex)
             {
-                string cres = ex.ToString();
                 return ex.SaveResult;
 
             }

@@ -183,9 +183,8 @@ namespace BackOfficeV2_1.Technician
 
                 return lg;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                String er = ex.Message;
                 return null;
             }
             finally
