@@ -10,7 +10,7 @@ using Xunit;
 
 namespace BackOfficeV2_1.Tests
 {
-    // Issue 7: category and department lists, add and edit, driven through their own controls.
+    // Category and department lists, add and edit, driven through their own controls.
     public class CategoryTests : IDisposable
     {
         readonly Shell shell;

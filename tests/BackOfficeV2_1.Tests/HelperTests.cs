@@ -13,7 +13,7 @@ using Xunit;
 
 namespace BackOfficeV2_1.Tests
 {
-    // Addresses, the progress box and the automatic action settings (issue jobs 8 and 9).
+    // Addresses, the progress box and the automatic action settings.
     public class HelperTests
     {
         public HelperTests()

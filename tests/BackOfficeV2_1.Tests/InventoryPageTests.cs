@@ -9,7 +9,7 @@ using Xunit;
 
 namespace BackOfficeV2_1.Tests
 {
-    // Issue 6: the inventory pages, driven through their own controls in a shown shell.
+    // The inventory pages, driven through their own controls in a shown shell.
     public class InventoryPageTests : IDisposable
     {
         readonly Shell shell;

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace BackOfficeV2_1.Tests
 {
-    // Price changes, labels and inventory grid rows (issue jobs 5, 6 and 7).
+    // Price changes, labels and inventory grid rows.
     public class InventoryTests
     {
         public InventoryTests()

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace BackOfficeV2_1.Tests
 {
-    // Sales orders (seeded) and purchase orders (issue jobs 3 and 4).
+    // Sales orders (seeded) and purchase orders.
     public class OrderTests
     {
         public OrderTests()

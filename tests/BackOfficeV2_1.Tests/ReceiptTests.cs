@@ -10,7 +10,7 @@ using Xunit;
 
 namespace BackOfficeV2_1.Tests
 {
-    // Receipts and the report readers over them (issue jobs 1 and 2).
+    // Receipts and the report readers over them.
     public class ReceiptTests
     {
         public ReceiptTests()
