@@ -38,8 +38,7 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner
 
             if (!string.IsNullOrWhiteSpace(_reportDefinition.ReportLayout))
             {
-                string reportXml = FixFontsInXml(_reportDefinition.ReportLayout);
-                _reportDefinition.ReportLayout = reportXml;
+                _reportDefinition.ReportLayout = FixFontsInXml(_reportDefinition.ReportLayout);
             }
             byteArray = Encoding.UTF8.GetBytes(_reportDefinition.ReportLayout ?? string.Empty);
 

@@ -147,8 +147,7 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner
             // Indexes the list directly, so this relies on bsReports being bound to this same
             // _reportDefinitions list; if that binding is replaced by a copy or a filtered set,
             // the index points at the wrong report.
-            var reportDef = _reportDefinitions[row];
-            _selectedReport = reportDef;
+            _selectedReport = _reportDefinitions[row];
         }
 
 

@@ -34,7 +34,7 @@ namespace BackOffice2_1.Forms.Propmpts {
 
                 // Example: 3 of 8 gives 37.5, and decimal.ToInt32 truncates it to 37. A countTotal
                 // of zero throws, and the catch logs it instead.
-                decimal percent = decimal.Parse(count.ToString()) / decimal.Parse(countTotal.ToString());
+                decimal percent = (decimal)count / countTotal;
                 percent *= 100;
                 int position = decimal.ToInt32(percent);
 

@@ -66,8 +66,7 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner.Wizard
         }
         private List<ReportField> BuildFilterPropsFromJSON(string filterProps)
         {
-            var list = JsonConvert.DeserializeObject<List<ReportField>>(filterProps);
-            return list;
+            return JsonConvert.DeserializeObject<List<ReportField>>(filterProps);
         }
         private void SaveEdit()
         {
@@ -81,7 +80,6 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner.Wizard
             }
             var layoutXML = XElement.Parse(File.ReadAllText(exportFilePath));
 
-            var globalVariables = layoutXML.Descendants("Bands").Select(x => (string)x.Attribute("Group"));
             var dataSource = layoutXML.Descendants("ComponentStorage")?.Descendants("Item1")?.FirstOrDefault()?.Attribute("Name").Value;
             var filterWithSelectedValue = new List<ReportField>();
             // Empty or whitespace FilterProps leaves the list empty, so it is then filled only
@@ -175,7 +173,6 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner.Wizard
 
             // Reads the data source and the grouping fields back from the saved layout XML rather
             // than from the report object.
-            var groupVariables = layoutXML.Descendants("Bands").Select(x => (string)x.Attribute("Group"));
             var groupFieldsTemp = layoutXML.Descendants("Bands").Descendants("GroupFields");
             // The data source name comes from the Name attribute of the first Item1 under
             // ComponentStorage.
@@ -189,8 +186,6 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner.Wizard
                 newReport.ReportLayout = reader.ReadToEnd();
             }
             var filterWithSelectedValue = new List<ReportField>();
-            var dataSourceType = dataSource;
-            var salesOrderDetails = dataSourceType == "SalesOrderDetailsV2_1";
 
             foreach (var f in ReportFilters.Filters())
             {
@@ -243,15 +238,14 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner.Wizard
                 if (salveResult.SaveOperation == IdeaBlade.Persistence.SaveOperation.Add)
                 {
                     panel.ReportState = ReportState.Saved;
-                    var localSave = GlobalPM.Local.SaveChanges();
+                    GlobalPM.Local.SaveChanges();
                     File.Delete(exportFilePath);
                 }
             }
         }
         private string BuildFilterPropsJSON(List<ReportField> filterProps)
         {
-            var jsonData = JsonConvert.SerializeObject(filterProps);
-            return jsonData;
+            return JsonConvert.SerializeObject(filterProps);
         }
     }
 }
