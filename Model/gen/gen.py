@@ -6,7 +6,7 @@ VALUE = {'long','int','short','byte','decimal','double','float','bool','DateTime
 ents = {}   # name -> list of (col, type, pk, text)
 order = []
 rels = []   # (name, ptype, pcols, ctype, ccols)
-navs = []   # (entity, propname, relname, kind)
+navs = []   # (entity, propname, relname)
 views = {}
 cur = None
 def heur(col):
@@ -58,7 +58,6 @@ for e in order:
     w('    public abstract partial class %sDataRow : Entity\n    {' % e)
     w('        protected %sDataRow(DataRowBuilder builder) : base(builder)\n        {\n        }\n' % e)
     for col, t, pk, text in cols:
-        nullable = t.endswith('?') or t not in VALUE and t.rstrip('?') not in VALUE
         base = t.rstrip('?').replace('DateTime', 'System.DateTime')
         isnull = 'false' if pk or text else ('true' if (t.endswith('?') or base not in VALUE) else 'false')
         w('        public static readonly EntityColumn %sEntityColumn = new EntityColumn(typeof(%s), "%s", typeof(%s), %s, %s);' % (col, e, col, base, 'true' if pk else 'false', isnull))

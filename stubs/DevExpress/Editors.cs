@@ -261,7 +261,7 @@ namespace DevExpress.XtraEditors
         // A value given before the items or the style are set is applied once they are (designer order).
         public object EditValue
         {
-            get { return SelectedItem ?? (object)Text; }
+            get { return SelectedItem ?? Text; }
             set
             {
                 _pending = value;
