@@ -242,7 +242,10 @@ namespace BackOfficeV2_1.Tests
             Assert.Equal(before, Listed(builder).Count);
             // Nor do the two edit buttons open anything.
             foreach (var handler in new[] { "btnEditReportDefinition_Click", "buttonEdit_Click" })
+            {
+                typeof(RealTimeReportBuilder).GetField("_selectedReport", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(builder, null);
                 typeof(RealTimeReportBuilder).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(builder, new object[] { null, EventArgs.Empty });
+            }
         }
 
         [Fact]
