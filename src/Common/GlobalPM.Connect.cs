@@ -407,7 +407,8 @@ namespace BackOfficeV2_1.Common
                     }
                     catch (Exception ex)
                     {
-                    string FMsg = ex.Message;
+                    cDebug.log_Exception(ex);
+                    return false;
                     }
 
 

@@ -54,6 +54,23 @@ namespace BackOfficeV2_1.Tests
         }
 
         [Fact]
+        public void ACacheThatCannotBeReadIsNotTakenAsConnected()
+        {
+            var cache = Behind.Get("aMemArray");
+            var manager = GlobalPM.aPersMgr;
+            try
+            {
+                Behind.Set("aMemArray", new byte[] { 1, 2, 3 });
+                Assert.False((bool)Behind.Call("ConnectToDataServer"));
+            }
+            finally
+            {
+                Behind.Set("aMemArray", cache);
+                GlobalPM.aPersMgr = manager;
+            }
+        }
+
+        [Fact]
         public void StartupQueriesFillTheLocalDatabase()
         {
             Assert.True(GlobalPM.DBFillCompleted);
