@@ -98,7 +98,7 @@ namespace BackOfficeV2_1.Common
             {
                 var mQueryStr = "PoModifyDate";
                 poModifyDateType = cDynamicEntity.CreateType(poModifyDateType, mQueryStr);
-                var queryString = string.Format("SELECT Id FROM POHeader WHERE CompanyCode = {0} AND Id = {1}", cCompany.CompanyCode,id);
+                var queryString = string.Format("SELECT ModifyDate FROM POHeader WHERE CompanyCode = {0} AND Id = {1}", cCompany.CompanyCode,id);
                 PassthruRdbQuery rdbQuery = new PassthruRdbQuery(poModifyDateType, queryString);
                 var po = GlobalPM.Local.GetEntities<DynamicEntity>(rdbQuery);
                 if (po.Count > 0)

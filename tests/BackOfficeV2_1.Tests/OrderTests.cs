@@ -50,6 +50,7 @@ namespace BackOfficeV2_1.Tests
             Assert.Equal(1, first.CreatedBy);
             Assert.True(GlobalPM.SaveChanges_base(first).Ok);
             Assert.Equal(1002, cPOHeader.GetNextPONum(loc));
+            Assert.Equal(first.ModifyDate.Value.ToString("s"), cPOHeader.getModifyDate_PassThruQuery(first.Id).ToString("s"));
 
             Settings.CompanySettings.Default.CreatePoAsPlanned = true;
             POHeader second;
