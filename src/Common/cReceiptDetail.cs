@@ -817,6 +817,10 @@ namespace BackOfficeV2_1.Common
             q.AddClause(ReceiptHeaderDataRow.LocationIdEntityColumn, EntityQueryOp.In, locationIdStrs_Remaining);
             q.AddClause(ReceiptHeaderDataRow.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, new object[] { dateStart, dateEnd });
             q.AddClause(ReceiptHeaderDataRow.ReceiptTypeEntityColumn, EntityQueryOp.In, receiptTypes);
+            // Only headers with a detail line whose item comes from one of the vendors.
+            RdbSubquery s = q.AddSubquery(EntityRelations.ReceiptHeader_ReceiptDetail);
+            RdbSubquery s2 = s.AddSubquery(EntityRelations.Inventory_ReceiptDetail);
+            s2.AddClause(InventoryDataRow.VendorCodeEntityColumn, EntityQueryOp.In, vendCode);
             q.AddSpan(EntityRelations.ReceiptHeader_ReceiptDetail);
 
             var pq = new PagedRdbQuery(q) { PageSize = 1000, PagesShouldOverlap = false };

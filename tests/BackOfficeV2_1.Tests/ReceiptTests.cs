@@ -88,6 +88,8 @@ namespace BackOfficeV2_1.Tests
             Assert.Equal(new[] { sale }, cReceiptHeader.getList(pm, new List<long> { 1 }, from, to).Where(h => h.LocationId == loc));
             Assert.Equal(2, cReceiptHeader.getListVend(pm, new List<string> { "V001" }, from, to).Count(h => h.LocationId == loc));
             Assert.Empty(cReceiptHeader.getListVend(pm, new List<string> { "V002" }, from, to).Where(h => h.LocationId == loc));
+            Assert.Equal(2, cReceiptDetail.getList_Vend_ByHeader(pm, new List<string> { loc }, new List<string> { "V001" }, from, to).Count);
+            Assert.Empty(cReceiptDetail.getList_Vend_ByHeader(pm, new List<string> { loc }, new List<string> { "V002" }, from, to));
             Assert.Equal(new[] { staff }, cReceiptStaff.getList(sale));
 
             Assert.Equal("Credit Card", cReceiptHeader.getTenderTypeList(pm, from, to)[loc + "-1000"]);
