@@ -183,6 +183,20 @@ namespace BackOfficeV2_1.Tests
         }
 
         [Fact]
+        public void DesignerReplacesOnlyFontsThatAreNotInstalled()
+        {
+            var installed = System.Drawing.FontFamily.Families.Select(f => f.Name).First(n => n != "Arial");
+            var def = GlobalPM.CreateReportDefinition();
+            def.ReportName = "Fonts " + Guid.NewGuid();
+            def.ReportLayout = "<XtraReportsLayout DisplayName=\"On " + installed + "\"><Bands><Detail Name=\"Detail\">"
+                + "<Label Font=\"No Such Font, 9pt\" /><Label Font=\"" + installed + ", 9pt\" /></Detail></Bands></XtraReportsLayout>";
+            new CustomReportDesigner(def, true).Dispose();
+            Assert.Contains("DisplayName=\"On " + installed + "\"", def.ReportLayout);
+            Assert.Contains("<Label Font=\"Arial, 9pt\" /><Label Font=\"" + installed + ", 9pt\" />", def.ReportLayout);
+            GlobalPM.Remote.RemoveEntity(def);
+        }
+
+        [Fact]
         public void EditDefinitionYesUpdatesAndNoSavesACopy()
         {
             var def = Seed("Definition " + Guid.NewGuid(), 1001);

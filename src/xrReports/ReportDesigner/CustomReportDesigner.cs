@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -76,23 +77,15 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner
         {
             /* Older layout xmls may reference fonts that are not installed on the machine,
              * and such fonts break the report designer when loaded into it.
-             * Every installed font family name found in the layout is replaced with Arial.
+             * Every family named in a Font attribute that is not installed is replaced with Arial;
+             * installed families and all other text are left as they are.
             */
 
             if (string.IsNullOrWhiteSpace(reportLayout))
                 return string.Empty;
 
-            foreach (var font in FontFamily.Families)
-            {
-                // Arial is skipped because replacing it with itself changes nothing. Any other
-                // installed family name is replaced wherever it appears as text in the XML, not
-                // only inside font attributes.
-                if (font.Name != "Arial" && reportLayout.Contains(font.Name))
-                {
-                    reportLayout = reportLayout.Replace(font.Name, "Arial");
-                }
-            }
-            return reportLayout;
+            var installed = FontFamily.Families.Select(f => f.Name).ToList();
+            return Regex.Replace(reportLayout, "\\bFont=\"([^,\"]+)", m => installed.Contains(m.Groups[1].Value.Trim(), StringComparer.OrdinalIgnoreCase) ? m.Value : "Font=\"Arial");
         }
 
         private void mdiController_DesignPanelLoaded(object sender, DesignerLoadedEventArgs e)
