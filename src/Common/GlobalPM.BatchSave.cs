@@ -74,10 +74,11 @@ namespace BackOfficeV2_1.Common
                 //Connect to the database
                 EntityList<ReportDefinitions> itemList = new EntityList<ReportDefinitions>();
                 var Query = new RdbQuery(typeof(ReportDefinitions));
-                // The company filter uses the InvSearchView column descriptor on a
-                // ReportDefinitions query, so it relies on the column being named the same in
-                // both.
-                Query.AddClause(InvSearchViewDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, ModelHelpers.cCompany.CompanyCode);
+                // The current company's definitions plus those shared by all companies (company 0),
+                // as the report lists show them.
+                Query.AddClause(ReportDefinitionsDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, ModelHelpers.cCompany.CompanyCode);
+                Query.AddClause(ReportDefinitionsDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, 0);
+                Query.AddOperator(EntityBooleanOp.Or);
 
                 if (!showInactive)
                 {

@@ -64,13 +64,20 @@ namespace BackOfficeV2_1.Tests
                 Wizard(w => Press(w, "Sales Orders")), Wizard(w => Press(w, "Next >")),
                 Wizard(w => Press(w, "Finish")),
                 Step<CustomReportDesigner>(d => Panel(d).ExecCommand(ReportCommand.SaveFile)),
-                Step<ReportSettingsPrompt>(p => { Field<TextEdit>(p, "txtReportName").Text = name; Press(p, "Save"); }),
+                Step<ReportSettingsPrompt>(p =>
+                {
+                    Field<TextEdit>(p, "txtReportName").Text = name;
+                    Field<CheckEdit>(p, "chkShowOnPOS").Checked = false;
+                    Press(p, "Save");
+                }),
                 Step<CustomReportDesigner>(d => d.Close()));
 
             var row = Fresh(GlobalPM.Remote, name).Single();
             Assert.Equal("SalesOrderDetailsV2_1", row.ObjectDataSource);
             Assert.Contains("Name=\"SalesOrderDetailsV2_1\"", row.ReportLayout);
-            Assert.Equal(1001, row.CompanyCode);
+            // Not ticked as only for this company, so it is stored for every company.
+            Assert.Equal(0, row.CompanyCode);
+            Assert.False(row.IsPOSReport);
             Assert.True(row.IsCustomReport && row.DisplayInUi && row.Inactive != true);
             var filters = JsonConvert.DeserializeObject<List<ReportField>>(row.FilterProps);
             Assert.Equal(new[] { "DateRange" }, filters.Where(f => f.ShowFilter).Select(f => f.FieldName));
@@ -80,6 +87,14 @@ namespace BackOfficeV2_1.Tests
             var report = new XtraReport();
             report.LoadLayoutFromXml(new MemoryStream(Encoding.UTF8.GetBytes(row.ReportLayout)), true);
             Assert.Equal(typeof(SalesOrderDetailsV2_1), ((ObjectDataSource)report.DataSource).DataSource);
+
+            // Edited and overwritten under a new name, the shared definition is found and updated.
+            Select(builder, Listed(builder).Single(r => r.ReportName == name));
+            Run(() => Click(builder, "buttonEdit"),
+                Step<CustomReportDesigner>(d => Panel(d).ExecCommand(ReportCommand.SaveFile)),
+                Step<EditReportDefinition>(e => { Field<TextEdit>(e, "txtReportName").Text = name + " edited"; Press(e, "Overwrite"); }),
+                Step<CustomReportDesigner>(d => d.Close()));
+            Assert.Equal(row.ReportId, Fresh(GlobalPM.Remote, name + " edited").Single().ReportId);
         }
 
         [Fact]
@@ -137,11 +152,12 @@ namespace BackOfficeV2_1.Tests
             Run(() => Click(builder, "buttonEdit"),
                 Step<CustomReportDesigner>(d => Panel(d).Controls.OfType<TextBox>().Single().Text = "Edited title"),
                 Step<CustomReportDesigner>(d => Panel(d).ExecCommand(ReportCommand.SaveFile)),
-                Step<EditReportDefinition>(e => Press(e, "Overwrite")),
+                Step<EditReportDefinition>(e => { Field<CheckEdit>(e, "chkDisplayInUi").Checked = false; Press(e, "Overwrite"); }),
                 Step<CustomReportDesigner>(d => d.Close()));
 
             var saved = Fresh(GlobalPM.Remote, def.ReportName).Single();
             Assert.Contains("DisplayName=\"Edited title\"", saved.ReportLayout);
+            Assert.False(saved.DisplayInUi);
             Assert.Contains("DisplayName=\"Edited title\"", Fresh(GlobalPM.Local, def.ReportName).Single().ReportLayout);
 
             var copy = def.ReportName + " copy";

@@ -118,7 +118,7 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner.Wizard
                 report.ReportLayout = ReportLayout;
                 report.IsCustomReport = ep.IsCustomReport;
                 report.FilterProps = ep.FilterProps;
-                report.IsCustomReport = ep.IsCustomReport;
+                report.DisplayInUi = ep.DisplayInUi;
                 report.IsPOSReport = ep.IsPOSReport;
                 report.LastModifedByServerOn = ep.LastModifedOn;
                 panel.ReportState = ReportState.Saved;
@@ -133,7 +133,7 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner.Wizard
                 newReport.ReportLayout = ReportLayout;
                 newReport.IsCustomReport = ep.IsCustomReport;
                 newReport.FilterProps = ep.FilterProps;
-                newReport.IsCustomReport = ep.IsCustomReport;
+                newReport.DisplayInUi = ep.DisplayInUi;
                 newReport.IsPOSReport = ep.IsPOSReport;
                 newReport.LastModifedOn = ep.LastModifedOn;
                 newReport.ObjectDataSource = dataSource;
@@ -220,17 +220,17 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner.Wizard
                 newReport.CreatedBy = cEmployee.CurrentEmployee.UserName;
                 newReport.CreatedById = int.Parse(cEmployee.EmployeeId.ToString());
                 newReport.CreatedOn = DateTime.Now;
-                newReport.DisplayInUi = true;
+                newReport.DisplayInUi = showHeadOffice;
                 newReport.Inactive = false;
                 newReport.IsCustomReport = true;
-                newReport.IsPOSReport = true;
+                newReport.IsPOSReport = showOnPOS;
                 newReport.LastModifedOn = DateTime.Now;
                 newReport.ProcedureParameters = string.Empty;
                 newReport.ObjectDataSource = dataSource;
                 newReport.ReportName = f1.ReportName;
-                // This overwrites the value set for customer-specific reports above, so
-                // CompanyCode is always set.
-                newReport.CompanyCode = int.Parse(cCompany.CompanyCode.ToString());
+                // A report that is not customer-specific is stored under company 0, which the
+                // report lists of every company show.
+                newReport.CompanyCode = customerSpesific ? int.Parse(cCompany.CompanyCode.ToString()) : 0;
                 newReport.FilterProps = BuildFilterPropsJSON(f1.FilterProps);
                 var salveResult = GlobalPM.SaveChanges_base(newReport);
                 // The local save and the removal of the temporary layout file run only when the
