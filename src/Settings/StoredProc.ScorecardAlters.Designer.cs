@@ -76,67 +76,20 @@ namespace BackOfficeV2_1.Settings {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute(@"ALTER VIEW [dbo].[viewInvScorecardUNION]
 AS
-SELECT        
- 
-
-dbo.viewInvScoreCardReceipt.ItemNum, dbo.viewInvScoreCardReceipt.CompanyCode, dbo.viewInvScoreCardReceipt.Sku, dbo.viewInvScoreCardReceipt.CategoryCode, dbo.viewInvScoreCardReceipt.VendorCode, 
-                         dbo.viewInvScoreCardReceipt.Description, dbo.viewInvScoreCardReceipt.Description2, dbo.viewInvScoreCardReceipt.Description3, dbo.viewInvScoreCardReceipt.Description4, dbo.viewInvScoreCardReceipt.Cost, 
-                         dbo.viewInvScoreCardReceipt.Price, dbo.viewInvScoreCardReceipt.Inactive, dbo.viewInvScoreCardReceipt.VendorItemNum, dbo.viewInvScoreCardReceipt.Size, dbo.viewInvScoreCardReceipt.Attribute, 
-                         dbo.viewInvScoreCardReceipt.Attribute2, dbo.viewInvScoreCardReceipt.isWebOnly, dbo.viewInvScoreCardReceipt.UDF1, dbo.viewInvScoreCardReceipt.UDF2, dbo.viewInvScoreCardReceipt.UDF3, 
-                         dbo.viewInvScoreCardReceipt.UDF4, dbo.viewInvScoreCardReceipt.UDF5, dbo.viewInvScoreCardReceipt.Brand, dbo.viewInvScoreCardReceipt.Category, dbo.viewInvScoreCardReceipt.VendorAbvName, 
-                         dbo.viewInvScoreCardReceipt. Vendor, dbo.viewInvScoreCardReceipt.Department, dbo.viewInvScoreCardReceipt.SubCategory, SUM(dbo.viewInvScoreCardReceipt.Quantity) AS Quantity, SUM(dbo.viewInvScoreCardReceipt.ExtPrice) AS ExtPrice, 
-                         dbo.viewInvScoreCardReceipt.SaleDate, dbo.viewInvScoreCardReceipt.Type, dbo.viewInvScoreCardReceipt.InvQtyId
-
+SELECT        dbo.viewInvScoreCardReceipt.ItemNum, dbo.viewInvScoreCardReceipt.CompanyCode, dbo.viewInvScoreCardReceipt.CategoryCode, dbo.viewInvScoreCardReceipt.VendorCode, dbo.viewInvScoreCardReceipt.DepartmentCode, 
+                         SUM(dbo.viewInvScoreCardReceipt.Quantity) AS Quantity, SUM(dbo.viewInvScoreCardReceipt.ExtPrice) AS ExtPrice, dbo.viewInvScoreCardReceipt.SaleDate, 'Receipt' AS Type
 FROM            dbo.viewInvScoreCardReceipt
-GROUP BY dbo.viewInvScoreCardReceipt.ItemNum, dbo.viewInvScoreCardReceipt.CompanyCode, dbo.viewInvScoreCardReceipt.Sku, dbo.viewInvScoreCardReceipt.CategoryCode, dbo.viewInvScoreCardReceipt.VendorCode, 
-                         dbo.viewInvScoreCardReceipt.Description, dbo.viewInvScoreCardReceipt.Description2, dbo.viewInvScoreCardReceipt.Description3, dbo.viewInvScoreCardReceipt.Description4, dbo.viewInvScoreCardReceipt.Cost, 
-                         dbo.viewInvScoreCardReceipt.Price, dbo.viewInvScoreCardReceipt.Inactive, dbo.viewInvScoreCardReceipt.VendorItemNum, dbo.viewInvScoreCardReceipt.Size, dbo.viewInvScoreCardReceipt.Attribute, 
-                         dbo.viewInvScoreCardReceipt.Attribute2, dbo.viewInvScoreCardReceipt.isWebOnly, dbo.viewInvScoreCardReceipt.UDF1, dbo.viewInvScoreCardReceipt.UDF2, dbo.viewInvScoreCardReceipt.UDF3, 
-                         dbo.viewInvScoreCardReceipt.UDF4, dbo.viewInvScoreCardReceipt.UDF5, dbo.viewInvScoreCardReceipt.Brand, dbo.viewInvScoreCardReceipt.Category, dbo.viewInvScoreCardReceipt.VendorAbvName, 
-                         dbo.viewInvScoreCardReceipt. Vendor, dbo.viewInvScoreCardReceipt.Department, dbo.viewInvScoreCardReceipt.SubCategory, 
-                         dbo.viewInvScoreCardReceipt.SaleDate, dbo.viewInvScoreCardReceipt.Type, dbo.viewInvScoreCardReceipt.InvQtyId
+GROUP BY dbo.viewInvScoreCardReceipt.ItemNum, dbo.viewInvScoreCardReceipt.CompanyCode, dbo.viewInvScoreCardReceipt.CategoryCode, dbo.viewInvScoreCardReceipt.VendorCode, dbo.viewInvScoreCardReceipt.DepartmentCode, dbo.viewInvScoreCardReceipt.SaleDate
 UNION
-SELECT        
-
-dbo.viewInvScorecardReceiving.ItemNum AS Expr1, dbo.viewInvScorecardReceiving.CompanyCode AS Expr2, dbo.viewInvScorecardReceiving.Sku AS Expr3, dbo.viewInvScorecardReceiving.CategoryCode AS Expr4, 
-                         dbo.viewInvScorecardReceiving.VendorCode AS Expr5, dbo.viewInvScorecardReceiving.Description AS Expr6, dbo.viewInvScorecardReceiving.Description2 AS Expr7, dbo.viewInvScorecardReceiving.Description3 AS Expr8, 
-                         dbo.viewInvScorecardReceiving.Description4 AS Expr9, dbo.viewInvScorecardReceiving.Cost AS Expr10, dbo.viewInvScorecardReceiving.Price AS Expr11, dbo.viewInvScorecardReceiving.Inactive AS Expr12, 
-                         dbo.viewInvScorecardReceiving.VendorItemNum AS Expr13, dbo.viewInvScorecardReceiving.Size AS Expr14, dbo.viewInvScorecardReceiving.Attribute AS Expr15, dbo.viewInvScorecardReceiving.Attribute2 AS Expr16, 
-                         dbo.viewInvScorecardReceiving.isWebOnly AS Expr17, dbo.viewInvScorecardReceiving.UDF1 AS Expr18, dbo.viewInvScorecardReceiving.UDF2 AS Expr19, dbo.viewInvScorecardReceiving.UDF3 AS Expr20, 
-                         dbo.viewInvScorecardReceiving.UDF4 AS Expr21, dbo.viewInvScorecardReceiving.UDF5 AS Expr22, dbo.viewInvScorecardReceiving.Brand AS Expr23, dbo.viewInvScorecardReceiving.Category AS Expr24, 
-                         dbo.viewInvScorecardReceiving.VendorAbvName AS Expr25, dbo.viewInvScorecardReceiving. Vendor AS Expr26, dbo.viewInvScorecardReceiving.Department AS Expr27, dbo.viewInvScorecardReceiving.SubCategory AS Expr28,
-                          SUM(dbo.viewInvScorecardReceiving.Quantity) AS Expr29, SUM(dbo.viewInvScorecardReceiving.ExtCost), dbo.viewInvScorecardReceiving.RcvdDate, 
-                         dbo.viewInvScorecardReceiving.Type, dbo.viewInvScorecardReceiving.InvQtyId
-
+SELECT        dbo.viewInvScorecardReceiving.ItemNum, dbo.viewInvScorecardReceiving.CompanyCode, dbo.viewInvScorecardReceiving.CategoryCode, dbo.viewInvScorecardReceiving.VendorCode, dbo.viewInvScorecardReceiving.DepartmentCode, 
+                         SUM(dbo.viewInvScorecardReceiving.Quantity) AS Quantity, SUM(dbo.viewInvScorecardReceiving.ExtCost) AS ExtCost, dbo.viewInvScorecardReceiving.ReceiveDateTime, 'Receiving' AS Type
 FROM            dbo.viewInvScorecardReceiving
-GROUP BY dbo.viewInvScorecardReceiving.ItemNum , dbo.viewInvScorecardReceiving.CompanyCode , dbo.viewInvScorecardReceiving.Sku , dbo.viewInvScorecardReceiving.CategoryCode , 
-                         dbo.viewInvScorecardReceiving.VendorCode , dbo.viewInvScorecardReceiving.Description , dbo.viewInvScorecardReceiving.Description2 , dbo.viewInvScorecardReceiving.Description3 , 
-                         dbo.viewInvScorecardReceiving.Description4 , dbo.viewInvScorecardReceiving.Cost , dbo.viewInvScorecardReceiving.Price , dbo.viewInvScorecardReceiving.Inactive , 
-                         dbo.viewInvScorecardReceiving.VendorItemNum , dbo.viewInvScorecardReceiving.Size , dbo.viewInvScorecardReceiving.Attribute , dbo.viewInvScorecardReceiving.Attribute2 , 
-                         dbo.viewInvScorecardReceiving.isWebOnly , dbo.viewInvScorecardReceiving.UDF1 , dbo.viewInvScorecardReceiving.UDF2 , dbo.viewInvScorecardReceiving.UDF3 , 
-                         dbo.viewInvScorecardReceiving.UDF4 , dbo.viewInvScorecardReceiving.UDF5 , dbo.viewInvScorecardReceiving.Brand , dbo.viewInvScorecardReceiving.Category , 
-                         dbo.viewInvScorecardReceiving.VendorAbvName , dbo.viewInvScorecardReceiving. Vendor , dbo.viewInvScorecardReceiving.Department , dbo.viewInvScorecardReceiving.SubCategory , dbo.viewInvScorecardReceiving.RcvdDate, 
-                         dbo.viewInvScorecardReceiving.Type, dbo.viewInvScorecardReceiving.InvQtyId
+GROUP BY dbo.viewInvScorecardReceiving.ItemNum, dbo.viewInvScorecardReceiving.CompanyCode, dbo.viewInvScorecardReceiving.CategoryCode, dbo.viewInvScorecardReceiving.VendorCode, dbo.viewInvScorecardReceiving.DepartmentCode, dbo.viewInvScorecardReceiving.ReceiveDateTime
 UNION
-SELECT        
-
-dbo.viewInvScoreCardSalesOrd.ItemNum, dbo.viewInvScoreCardSalesOrd.CompanyCode, dbo.viewInvScoreCardSalesOrd.Sku, dbo.viewInvScoreCardSalesOrd.CategoryCode, dbo.viewInvScoreCardSalesOrd.VendorCode, 
-                         dbo.viewInvScoreCardSalesOrd.Description, dbo.viewInvScoreCardSalesOrd.Description2, dbo.viewInvScoreCardSalesOrd.Description3, dbo.viewInvScoreCardSalesOrd.Description4, dbo.viewInvScoreCardSalesOrd.Cost, 
-                         dbo.viewInvScoreCardSalesOrd.Price, dbo.viewInvScoreCardSalesOrd.Inactive, dbo.viewInvScoreCardSalesOrd.VendorItemNum, dbo.viewInvScoreCardSalesOrd.Size, dbo.viewInvScoreCardSalesOrd.Attribute, 
-                         dbo.viewInvScoreCardSalesOrd.Attribute2, dbo.viewInvScoreCardSalesOrd.isWebOnly, dbo.viewInvScoreCardSalesOrd.UDF1, dbo.viewInvScoreCardSalesOrd.UDF2, dbo.viewInvScoreCardSalesOrd.UDF3, 
-                         dbo.viewInvScoreCardSalesOrd.UDF4, dbo.viewInvScoreCardSalesOrd.UDF5, dbo.viewInvScoreCardSalesOrd.Brand, dbo.viewInvScoreCardSalesOrd.Category, dbo.viewInvScoreCardSalesOrd.VendorAbvName, 
-                         dbo.viewInvScoreCardSalesOrd. Vendor, dbo.viewInvScoreCardSalesOrd.Department, dbo.viewInvScoreCardSalesOrd.SubCategory, SUM(dbo.viewInvScoreCardSalesOrd.Quantity), SUM(dbo.viewInvScoreCardSalesOrd.ExtPrice), 
-                         dbo.viewInvScoreCardSalesOrd.SODate, dbo.viewInvScoreCardSalesOrd.Type, dbo.viewInvScoreCardSalesOrd.InvQtyId
-
+SELECT        dbo.viewInvScoreCardSalesOrd.ItemNum, dbo.viewInvScoreCardSalesOrd.CompanyCode, dbo.viewInvScoreCardSalesOrd.CategoryCode, dbo.viewInvScoreCardSalesOrd.VendorCode, dbo.viewInvScoreCardSalesOrd.DepartmentCode, 
+                         SUM(dbo.viewInvScoreCardSalesOrd.Quantity) AS Quantity, SUM(dbo.viewInvScoreCardSalesOrd.ExtPrice) AS ExtPrice, dbo.viewInvScoreCardSalesOrd.OrderCompleteDate, 'SalesOrder' AS Type
 FROM            dbo.viewInvScoreCardSalesOrd
-GROUP BY dbo.viewInvScoreCardSalesOrd.ItemNum, dbo.viewInvScoreCardSalesOrd.CompanyCode, dbo.viewInvScoreCardSalesOrd.Sku, dbo.viewInvScoreCardSalesOrd.CategoryCode, dbo.viewInvScoreCardSalesOrd.VendorCode, 
-                         dbo.viewInvScoreCardSalesOrd.Description, dbo.viewInvScoreCardSalesOrd.Description2, dbo.viewInvScoreCardSalesOrd.Description3, dbo.viewInvScoreCardSalesOrd.Description4, dbo.viewInvScoreCardSalesOrd.Cost, 
-                         dbo.viewInvScoreCardSalesOrd.Price, dbo.viewInvScoreCardSalesOrd.Inactive, dbo.viewInvScoreCardSalesOrd.VendorItemNum, dbo.viewInvScoreCardSalesOrd.Size, dbo.viewInvScoreCardSalesOrd.Attribute, 
-                         dbo.viewInvScoreCardSalesOrd.Attribute2, dbo.viewInvScoreCardSalesOrd.isWebOnly, dbo.viewInvScoreCardSalesOrd.UDF1, dbo.viewInvScoreCardSalesOrd.UDF2, dbo.viewInvScoreCardSalesOrd.UDF3, 
-                         dbo.viewInvScoreCardSalesOrd.UDF4, dbo.viewInvScoreCardSalesOrd.UDF5, dbo.viewInvScoreCardSalesOrd.Brand, dbo.viewInvScoreCardSalesOrd.Category, dbo.viewInvScoreCardSalesOrd.VendorAbvName, 
-                         dbo.viewInvScoreCardSalesOrd. Vendor, dbo.viewInvScoreCardSalesOrd.Department, dbo.viewInvScoreCardSalesOrd.SubCategory, 
-                         dbo.viewInvScoreCardSalesOrd.SODate, dbo.viewInvScoreCardSalesOrd.Type, dbo.viewInvScoreCardSalesOrd.InvQtyId
-
+GROUP BY dbo.viewInvScoreCardSalesOrd.ItemNum, dbo.viewInvScoreCardSalesOrd.CompanyCode, dbo.viewInvScoreCardSalesOrd.CategoryCode, dbo.viewInvScoreCardSalesOrd.VendorCode, dbo.viewInvScoreCardSalesOrd.DepartmentCode, dbo.viewInvScoreCardSalesOrd.OrderCompleteDate
 ")]
         public string viewInvScorecardUNION_Alter {
             get {
