@@ -87,9 +87,9 @@ namespace BackOfficeV2_1.Common
                     _query.AddClause("CompanyCode", EntityQueryOp.EQ, vInvGroup[0].CompanyCode);
                     _query.AddClause("DisplayName", EntityQueryOp.EQ, vInvGroup[0].DisplayName);
                     _query.AddClause(InvGroup.InvGroupIdEntityColumn, EntityQueryOp.EQ, vInvGroup[0].InvGroupId);
-                    // The clauses are joined with OR, so a row matching any one of company code,
-                    // display name or group id counts as the existing store; the first match
-                    // returned is the one confirmed.
+                    // The OR joins the last two clauses, which are ANDed with the company code, so a
+                    // store of this company matching the display name or the group id counts as the
+                    // existing store; the first match returned is the one confirmed.
                     _query.AddOperator(EntityBooleanOp.Or); //Make sure to add the "OR" Operator.
                     
                     var _info = Remote.GetEntity<InvGroup>(_query, QueryStrategy.Normal);
@@ -133,10 +133,10 @@ namespace BackOfficeV2_1.Common
                     _selectQuery.AddClause(CompanyLocation.CompanyCodeEntityColumn, EntityQueryOp.EQ, tCompCode);
                     _selectQuery.AddClause(CompanyLocation.LocationIdEntityColumn, EntityQueryOp.EQ, tStoreNum);
                     _selectQuery.AddClause(CompanyLocation.LocationIdEntityColumn, EntityQueryOp.EQ, tWkstNum);
-                    // OR joins all three clauses, so any location whose company code matches, or
-                    // whose id equals either the store number or the workstation number, is taken
-                    // as found; the first row returned is the one confirmed, which may be a store
-                    // rather than the workstation.
+                    // The OR joins the two LocationId clauses, which are ANDed with the company
+                    // code, so a location of this company whose id equals either the store number
+                    // or the workstation number is taken as found; the first row returned is the one
+                    // confirmed, which may be a store rather than the workstation.
                     _selectQuery.AddOperator(EntityBooleanOp.Or); //Make sure to add the "OR" Operator.
 
                     updtWkst.ReplaceRange(Remote.GetEntities<CompanyLocation>(_selectQuery, QueryStrategy.Normal));
