@@ -213,9 +213,15 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner.Wizard
                 var showHeadOffice = f1.ShowInHeadOffice;
                 var showOnPOS = f1.ShowOnPOS;
                 var customerSpesific = f1.CustomerSpesific;
+                // A report that is not customer-specific is stored under company 0, which the
+                // report lists of every company show.
                 if (customerSpesific)
                 {
                     newReport.CompanyCode = int.Parse(cCompany.CompanyCode.ToString());
+                }
+                else
+                {
+                    newReport.CompanyCode = 0;
                 }
                 newReport.CreatedBy = cEmployee.CurrentEmployee.UserName;
                 newReport.CreatedById = int.Parse(cEmployee.EmployeeId.ToString());
@@ -228,9 +234,6 @@ namespace BackOfficeV2_1.xrReports.ReportDesigner.Wizard
                 newReport.ProcedureParameters = string.Empty;
                 newReport.ObjectDataSource = dataSource;
                 newReport.ReportName = f1.ReportName;
-                // A report that is not customer-specific is stored under company 0, which the
-                // report lists of every company show.
-                newReport.CompanyCode = customerSpesific ? int.Parse(cCompany.CompanyCode.ToString()) : 0;
                 newReport.FilterProps = BuildFilterPropsJSON(f1.FilterProps);
                 var salveResult = GlobalPM.SaveChanges_base(newReport);
                 // The local save and the removal of the temporary layout file run only when the
